@@ -198,8 +198,6 @@ namespace PriveTo
 
                 // Stop tx timeout timer
                 m_txTimeoutTimer.Change(-1, -1);
-                // The retry count is reset only here, so after a give-up on an empty queue it
-                // stays at 3 or more.
                 if (m_transmitQueue.Count > 0)
                 {
                     // Get the oldest buffer in the transmit queue
@@ -344,6 +342,7 @@ namespace PriveTo
                     m_txTimeoutTimer.Change(-1, -1);
                     if (m_rxDataEvent != null) { m_rxDataEvent(message); }
                     m_mutex.WaitOne();
+                    m_retransmitCount = 0;
                     if (m_transmitQueue.Count > 0)
                     {
                         m_transmitQueue.RemoveAt(0);
