@@ -1,0 +1,479 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Management;
+using System.Runtime.InteropServices;
+using System.Windows.Forms;
+using DirectTune;
+using PriveTo;
+using UV_1G.Properties;
+
+namespace UV_1G
+{
+    /// <summary>
+    /// The main window's fields, constructor, file handling, USB connection and receive path.
+    /// </summary>
+    public partial class MainDisplay : DevExpress.XtraEditors.XtraForm
+    {
+        private System.ComponentModel.IContainer components = null;
+        private System.Windows.Forms.TabControl tabControl1;
+        private System.Windows.Forms.TabPage tabPage1;
+        private System.Windows.Forms.Button btnProgramBase;
+        private System.Windows.Forms.TabPage tabPage2;
+        private System.Windows.Forms.Button btnProgramBelt;
+        private ReduceBeltPackCtrlWithListenOnly beltPackCntrl;
+        private System.Windows.Forms.StatusStrip statusStrip1;
+        private System.Windows.Forms.ToolStripStatusLabel toolStripItemStatus;
+        private System.Windows.Forms.ToolStripStatusLabel statusLabelConnection;
+        private System.Windows.Forms.ToolStripStatusLabel toolStripStatusLogging;
+        private System.Windows.Forms.ToolStripStatusLabel statusLabelType;
+        private System.Windows.Forms.ToolStripStatusLabel statusPortName;
+        private UV_1G.Masque1GConfiguration configuration;
+        private System.Windows.Forms.SaveFileDialog saveFileDialog;
+        private System.Windows.Forms.OpenFileDialog openFileDialog;
+        private System.Windows.Forms.SaveFileDialog saveLogFileDialog;
+        private System.Windows.Forms.ToolStripMenuItem fileToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem menuNew;
+        private System.Windows.Forms.ToolStripMenuItem menuOpen;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator;
+        private System.Windows.Forms.ToolStripMenuItem menuSave;
+        private System.Windows.Forms.ToolStripMenuItem menuSaveAs;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
+        private System.Windows.Forms.ToolStripMenuItem menuImportFreqs;
+        private System.Windows.Forms.ToolStripMenuItem menuExportFreqs;
+        private System.Windows.Forms.ToolStripMenuItem menuExit;
+        private System.Windows.Forms.ToolStripMenuItem uSBToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem selectToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem menuLogging;
+        private System.Windows.Forms.ToolStripMenuItem menuStartLogging;
+        private System.Windows.Forms.ToolStripMenuItem menuAutoLogging;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator6;
+        private System.Windows.Forms.ToolStripMenuItem menuShowDiagnosticWindow;
+        private System.Windows.Forms.ToolStripMenuItem factoryToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem txAntennaToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem rx1AntennaToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem rx2AntennaToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem adjustOscillatorToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem adjustCostasLoopToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem rcvr1CostasLoopToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem rcvr2CostasLoopToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem rcvr3CostasLoopToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem rcvr4CostasLoopToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem rcvr5CostasLoopToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem rcvr6CostasLoopToolStripMenuItem;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator3;
+        private System.Windows.Forms.ToolStripMenuItem setConfigurationParametersToolStripMenuItem;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparatorConfig;
+        private System.Windows.Forms.ToolStripMenuItem enableBatteryReportingToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem displayBatteryReportingInfoToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem testRoutingToolStripMenuItem;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator12;
+        private System.Windows.Forms.ToolStripMenuItem menuTxPower;
+        private System.Windows.Forms.ToolStripMenuItem tx1ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem tx2ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator8;
+        private System.Windows.Forms.ToolStripMenuItem downloadTablesToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem txPowerToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem txAntennaToolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem rx1AntennaToolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem rx2AntennaToolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem tx1PowerToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem tx2PowerToolStripMenuItem;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator10;
+        private System.Windows.Forms.ToolStripMenuItem testEPLDMenu;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator11;
+        private System.Windows.Forms.ToolStripMenuItem viewCountersToolStripMenuItem;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator9;
+        private System.Windows.Forms.ToolStripMenuItem setSerialNumberToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem configureToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem passcodeToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem frequencyExclsionTableToolStripMenuItem;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator7;
+        private System.Windows.Forms.ToolStripMenuItem uploadSettingsToolStripMenuItem;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
+        private System.Windows.Forms.ToolStripMenuItem menuUpgradeFirmware;
+        private System.Windows.Forms.ToolStripMenuItem helpToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem contentsToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem indexToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem searchToolStripMenuItem;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator5;
+        private System.Windows.Forms.ToolStripMenuItem aboutToolStripMenuItem;
+        private System.Windows.Forms.MenuStrip menuStrip1;
+        private System.Windows.Forms.ToolStripMenuItem commandsToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem uploadToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem directTuningToolStripMenuItem;
+        private System.Windows.Forms.ToolStripComboBox menuComboDTOffline;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparatorDT;
+        private System.Windows.Forms.ToolStripMenuItem transmittersToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem menuItemDTTx1;
+        private System.Windows.Forms.ToolStripMenuItem menuItemDTTx2;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator4;
+        private System.Windows.Forms.ToolStripMenuItem receiversToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem menuItemDTRx1;
+        private System.Windows.Forms.ToolStripMenuItem menuItemDTRx2;
+        private System.Windows.Forms.ToolStripMenuItem menuItemDTRx3;
+        private System.Windows.Forms.ToolStripMenuItem menuItemDTRx4;
+        private System.Windows.Forms.ToolStripMenuItem menuItemDTRx5;
+        private System.Windows.Forms.ToolStripMenuItem menuItemDTRx6;
+        private System.Windows.Forms.ToolStripMenuItem testBaseTxToolStripMenuItem;
+        private System.Windows.Forms.OpenFileDialog openImageFileDialog;
+        private BaseStationCntrl baseStationCntrl;
+
+        private VendorUSB m_usbVendor;
+        private List<PortInfo> m_ports = new List<PortInfo>();
+        private DeviceType m_deviceType;
+        private DeviceType m_previousDeviceType;
+        private string m_serialNumber;
+        private string m_removedPNPDeviceId;
+        private bool m_allSerialPorts = false;
+        private Logger m_logger;
+        private string m_loggerFilename;
+        private string m_filename;
+        private const string m_msgstr = "UV_1G Configuration and Monitoring";
+        private uint m_msg;
+        private VersionDictionary m_versionDictionary = new VersionDictionary();
+        private int m_numOfTxs;
+        private int m_numOfRxs;
+        private uint m_txsInstalledMask;
+        private uint m_rxsInstalledMask;
+        private bool m_bootedIntoApp;
+        private ExecutingFirmwareResponse.BootloaderStatus m_bootStatus;
+        private byte m_hardwareVersion;
+        private string m_compositeVersion;
+        private Version m_uCVersion;
+        private string m_uCVersionStr;
+        private DeviceConfiguration m_currentDeviceConfiguration;
+        private DiagnosticDlg m_diagDlg = new DiagnosticDlg();
+        private Masque1GResponseHandler m_handler;
+        private int m_handlerData = -1;
+        private BaseProgrammingDlg m_baseProgramDlg;
+        private BeltPackProgramDlg m_beltPackDlg;
+        private beltPackProgrammingResults m_beltPackProgrammingResults = new beltPackProgrammingResults();
+        private SystemStatusDataSet systemStatusDataSet = new SystemStatusDataSet();
+        private BaseStationStatusCtrl baseStationStatusCtrl = new BaseStationStatusCtrl();
+        private BeltPackStatusCtrl beltPackStatusCtrl = new BeltPackStatusCtrl();
+        private TxRxModuleInterface m_directTuneModule;
+        private ToolStripMenuItem[] m_directTuneTxs;
+        private ToolStripMenuItem[] m_directTuneRxs;
+        private DownloadImagesDlg m_downFirmwareDlg;
+        private TxAntennaDlg m_beltTxAntennaDlg;
+        private RxAntennaDlg[] m_beltRxAntennaDlg = new RxAntennaDlg[2];
+        private TableDownloadDlg tableDownloadDlg;
+        private SetSerialNumberDlg serialNumberDlg;
+        private BaseAdjustOscillatorDlg m_adjustOscDlg;
+        private EPLDTestDlg m_epldTestDlg;
+        private DiagCountersDlg m_diagCounterDlg;
+        private TxPowerDlg m_txPowerDlg;
+        private FPGATestDlg m_fpgaTestDlg;
+        private AdjustCostasLoopDlg m_adjustCostasLoopDlg;
+        private BaseConfigAndDownloadDlg m_baseConfigDlg;
+        private bool m_insertControl;
+        private UploadSettingsDlg.UploadMode m_baseUploadMode;
+        private UploadSettingsDlg.UploadMode m_beltUploadMode;
+        private UploadBaseInfoIntoDataSet m_baseMergeInfo;
+        private UploadBeltInfoIntoDataSet m_beltMergeInfo;
+        private BeltPackUploadState m_beltUploadState = BeltPackUploadState.Idle;
+        private Timer m_mergerTimer = new Timer();
+        private Timer m_autoSelectTimer = new Timer();
+
+        [DllImport("user32.dll", SetLastError = true, CharSet = CharSet.Auto)]
+        private static extern uint RegisterWindowMessage(string lpString);
+
+        [DllImport("user32.dll")]
+        private static extern IntPtr GetFocus();
+
+        public MainDisplay()
+        {
+            InitializeComponent();
+
+            m_directTuneTxs = new ToolStripMenuItem[] { menuItemDTTx1, menuItemDTTx2 };
+            m_directTuneRxs = new ToolStripMenuItem[] { menuItemDTRx1, menuItemDTRx2, menuItemDTRx3, menuItemDTRx4, menuItemDTRx5, menuItemDTRx6 };
+            m_baseUploadMode = (UploadSettingsDlg.UploadMode)Settings.Default.BaseUploadMode;
+            m_beltUploadMode = (UploadSettingsDlg.UploadMode)Settings.Default.BeltUploadMode;
+
+            m_mergerTimer.Tick += new EventHandler(MergerTimer_Tick);
+            m_autoSelectTimer.Interval = 2000;
+            m_autoSelectTimer.Tick += new EventHandler(AutoUSBCheck_Tick);
+
+            baseStationCntrl.SetDataSet = configuration;
+            beltPackCntrl.SetDataSet = configuration;
+
+            ShowHelp.Initialize(Path.Combine(Application.StartupPath, "BriveTo UV-1G App.chm"));
+            this.Text = CreateTitleBarText("New");
+        }
+
+        //---------------------------------------------------------------------
+        private string CreateTitleBarText(string name)
+        {
+            return "Contoso UV-1G Configuration and Monitoring - (" + name + ")";
+        }
+
+        private DialogResult PromptSaveChanges()
+        {
+            return MessageBox.Show("The configuration has changed. Save the changes?", this.Text,
+                MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
+        }
+
+        /// <summary>
+        /// Writes the configuration with its schema to the file; with no name, asks for one.
+        /// </summary>
+        private bool SaveFile(string fileName)
+        {
+            if (fileName == null)
+            {
+                if (saveFileDialog.ShowDialog() != DialogResult.OK)
+                {
+                    return false;
+                }
+                fileName = saveFileDialog.FileName;
+            }
+            baseStationCntrl.UpdateDataSets();
+            beltPackCntrl.UpdateDataSets();
+            try
+            {
+                configuration.WriteXml(fileName, System.Data.XmlWriteMode.WriteSchema);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Unable to save " + fileName + ": " + ex.Message, "File Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                return false;
+            }
+            configuration.AcceptChanges();
+            m_filename = fileName;
+            this.Text = CreateTitleBarText(Path.GetFileName(fileName));
+            return true;
+        }
+
+        private void menuOpen_Click(object sender, EventArgs e)
+        {
+            baseStationCntrl.UpdateDataSets();
+            beltPackCntrl.UpdateDataSets();
+            if (configuration.HasChanges())
+            {
+                DialogResult result = PromptSaveChanges();
+                if (result == DialogResult.Cancel || (result == DialogResult.Yes && !SaveFile(m_filename)))
+                {
+                    return;
+                }
+            }
+            if (openFileDialog.ShowDialog() == DialogResult.OK)
+            {
+                configuration.Clear();
+                configuration.ReadXml(openFileDialog.FileName);
+                configuration.AcceptChanges();
+                m_filename = openFileDialog.FileName;
+                this.Text = CreateTitleBarText(Path.GetFileName(m_filename));
+                baseStationCntrl.SetDataSet = configuration;
+                beltPackCntrl.SetDataSet = configuration;
+            }
+        }
+
+        private void menuSave_Click(object sender, EventArgs e)
+        {
+            SaveFile(m_filename);
+        }
+
+        private void menuSaveAs_Click(object sender, EventArgs e)
+        {
+            SaveFile(null);
+        }
+
+        private void pToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            using (PasscodeDlg dlg = new PasscodeDlg(configuration))
+            {
+                dlg.ShowDialog(this);
+            }
+        }
+
+        private void frequencyExclsionTableToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            using (ExclusionTableDlg dlg = new ExclusionTableDlg(configuration))
+            {
+                dlg.ShowDialog(this);
+            }
+        }
+
+        private void MainDisplay_Shown(object sender, EventArgs e)
+        {
+            AutoSelectPort();
+            m_autoSelectTimer.Start();
+        }
+
+        private void MainDisplay_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            baseStationCntrl.UpdateDataSets();
+            beltPackCntrl.UpdateDataSets();
+            if (configuration.HasChanges())
+            {
+                DialogResult result = PromptSaveChanges();
+                if (result == DialogResult.Cancel || (result == DialogResult.Yes && !SaveFile(m_filename)))
+                {
+                    e.Cancel = true;
+                    return;
+                }
+            }
+            m_autoSelectTimer.Stop();
+            m_mergerTimer.Stop();
+            Settings.Default.AutoLog = menuAutoLogging.Checked;
+            Settings.Default.Save();
+            if (m_logger != null)
+            {
+                m_logger.Close();
+                m_logger = null;
+            }
+            if (m_usbVendor != null)
+            {
+                m_usbVendor.Close();
+                m_usbVendor = null;
+            }
+        }
+
+        //---------------------------------------------------------------------
+        /// <summary>
+        /// Writes a sent (transmit) or received message to the log file, when logging.
+        /// </summary>
+        private void Log(bool transmit, string text)
+        {
+            if (m_logger != null)
+            {
+                m_logger.WriteLine(string.Format("{0:HH:mm:ss.fff} {1} {2}", DateTime.Now, transmit ? "TX" : "RX", text));
+            }
+        }
+
+        private void UpdateSerialIndicators(bool connected, DeviceType type, string serial)
+        {
+            statusLabelConnection.Text = connected ? "Connected" : "Not Connected";
+            statusLabelType.Text = connected ? (type == DeviceType.Base ? "Base Station" : "Belt Pack") : "";
+            statusPortName.Text = connected ? serial : "";
+            commandsToolStripMenuItem.Enabled = connected;
+            menuUpgradeFirmware.Enabled = connected;
+            if (!connected)
+            {
+                btnProgramBase.Enabled = false;
+                baseStationStatusCtrl.Connected = false;
+                beltPackStatusCtrl.Connected = false;
+            }
+        }
+
+        //---------------------------------------------------------------------
+        /// <summary>
+        /// The attached units of the accepted VID/PID pairs, each with its Plug and Play id in the
+        /// '#' form that ConfigureUSB and the detach compare take. Never null.
+        /// </summary>
+        private List<PortInfo> GetMasqueAutoPorts()
+        {
+            List<PortInfo> ports = new List<PortInfo>();
+            try
+            {
+                ManagementObjectSearcher searcher = new ManagementObjectSearcher("\\\\.\\root\\cimv2", "SELECT * FROM Win32_PnPEntity");
+                foreach (ManagementObject entity in searcher.Get())
+                {
+                    string pnpId = (string)entity["PNPDeviceID"];
+                    if (pnpId == null)
+                    {
+                        continue;
+                    }
+                    string vidPid = VIDPID(pnpId).ToUpperInvariant();
+                    if (vidPid == "09251456" || vidPid == "26A60010")
+                    {
+                        ports.Add(new PortInfo(DeviceType.Base, SerialNumber(pnpId), "", pnpId.Replace('\\', '#')));
+                    }
+                    else if (vidPid == "09251457" || vidPid == "26A60011")
+                    {
+                        ports.Add(new PortInfo(DeviceType.BeltPack, SerialNumber(pnpId), "", pnpId.Replace('\\', '#')));
+                    }
+                }
+            }
+            catch
+            {
+            }
+            return ports;
+        }
+
+        /// <summary>
+        /// While no unit is open: reports units that were attached or detached since the last
+        /// look, and opens the first one attached.
+        /// </summary>
+        private void AutoSelectPort()
+        {
+            List<PortInfo> present = GetMasqueAutoPorts();
+            foreach (PortInfo port in m_ports.ToArray())
+            {
+                if (!present.Exists(p => p.PlugAndPlayId == port.PlugAndPlayId))
+                {
+                    AutoConfigUSB(false, port.PlugAndPlayId.Replace('#', '\\'), port.SerialNumber);
+                }
+            }
+            foreach (PortInfo port in present)
+            {
+                if (m_usbVendor == null || FindPortPNPIDIndex(port.PlugAndPlayId) == -1)
+                {
+                    AutoConfigUSB(true, port.PlugAndPlayId.Replace('#', '\\'), port.SerialNumber);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Opens the unit whose Plug and Play id ('#' form) is given, closing any open one.
+        /// </summary>
+        private bool ConfigureUSB(string plugAndPlayId)
+        {
+            if (m_usbVendor != null)
+            {
+                m_usbVendor.Close();
+                m_usbVendor = null;
+            }
+            try
+            {
+                m_usbVendor = new VendorUSB("\\\\?\\" + plugAndPlayId.ToLowerInvariant(), plugAndPlayId);
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+            m_usbVendor.RxDataEvent += new USBConnection.RxDataDelegate(UsbVendor_RxDataEvent);
+            return true;
+        }
+
+        private void MergerTimer_Tick(object sender, EventArgs e)
+        {
+            m_mergerTimer.Stop();
+            if (m_baseMergeInfo != null)
+            {
+                m_baseMergeInfo = null;
+                uploadToolStripMenuItem.Enabled = true;
+                baseStationCntrl.SetDataSet = configuration;
+                beltPackCntrl.SetDataSet = configuration;
+            }
+            else if (m_beltMergeInfo != null)
+            {
+                m_beltMergeInfo = null;
+                m_beltUploadState = BeltPackUploadState.Idle;
+                uploadToolStripMenuItem.Enabled = true;
+                beltPackCntrl.SetDataSet = configuration;
+            }
+            else if (m_beltUploadState == BeltPackUploadState.Idle)
+            {
+                RequestBeltPackIdForUpdate();
+            }
+            else
+            {
+                // No belt pack id came back in time.
+                m_beltUploadState = BeltPackUploadState.Idle;
+            }
+        }
+
+        //---------------------------------------------------------------------
+        // Receive path: frames arrive on a pool thread and are handled on the UI thread.
+        private void UsbVendor_RxDataEvent(byte[] message)
+        {
+            ushort id = BitConverter.ToUInt16(message, 0);
+            if (id == 254 || id == 255 || this.IsDisposed)
+            {
+                return;
+            }
+            this.BeginInvoke(new USBConnection.RxDataDelegate(ProcessReceivedMessage), new object[] { message });
+        }
+    }
+}
