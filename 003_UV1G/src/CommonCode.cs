@@ -1,9 +1,7 @@
 using System.Windows.Forms;
 using System.Management;
 
-using DirectControl;
 using DirectTune;
-using CustomControls;
 using System.Xml.Serialization;
 
 

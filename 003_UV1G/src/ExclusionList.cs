@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using CustomControls;
 
 
 namespace UV_1G

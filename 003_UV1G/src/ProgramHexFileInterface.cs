@@ -1,5 +1,4 @@
 using System;
-using CustomControls;
 
 namespace UV_1G
 {
