@@ -24,12 +24,12 @@ namespace UV_1G
                 if ( label != null && label.Trim().Length > 0 )
                 {
                     // The label is trimmed and cut to at most 8 characters. The length is the
-                    // label plus the index byte, for example "MIC" gives 4.
+                    // label's UTF-8 bytes plus the index byte, for example "MIC" gives 4.
                     int charCount = Math.Min( label.Trim().Length, 8 );
                     m_label = label.Trim().Substring( 0, charCount );
                     // If the label is null or blank, the length set in the base constructor stays
                     // at 1 and only the index is sent.
-                    Length = (ushort)( charCount + 1 );
+                    Length = (ushort)( Encoding.UTF8.GetByteCount( m_label ) + 1 );
                 }
             }
             else
@@ -54,8 +54,6 @@ namespace UV_1G
                     m_message.Add( m_index );
                     if ( m_label != null )
                     {
-                        // The length field counts characters, so a label with non-ASCII characters
-                        // would encode to more bytes than the length field says.
                         m_message.AddRange( Encoding.UTF8.GetBytes( m_label ) );
                     }
                 }
@@ -475,10 +473,9 @@ namespace UV_1G
             if ( serialNumber != null && serialNumber.Length > 0 )
             {
                 m_serialNumber = serialNumber;
-                // The length counts characters while the payload is UTF-8 bytes, so both match
-                // only for ASCII serial numbers. A null or empty serial number leaves the length
-                // at 0 and sends no payload.
-                Length = (ushort)m_serialNumber.Length;
+                // The length counts the UTF-8 bytes sent. A null or empty serial number leaves the
+                // length at 0 and sends no payload.
+                Length = (ushort)Encoding.UTF8.GetByteCount( m_serialNumber );
             }
         }
 

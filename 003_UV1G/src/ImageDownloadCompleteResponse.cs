@@ -23,8 +23,7 @@ namespace UV_1G
             {
                 m_imageType = (ImageType)message[4];
                 m_devices = message[5];
-                // Only two bytes are read for the packet number, so bytes 8 and 9 are not used.
-                m_lastRxPacketNumber = BitConverter.ToUInt16(message, 6);
+                m_lastRxPacketNumber = BitConverter.ToUInt32(message, 6);
                 m_calculatedSignature = BitConverter.ToUInt32(message, 10);
             };
         }

@@ -86,10 +86,13 @@ namespace UV_1G
                 else if (VerifyChecksum(byteBuffer, bytesRead) == false)
                 {
                     verifyError = HexVerificationError.InvalidChecksum;
+                    result = false;
                 }
-                else if (IsValidRecordType(byteBuffer[0]) == false)
+                // Byte 0 is the byte count and bytes 1-2 the address; the record type is byte 3.
+                else if (IsValidRecordType(byteBuffer[3]) == false)
                 {
                     verifyError = HexVerificationError.InvalidRecType;
+                    result = false;
                 }
             }
             else

@@ -578,8 +578,8 @@ namespace UV_1G
                     }
                     else if (recordStarted == true)
                     {
-                        // End of a record line.
-                        if (data == (byte)0x10)
+                        // End of a record line (LF, or the CR of a CRLF).
+                        if (data == (byte)'\n' || data == (byte)'\r')
                         {
                             if(stringIndex > 0)
                                 record = Encoding.ASCII.GetString(stringBuffer, 0, stringIndex);

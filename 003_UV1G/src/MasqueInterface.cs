@@ -242,9 +242,7 @@ namespace UV_1G
         public BeltPackBatteryResponse(byte[] message)
             : base(message)
         {
-            // Offsets 4 to 6 are read although only a nonzero length is checked, so a short
-            // payload relies on the buffer being long enough.
-            if (this.Length > 0)
+            if (this.Length > 2)
             {
                 m_lowBattery = (message[4] > 0) ? true : false;
                 m_validPercent = (message[5] > 0) ? true : false;
@@ -339,9 +337,8 @@ namespace UV_1G
         public DownloadSerialNumResponse(byte[] message)
             : base(message)
         {
-            // The status is read only when there are at least two payload bytes, though only byte
-            // 4 is used; otherwise it stays OK (0).
-            if (this.Length > 1)
+            // The status is byte 4; an empty payload leaves it OK (0).
+            if (this.Length > 0)
                 m_status = (DownloadStatus)message[4];
         }
         public DownloadStatus Status { get { return m_status; } }
@@ -383,7 +380,7 @@ namespace UV_1G
             // The array is always eight entries; when the payload is empty every slot stays
             // Not_Installed.
             m_states = new BatteryState[8];
-            if (this.Length > 0)
+            if (this.Length > 1)
             {
                 m_bitmappedStates = BitConverter.ToUInt16(message, 4);
                 for (int i = 0; i < 8; i++)
@@ -430,7 +427,7 @@ namespace UV_1G
         public CurrentImagesDownloadingStatus(byte[] message)
             : base(message)
         {
-            if (this.Length > 1)
+            if (this.Length > 3)
             {
                 // Both values are 16-bit and are printed in hex by ToString, as bit sets rather
                 // than counts.

@@ -36,11 +36,11 @@ namespace UV_1G
                     m_label = label.Trim();
                 }
 
-                labelLen = m_label.Length;
+                labelLen = Encoding.UTF8.GetByteCount(m_label);
             }
 
-            // The length is set here, after trimming, to cover the selector byte and the label; a
-            // 6-character id gives 7.
+            // The length is set here, after trimming, to cover the selector byte and the label's
+            // UTF-8 bytes; a 6-character ASCII id gives 7.
             Length = (ushort)(labelLen + 1);
         }
 
