@@ -433,6 +433,7 @@ namespace UV_1G
                 return false;
             }
             m_usbVendor.RxDataEvent += new USBConnection.RxDataDelegate(UsbVendor_RxDataEvent);
+            m_usbVendor.TxEvent += new USBConnection.TxEventDelegate(UsbVendor_TxEvent);
             return true;
         }
 
@@ -474,6 +475,314 @@ namespace UV_1G
                 return;
             }
             this.BeginInvoke(new USBConnection.RxDataDelegate(ProcessReceivedMessage), new object[] { message });
+        }
+
+        // The end of a belt pack's programming is the acknowledgement of SettingProgrammingComplete.
+        private void UsbVendor_TxEvent(USBConnection.TxStatus status, ushort messageId)
+        {
+            if (messageId == 1279 && !this.IsDisposed)
+            {
+                this.BeginInvoke(new MethodInvoker(delegate
+                {
+                    if (m_beltPackDlg != null)
+                    {
+                        m_beltPackDlg.ProgrammComplete(m_handlerData, status == USBConnection.TxStatus.ACK);
+                    }
+                }));
+            }
+        }
+
+        // Ids of the messages a unit sends unasked.
+        private const ushort RSSIStatusId = 1408;
+        private const ushort BeltPackBatteryId = 1409;
+        private const ushort BeltPackBatteryReportId = 1410;
+        private const ushort DiagnosticMessageId = 1411;
+        private const ushort DiagnosticDebugMessageId = 1412;
+        private const ushort AppFirmwareProgrammingErrorId = 1413;
+
+        /// <summary>
+        /// Turns a received frame into the response its id names, logs it and hands it on.
+        /// </summary>
+        private void ProcessReceivedMessage(byte[] frame)
+        {
+            if (m_baseMergeInfo != null)
+            {
+                m_baseMergeInfo.UpdateDataSet(frame);
+            }
+            if (m_beltMergeInfo != null)
+            {
+                m_beltMergeInfo.UpdateDataSet(frame);
+            }
+            MasqueRxMessage response = CreateResponse(frame);
+            if (response == null)
+            {
+                Log(false, string.Format("0x{0:X4} - Unknown message", BitConverter.ToUInt16(frame, 0)));
+                return;
+            }
+            Log(false, response.ToString());
+            object data = m_handlerData;
+            switch (response.MessageId)
+            {
+                case 1281:
+                    if (m_handler != null) m_handler.ProcessRFModuleResponse(m_numOfTxs, m_numOfRxs, (FrequencySettingResponse)response, data);
+                    break;
+                case 1282:
+                    ProcessCompositeReponse((CompositeFirmwareResponse)response);
+                    break;
+                case 1283:
+                    ProcessuCResponse((microControllerFirmwareResponse)response);
+                    break;
+                case 1285:
+                    ProcessDSPVersion((DSPFirmwareResponse)response);
+                    break;
+                case 1287:
+                    ProcessFPGAResponse((FPGAFirmwareResponse)response);
+                    break;
+                case 1288:
+                    ProcessDeviceType((DeviceTypeResponse)response);
+                    RequestVersions();
+                    break;
+                case 1290:
+                    if (m_handler != null) m_handler.SetMicHeadphoneSettings((HeadsetResponse)response, data);
+                    break;
+                case 1292:
+                    if (m_handler != null) m_handler.SetCurrentLCDLEDSettings((LCDLEDSettingsResponse)response, data);
+                    break;
+                case 1295:
+                    if (m_handler != null) m_handler.SetCurrentIntercomAuxSettings((IntercomAuxSettingsResponse)response, data);
+                    break;
+                case 1297:
+                    if (m_handler != null) m_handler.SetCurrentPasscodeSettings((PasswordSettingResponse)response, data);
+                    break;
+                case 1299:
+                    if (m_handler != null) m_handler.SetCurrentBaseStationMode((BaseStationModeResponse)response, data);
+                    break;
+                case 1300:
+                    if (m_handler != null) m_handler.RFModulesStatus((RFModulesLockStatus)response, data);
+                    break;
+                case 1308:
+                    ProcessExecutingFirmware((ExecutingFirmwareResponse)response);
+                    break;
+                case 1314:
+                    if (m_handler != null) m_handler.SetCurrentBaseStationSettings((BaseStationGainResponse)response, data);
+                    break;
+                case 1316:
+                    if (m_handler != null) m_handler.SetAntennaCouplingMode((TxAntennaCouplingModeResponse)response, data);
+                    break;
+                case 1318:
+                    if (m_handler != null) m_handler.SetBeltChannelLabelOrId((BeltChannelLabelOrIdResponse)response, data);
+                    ProcessBeltIdForUpdate((BeltChannelLabelOrIdResponse)response);
+                    break;
+                case 1320:
+                    if (m_handler != null) m_handler.SetBeltTxMode((BeltTxModeResponse)response, data);
+                    break;
+                case 1338:
+                    if (m_handler != null) m_handler.SetBeltSoftKeyButton((BeltSoftKeyButtonResponse)response, data);
+                    break;
+                case 1340:
+                    if (m_handler != null) m_handler.SetBeltMasterVolumeOptions((BeltVolumeOptionsResponse)response, data);
+                    break;
+                case 1342:
+                    if (m_handler != null) m_handler.SetBeltCannedLabels((BeltCannedLabelResponse)response, data);
+                    break;
+                case 1349:
+                    ProcessTxAntennaDACResponse((BeltPackTxAntennaDACResponse)response);
+                    break;
+                case 1350:
+                    ProcessRxAntennaPotsResponse((BeltPackRxAntennaPotsResponse)response);
+                    break;
+                case 1354:
+                    if (m_handler != null) m_handler.ButtonOptions((BeltPackButtonOptionsResponse)response, data);
+                    break;
+                case 1355:
+                    if (m_handler != null) m_handler.BatteryStates((BatteryStatuses)response, data);
+                    break;
+                case 1376:
+                    if (m_handler != null) m_handler.BatteryType((BeltPackBatteryInfoResponse)response, data);
+                    break;
+                case 1382:
+                    if (m_handler != null) m_handler.ProcessBaseSoftKeyAssignmentResponse((BaseSoftKeyAssignmentResponse)response);
+                    break;
+                case 1383:
+                    m_hardwareVersion = ((HardwareVersionResponse)response).Version;
+                    break;
+                case 1363:
+                    if (m_epldTestDlg != null) m_epldTestDlg.ProcessMessage(frame);
+                    break;
+                case 1364:
+                    if (m_diagCounterDlg != null) m_diagCounterDlg.UpdateDiagCounter((DiagCounterResponse)response);
+                    break;
+                case 1378:
+                    if (m_fpgaTestDlg != null) m_fpgaTestDlg.UpdateRouting((FPGATestRoutingResponse)response);
+                    break;
+                case 1351:
+                    if (tableDownloadDlg != null) tableDownloadDlg.ProcessResponse((BeltPackDownloadTableResponse)response);
+                    break;
+                case 1352:
+                    if (serialNumberDlg != null) serialNumberDlg.ProcessResponse((DownloadSerialNumResponse)response);
+                    break;
+                case 1356:
+                    if (m_adjustOscDlg != null) m_adjustOscDlg.ProcessResponse((AdjustBaseStationOscillatorResponse)response);
+                    break;
+                case 1366:
+                    if (m_txPowerDlg != null) m_txPowerDlg.ProcessResponse((TxPowerDACValueResponse)response);
+                    break;
+                case 1377:
+                    if (m_adjustCostasLoopDlg != null) m_adjustCostasLoopDlg.ProcessResponse((AdjustRcvrCostasLoopDigiPotResponse)response);
+                    break;
+                case RSSIStatusId:
+                    if (m_handler != null) m_handler.RSSIStatus((RSSIStatus)response, data);
+                    break;
+                case BeltPackBatteryId:
+                    if (m_handler != null) m_handler.BatteryStatus((BeltPackBatteryResponse)response, data);
+                    break;
+                case DiagnosticMessageId:
+                case DiagnosticDebugMessageId:
+                case BeltPackBatteryReportId:
+                    m_diagDlg.DisplayDiagnosticMessage(response.ToString());
+                    break;
+            }
+            // The firmware download dialog takes the replies of the transfer it drives.
+            if (m_downFirmwareDlg != null && !m_downFirmwareDlg.IsDisposed)
+            {
+                switch (response.MessageId)
+                {
+                    case 1282: case 1302: case 1303: case 1304: case 1309: case 1310:
+                    case 1357: case 1360: case 1361: case 1383:
+                        m_downFirmwareDlg.RecievedFirmwareMessage(response);
+                        break;
+                }
+            }
+        }
+
+        // The versions are asked for once the device type, and so the module counts, are known.
+        private void RequestVersions()
+        {
+            RequestuCFirmware();
+            RequestCompositeFirmwareVersion();
+            RequestFPGAFirmware();
+            for (int i = 0; i < m_numOfTxs; i++)
+            {
+                RequestDSPTxFirmware(i);
+            }
+            for (int i = 0; i < m_numOfRxs; i++)
+            {
+                RequestDSPRxFirmware(i);
+            }
+        }
+
+        /// <summary>
+        /// The belt pack's id, asked for at the start of an upload, picks the configuration row the
+        /// upload goes to: the row with that id when uploads are automatic, else the one the user
+        /// chooses.
+        /// </summary>
+        private void ProcessBeltIdForUpdate(BeltChannelLabelOrIdResponse response)
+        {
+            if (m_beltUploadState != BeltPackUploadState.RequestedBeltId || response.Id != BeltChannelLabelOrIdResponse.LabelId.BeltId)
+            {
+                return;
+            }
+            m_mergerTimer.Stop();
+            int row = -1;
+            for (int i = 0; i < configuration.BeltPackTable.Count; i++)
+            {
+                if (configuration.BeltPackTable[i].BeltPackId == response.Label)
+                {
+                    row = i;
+                }
+            }
+            if (row >= 0 && m_beltUploadMode == UploadSettingsDlg.UploadMode.Auto)
+            {
+                StartBeltStationMerge(row, response.Label);
+                return;
+            }
+            m_beltUploadState = BeltPackUploadState.Idle;
+            if (m_beltUploadMode != UploadSettingsDlg.UploadMode.Never && configuration.BeltPackTable.Count > 0)
+            {
+                using (BeltPackUploadDlg dlg = new BeltPackUploadDlg(response.Label, configuration))
+                {
+                    if (dlg.ShowDialog(this) == DialogResult.OK)
+                    {
+                        StartBeltStationMerge(dlg.BeltPackIndex, dlg.BeltPackId);
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Asks the belt pack for the settings an upload merges into the configuration.
+        /// </summary>
+        private void RequestBeltConfiguration(int index)
+        {
+            RequestRFModuleSettings(m_numOfTxs + m_numOfRxs);
+            RequestBeltTxMode();
+            RequestBeltLabelsBeltId();
+            RequestBeltCannedLabels();
+            RequestMicHeadsetSettings();
+            RequestUI();
+            RequestBeltPackButtonOptions();
+            RequestPasscode();
+            RequestBeltMasterVolume();
+            RequestBeltSoftKeys();
+            RequestBeltBatteryType();
+        }
+
+        private MasqueRxMessage CreateResponse(byte[] f)
+        {
+            switch (BitConverter.ToUInt16(f, 0))
+            {
+                case 1281: return new FrequencySettingResponse(m_deviceType, f);
+                case 1282: case 1360: return new CompositeFirmwareResponse(f);
+                case 1283: return new microControllerFirmwareResponse(f);
+                case 1284: return new DeviceSerialNumberResponse(f);
+                case 1285: return new DSPFirmwareResponse(f);
+                case 1287: return new FPGAFirmwareResponse(f);
+                case 1288: return new DeviceTypeResponse(f);
+                case 1290: return new HeadsetResponse(f);
+                case 1292: return new LCDLEDSettingsResponse(f);
+                case 1295: return new IntercomAuxSettingsResponse(f);
+                case 1297: return new PasswordSettingResponse(f);
+                case 1299: return new BaseStationModeResponse(f);
+                case 1300: return new RFModulesLockStatus(f);
+                case 1302: return new StartImageTransferResponse(f);
+                case 1303: return new ImageReceivedResponse(f);
+                case 1304: return new ImageDownloadCompleteResponse(f);
+                case 1306: return new RebootSystemResponse(f);
+                case 1308: return new ExecutingFirmwareResponse(f);
+                case 1309: return new AppFirmwareProgrammingResponse(f);
+                case 1310: return new AppFirmwareIntelHexInfoResponse(f);
+                case 1314: return new BaseStationGainResponse(f);
+                case 1316: return new TxAntennaCouplingModeResponse(f);
+                case 1318: return new BeltChannelLabelOrIdResponse(f);
+                case 1320: return new BeltTxModeResponse(f);
+                case 1338: return new BeltSoftKeyButtonResponse(f);
+                case 1340: return new BeltVolumeOptionsResponse(f);
+                case 1342: return new BeltCannedLabelResponse(f);
+                case 1349: return new BeltPackTxAntennaDACResponse(f);
+                case 1350: return new BeltPackRxAntennaPotsResponse(f);
+                case 1351: return new BeltPackDownloadTableResponse(f);
+                case 1352: return new DownloadSerialNumResponse(f);
+                case 1354: return new BeltPackButtonOptionsResponse(f);
+                case 1355: return new BatteryStatuses(f);
+                case 1356: return new AdjustBaseStationOscillatorResponse(f);
+                case 1357: return new CurrentImagesDownloadingStatus(f);
+                case 1361: return new BootloaderInstalledResponse(f);
+                case 1363: return new RFEPLDSettingResponse(m_deviceType, f);
+                case 1364: return new DiagCounterResponse(f);
+                case 1366: return new TxPowerDACValueResponse(f);
+                case 1376: return new BeltPackBatteryInfoResponse(f);
+                case 1377: return new AdjustRcvrCostasLoopDigiPotResponse(f);
+                case 1378: return new FPGATestRoutingResponse(f);
+                case 1382: return new BaseSoftKeyAssignmentResponse(f);
+                case 1383: return new HardwareVersionResponse(f);
+                case RSSIStatusId: return new RSSIStatus(f, m_deviceType);
+                case BeltPackBatteryId: return new BeltPackBatteryResponse(f);
+                case BeltPackBatteryReportId: return new BeltPackBatteryReport(f);
+                case DiagnosticMessageId: return new DiagnosticMessage(f);
+                case DiagnosticDebugMessageId: return new DiagnosticDebugMessage(f);
+                case AppFirmwareProgrammingErrorId: return new AppFirmwareProgrammingError(f);
+            }
+            return null;
         }
     }
 }
