@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace DirectTune
 {
-    public partial class AD9833RegisterCntrl : UserControl
+    public partial class CMX994RegisterCntrl : UserControl
     {
         /// <summary>
         /// Each bit is a digit at text index 2*j standing for bit 15-j, with a space between
@@ -13,10 +13,6 @@ namespace DirectTune
         /// instance shares it.
         /// </summary>
         private static int m_prevDirection = 1;
-        public delegate void RegisterBitMoveDelegate(int index);
-        public delegate void BitValueChangedDelegate(object sender, int bitIndex, uint bitVal, uint regVal);
-        public delegate int CurrentLocationIndexDelegate();
-        public delegate void ValueChangedDelegate(object sender, uint regVal);
 
         private double m_fontWidth;
         private float m_blankWidth;
@@ -32,7 +28,7 @@ namespace DirectTune
         private BitValueChangedDelegate m_bitValueChanged;
         private ValueChangedDelegate m_valueChanged;
      
-        public AD9833RegisterCntrl()
+        public CMX994RegisterCntrl()
         {
             InitializeComponent();
             Graphics g = this.CreateGraphics();
@@ -58,12 +54,12 @@ namespace DirectTune
         [Browsable(true)]
         public Int32 NumOfAddressingBits
         {
-            // Only values above 3 are clamped. Smaller and negative values are stored as given.
+            // Only values above 8 are clamped. Smaller and negative values are stored as given.
             set
             {
-                // do not need 4 addressing bits since there is only 16 bits
-                if (value > 3)
-                    value = 3;
+                // the high byte of a CMX994 or LTC6946 word is its address
+                if (value > 8)
+                    value = 8;
 
                 m_numAddressingBits = value;                
             }

@@ -1,6 +1,6 @@
 namespace DirectTune
 {
-    partial class AD9833RegisterCntrl
+    partial class CMX994RegisterCntrl
     {
         private System.ComponentModel.IContainer components = null;
 
@@ -33,12 +33,12 @@ namespace DirectTune
             this.textBoxRegister.Enter += new System.EventHandler(this.textBoxRegister_Enter);
             this.textBoxRegister.MouseUp += new System.Windows.Forms.MouseEventHandler(this.textBoxRegister_MouseUp);
             // 
-            // AD9833RegisterCntrl
+            // CMX994RegisterCntrl
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(this.textBoxRegister);
-            this.Name = "AD9833RegisterCntrl";
+            this.Name = "CMX994RegisterCntrl";
             this.Size = new System.Drawing.Size(214, 28);
             this.Enter += new System.EventHandler(this.RegisterCntrl_Enter);
             this.ResumeLayout(false);

@@ -1,0 +1,4 @@
+namespace DirectTune
+{
+    public delegate void BitRegisterChangedDelegate(int registerIndex, int bitIndex, uint bitVal, uint regVal);
+}

@@ -1,0 +1,4 @@
+namespace DirectTune
+{
+    public delegate int CurrentLocationIndexDelegate();
+}

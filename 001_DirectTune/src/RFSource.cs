@@ -1,0 +1,4 @@
+namespace DirectTune
+{
+    public enum RFSource { RF1, RF2 }
+}

@@ -1,0 +1,4 @@
+namespace DirectTune
+{
+    public delegate void RegisterBitMoveDelegate(int index);
+}

@@ -1,0 +1,4 @@
+namespace DirectTune
+{
+    public delegate void RegisterValueChangedDelegate(int registerIndex, uint regValue);
+}

@@ -1,0 +1,4 @@
+namespace DirectTune
+{
+    public delegate void ValueChangedDelegate(object sender, uint regVal);
+}
