@@ -653,8 +653,8 @@ namespace DirectTune
         private void checkBoxChargePump_CheckedChanged(object sender, EventArgs e)
         {
             CheckBox checkbox = (CheckBox)sender;
-            uint setting = (uint)((checkbox.Checked) ? 0 : 1);
-            cmX994RegCntrl.UpdateRegisterBits(K994Regs.Reg5, 6, 1, setting);
+            uint setting = (uint)((checkbox.Checked) ? 1 : 0);
+            cmX994RegCntrl.UpdateRegisterBits(K994Regs.Reg5, 5, 1, setting);
         }
 
         /// <summary>

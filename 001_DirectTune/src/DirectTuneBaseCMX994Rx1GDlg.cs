@@ -195,7 +195,7 @@ namespace DirectTune
             }
             else if (freq > m_maxFreq)
             {
-                    freq = numTxFreqMHz.Maximum;
+                    numTxFreqMHz.Value = numTxFreqMHz.Maximum;
                     if (!m_initializing)
                     firstSL4112Cntrl.IFVCOMHz = numTxFreqMHz.Value;
             }

@@ -242,7 +242,7 @@ namespace DirectTune
 			}
 			remove
 			{
-                m_loadEvent = new LoadModuleEvent(value.Invoke);
+                m_loadEvent -= new LoadModuleEvent(value.Invoke);
 				BtnLoadAll.Enabled = false;
 				btnPowerReset.Enabled = false;
 			}

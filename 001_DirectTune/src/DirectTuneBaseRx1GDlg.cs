@@ -392,11 +392,11 @@ namespace DirectTune
 
             if(numTxFreqMHz.Value < m_minFreq)
             {
-                firstSL4112Cntrl.IFVCOMHz = m_minFreq;
+                firstSL4112Cntrl.IFVCOMHz = m_minFreq + ifSL4112Cntrl.IFVCOMHz;
             }
             else if(numTxFreqMHz.Value > m_maxFreq)
             {
-                firstSL4112Cntrl.IFVCOMHz = m_maxFreq;
+                firstSL4112Cntrl.IFVCOMHz = m_maxFreq + ifSL4112Cntrl.IFVCOMHz;
             }
         }
 
@@ -711,12 +711,12 @@ namespace DirectTune
                     if (numTxFreqMHz.Value < m_minFreq)
                     {
                         numTxFreqMHz.Value = m_minFreq;
-                        firstSL4112Cntrl.IFVCOMHz = m_minFreq;
+                        firstSL4112Cntrl.IFVCOMHz = m_minFreq + ifSL4112Cntrl.IFVCOMHz;
                     }
                     else if (numTxFreqMHz.Value > m_maxFreq)
                     {
                         numTxFreqMHz.Value = m_maxFreq;
-                        firstSL4112Cntrl.IFVCOMHz = m_maxFreq;
+                        firstSL4112Cntrl.IFVCOMHz = m_maxFreq + ifSL4112Cntrl.IFVCOMHz;
                     }
                 }
 

@@ -686,7 +686,7 @@ namespace DirectTune
         //setup the IF aux out setting
         private void comboAuxOut_SelectedIndexChanged(object sender, EventArgs e)
         {
-            siLabRegCntrl.UpdateRegisterBits(0, 18, 3, (uint)comboAuxOut.SelectedIndex);
+            siLabRegCntrl.UpdateRegisterBits(0, 17, 2, (uint)comboAuxOut.SelectedIndex);
         }
 
         // Setup the IF PD gain auto / manual setting

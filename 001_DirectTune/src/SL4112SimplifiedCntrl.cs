@@ -588,7 +588,7 @@ namespace DirectTune
 
         private void comboAuxOut_SelectedIndexChanged(object sender, EventArgs e)
         {
-            siLabRegCntrl.UpdateRegisterBits(0, 18, 3, (uint)comboAuxOut.SelectedIndex);
+            siLabRegCntrl.UpdateRegisterBits(0, 17, 2, (uint)comboAuxOut.SelectedIndex);
         }
 
         private void checkPDAutoGain_CheckedChanged(object sender, EventArgs e)

@@ -774,7 +774,7 @@ namespace DirectTune
 		#endregion
 		#region Register 0
 		private void comboAuxOut_SelectedIndexChanged(object sender, System.EventArgs e)
-		{	this.lmx2485RegCntrl.UpdateRegisterBits(0, 18, 3, (uint)comboAuxOut.SelectedIndex);
+		{	this.lmx2485RegCntrl.UpdateRegisterBits(0, 17, 2, (uint)comboAuxOut.SelectedIndex);
 		}
 		#endregion
 		#endregion
