@@ -226,7 +226,7 @@ namespace UV_1G
             // Bit tests run in a fixed order and more than one group can be set. Gain has to be
             // handled before MicHeadset, because the headset step is told through
             // updateAccessoryGains whether gains were changed in this same pass.
-            if ((settings & (uint)ProgramSettings.FrequencyBand) != 0)
+            if ((settings & (uint)ProgSettings.Freqs) != 0)
             {
                 // Frequencies are sent before soft keys. The requests that follow read both back,
                 // so the status table is refilled from what the unit reports rather than from what
@@ -236,13 +236,13 @@ namespace UV_1G
                 this.RequestRFModuleSettings(m_numOfTxs + m_numOfRxs);
                 this.RequestBaseSoftKeyAssignments();
             }
-            if ((settings & (uint)ProgramSettings.Intercom) != 0)
+            if ((settings & (uint)ProgSettings.IntercomAux) != 0)
             {
                 this.ProgramIntercomAuxSettings();
                 this.RequestIntercomAuxSettings();
             }
 
-            if ((settings & (uint)ProgramSettings.Gain) != 0)
+            if ((settings & (uint)ProgSettings.Gains) != 0)
             {
                 updateAccessoryGains = true;
 
@@ -250,13 +250,13 @@ namespace UV_1G
                 this.RequestBaseStationGains();
             }
 
-            if ((settings & (uint)ProgramSettings.MicHeadset) != 0)
+            if ((settings & (uint)ProgSettings.MicHeadset) != 0)
             {
                 this.ProgramMicHeadsetSettings(updateAccessoryGains);
                 this.RequestMicHeadsetSettings();
             }
 
-            if ((settings & (uint)ProgramSettings.UI) != 0)
+            if ((settings & (uint)ProgSettings.UI) != 0)
             {
                 this.ProgramUI();
                 this.RequestUI();

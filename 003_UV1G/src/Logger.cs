@@ -1,0 +1,42 @@
+using System;
+using System.IO;
+
+namespace UV_1G
+{
+    /// <summary>
+    /// Writes the program's log lines to a text file, each after the time it was written. The
+    /// constructor creates the file (replacing one of that name) and throws when it can't.
+    /// </summary>
+    public class Logger
+    {
+        private StreamWriter m_writer;
+
+        public Logger(string fileName)
+        {
+            m_writer = new StreamWriter(fileName, false);
+            // Each line reaches the file at once, so nothing is lost if the program stops.
+            m_writer.AutoFlush = true;
+        }
+
+        public void WriteLine(string text)
+        {
+            lock (this)
+            {
+                if (m_writer != null)
+                    m_writer.WriteLine("{0:HH:mm:ss.fff}  {1}", DateTime.Now, text);
+            }
+        }
+
+        public void Close()
+        {
+            lock (this)
+            {
+                if (m_writer != null)
+                {
+                    m_writer.Close();
+                    m_writer = null;
+                }
+            }
+        }
+    }
+}
