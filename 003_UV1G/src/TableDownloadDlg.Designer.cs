@@ -68,6 +68,7 @@ namespace UV_1G
             this.Name = "TableDownloadDlg";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Download Table";
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.TableDownloadDlg_FormClosed);
             this.ResumeLayout(false);
         }
 

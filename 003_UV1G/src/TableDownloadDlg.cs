@@ -123,6 +123,12 @@ namespace UV_1G
             }
         }
 
+        private void TableDownloadDlg_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            // A reply that comes after the dialog closed sends nothing more.
+            m_downloading = false;
+        }
+
         private void btnDownload_Click(object sender, EventArgs e)
         {
             m_downloading = true;
