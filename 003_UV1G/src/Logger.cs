@@ -1,10 +1,9 @@
-using System;
 using System.IO;
 
 namespace UV_1G
 {
     /// <summary>
-    /// Writes the program's log lines to a text file, each after the time it was written. The
+    /// Writes the program's log lines, as MainDisplay's Log hands them, to a text file. The
     /// constructor creates the file (replacing one of that name) and throws when it can't.
     /// </summary>
     public class Logger
@@ -23,7 +22,7 @@ namespace UV_1G
             lock (this)
             {
                 if (m_writer != null)
-                    m_writer.WriteLine("{0:HH:mm:ss.fff}  {1}", DateTime.Now, text);
+                    m_writer.WriteLine(text);
             }
         }
 

@@ -310,13 +310,11 @@ namespace UV_1G.Tests
         {
             string file = Path.Combine(Path.GetTempPath(), "uv1g-log-" + Guid.NewGuid().ToString("N") + ".txt");
             Logger logger = new Logger(file);
-            logger.WriteLine("TX 0x0401 - Request Frequency");
-            logger.WriteLine("RX 0x0501 - Frequency");
+            logger.WriteLine("10:00:00.000 TX 0x0401 - Request Frequency");
+            logger.WriteLine("10:00:00.020 RX 0x0501 - Frequency");
             logger.Close();
-            string[] lines = File.ReadAllLines(file);
-            Assert.Equal(2, lines.Length);
-            Assert.EndsWith("  TX 0x0401 - Request Frequency", lines[0]);
-            Assert.EndsWith("  RX 0x0501 - Frequency", lines[1]);
+            logger.WriteLine("after Close");
+            Assert.Equal(new[] { "10:00:00.000 TX 0x0401 - Request Frequency", "10:00:00.020 RX 0x0501 - Frequency" }, File.ReadAllLines(file));
         }
 
         [Fact]
