@@ -342,24 +342,14 @@ namespace DevExpress.XtraVerticalGrid
         {
             BaseRow row = line.Row;
             Rectangle cell = ValueBounds(line);
-            AppearanceObject a = row.Appearance;
-            using (Brush b = new SolidBrush(Pick(a.BackColor, Pick(Appearance.RecordValue.BackColor, BackColor))))
-                g.FillRectangle(b, cell);
+            AppearanceObject a = new AppearanceObject { BackColor = BackColor, ForeColor = ForeColor, Font = font };
+            a.Merge(Appearance.RecordValue);
+            a.Merge(row.Appearance);
+            a.FillBackground(g, cell);
             object value = row.Properties.Value;
             CustomDrawRowValueCellEventArgs args = new CustomDrawRowValueCellEventArgs(row, g, row.Properties.DisplayText(value));
             CustomDrawRowValueCell?.Invoke(this, args);
-            Color fore = Pick(a.ForeColor, Pick(Appearance.RecordValue.ForeColor, ForeColor));
-            if (row.Properties.RowEdit is RepositoryItemCheckEdit && value is bool)
-            {
-                Rectangle box = new Rectangle(cell.Left + (cell.Width - 13) / 2, cell.Top + (cell.Height - 13) / 2, 13, 13);
-                ControlPaint.DrawCheckBox(g, box, ButtonState.Flat | ((bool)value ? ButtonState.Checked : ButtonState.Normal));
-            }
-            else
-            {
-                HorzAlignment h = a.TextOptions.HAlignment;
-                TextFormatFlags align = h == HorzAlignment.Center ? TextFormatFlags.HorizontalCenter : h == HorzAlignment.Far ? TextFormatFlags.Right : TextFormatFlags.Left;
-                TextRenderer.DrawText(g, args.CellText, font, Rectangle.Inflate(cell, -2, 0), fore, align | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
-            }
+            (row.Properties.RowEdit ?? defaultEdit).PaintValue(g, cell, value, args.CellText, a);
             BaseEditViewInfo view = info.ValuesInfo[0].EditorViewInfo;
             if (view.ShowErrorIcon && view.ErrorIcon != null)
                 g.DrawImage(view.ErrorIcon, cell.Right - view.ErrorIcon.Width - 2, cell.Top + (cell.Height - view.ErrorIcon.Height) / 2);
@@ -380,7 +370,7 @@ namespace DevExpress.XtraVerticalGrid
             if (line == null || e.Button != MouseButtons.Left) return;
             BaseRow row = line.Row;
             int x = line.Level * Indent;
-            if (row.HasChildren && e.X >= x && e.X < x + Indent + 2)
+            if (row.HasChildren && OptionsView.ShowButtons && e.X >= x && e.X < x + Indent + 2)
             {
                 row.Expanded = !row.Expanded;
                 return;
@@ -490,22 +480,18 @@ namespace DevExpress.XtraVerticalGrid
             if (editor != null || line == null || !(focusedRow is EditorRow) || !OptionsBehavior.Editable || !Enabled) return;
             RepositoryItem item = focusedRow.Properties.RowEdit ?? defaultEdit;
             if (item.ReadOnly) return;
-            BaseEdit edit = item.CreateEditor();
-            edit.EditValue = focusedRow.Properties.Value;
+            BaseEdit edit = item.CreateInPlace();
+            edit.Init(focusedRow.Properties.Value);
             edit.Bounds = ValueBounds(line);
             editRow = focusedRow;
             editor = edit;
-            edit.EditValueChanged += OnEditorValueChanged;
+            BaseRow row = focusedRow;
+            edit.Properties.EditValueChanged += (s, e) => CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(row, ((BaseEdit)s).EditValue));
             edit.VisibleChanged += OnEditorVisibleChanged;
             edit.KeyDown += OnEditorKeyDown;
             edit.Leave += OnEditorLeave;
             Controls.Add(edit);
             edit.Focus();
-        }
-
-        void OnEditorValueChanged(object sender, EventArgs e)
-        {
-            if (sender == editor) CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(editRow, editor.EditValue));
         }
 
         // An editor hidden by the code (ice.Hide()) commits its value.
@@ -514,20 +500,25 @@ namespace DevExpress.XtraVerticalGrid
             if (sender == editor && !editor.Visible) BeginInvoke((MethodInvoker)delegate { if (sender == editor) CloseEditor(); });
         }
 
-        void OnEditorKeyDown(object sender, KeyEventArgs e) { if (!e.Handled) HandleKey(e); }
+        // Up and Down stay with the editor (they spin a value or move in a list).
+        void OnEditorKeyDown(object sender, KeyEventArgs e)
+        {
+            if (!e.Handled && e.KeyCode != Keys.Up && e.KeyCode != Keys.Down) HandleKey(e);
+        }
 
         void OnEditorLeave(object sender, EventArgs e)
         {
             if (sender == editor && !ContainsFocus) CloseEditor();
         }
 
-        /// <summary>Writes the editor's value to the row: to the record's field for a bound row, else into the row.</summary>
+        /// <summary>Writes a changed editor value to the row: to the record's field for a bound row, else into the row.</summary>
         public bool PostEditor()
         {
-            if (editor == null) return true;
+            if (editor == null || !editor.Modified) return true;
             try
             {
                 editRow.Properties.Value = editor.EditValue;
+                editor.Modified = false;
             }
             catch (Exception e) when (e is FormatException || e is InvalidCastException || e is OverflowException || e is ArgumentException)
             {
@@ -549,7 +540,6 @@ namespace DevExpress.XtraVerticalGrid
             if (edit == null) return;
             bool hadFocus = edit.ContainsFocus;
             editor = null;
-            edit.EditValueChanged -= OnEditorValueChanged;
             edit.VisibleChanged -= OnEditorVisibleChanged;
             edit.KeyDown -= OnEditorKeyDown;
             edit.Leave -= OnEditorLeave;
@@ -697,18 +687,11 @@ namespace DevExpress.XtraVerticalGrid.Rows
             return System.Convert.ChangeType(v, type, System.Globalization.CultureInfo.CurrentCulture);
         }
 
-        /// <summary>The text a value cell shows: the repository item's text, else the value under Format.</summary>
+        /// <summary>The text a value cell shows: the value under Format where one is set, else the repository item's text.</summary>
         internal string DisplayText(object v)
         {
-            if (v == null || v == DBNull.Value) return "";
-            if (RowEdit != null) return RowEdit.GetDisplayText(v);
-            IFormattable f = v as IFormattable;
-            if (f != null && !string.IsNullOrEmpty(Format.FormatString))
-            {
-                try { return f.ToString(Format.FormatString, null); }
-                catch (FormatException) { }
-            }
-            return v.ToString();
+            if (Format.FormatType != FormatType.None && !(RowEdit is RepositoryItemImageComboBox)) return Format.Format(v);
+            return RowEdit != null ? RowEdit.GetDisplayText(v) : Format.Format(v);
         }
     }
 
