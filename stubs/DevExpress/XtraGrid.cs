@@ -194,9 +194,11 @@ namespace DevExpress.XtraGrid.Columns
     public class GridColumnCollection : List<GridColumn> { }
 }
 
-namespace DevExpress.XtraGrid.Views { }
-namespace DevExpress.XtraGrid.Views.Layout { }
-namespace DevExpress.XtraGrid.Views.Layout.ViewInfo { }
+namespace DevExpress.XtraGrid.Views.Layout.ViewInfo
+{
+    // The project only imports these namespaces; a namespace exists in an assembly through a type.
+    internal static class Imported { }
+}
 
 namespace DevExpress.XtraGrid.Views.Base
 {
