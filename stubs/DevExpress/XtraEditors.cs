@@ -69,8 +69,8 @@ namespace DevExpress.XtraEditors
             try
             {
                 var a = props.Appearance;
-                inner.BackColor = a.BackColor != Color.Empty ? a.BackColor : SystemColors.Window;
-                inner.ForeColor = a.ForeColor != Color.Empty ? a.ForeColor : SystemColors.WindowText;
+                inner.BackColor = a.BackColor != Color.Empty || inner is CheckBox ? a.BackColor : SystemColors.Window;
+                inner.ForeColor = a.ForeColor;
                 if (a.Font != null) inner.Font = a.Font;
                 ApplyProperties();
                 WriteInner(value);
@@ -120,6 +120,14 @@ namespace DevExpress.XtraEditors
         }
 
         internal virtual void OnEditValueChanged() => props.RaiseEditValueChanged(this);
+
+        /// <summary>An edited value as the bound field of type <paramref name="t"/> stores it (blank: DBNull).</summary>
+        internal static object ConvertTo(object v, Type t)
+        {
+            t = Nullable.GetUnderlyingType(t) ?? t;
+            if (v == null || v is DBNull || (v as string) == "" && t != typeof(string)) return DBNull.Value;
+            return t.IsInstanceOfType(v) || !(v is IConvertible) ? v : Convert.ChangeType(v, t);
+        }
 
         protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); inner.Focus(); }
 

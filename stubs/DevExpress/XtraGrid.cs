@@ -354,7 +354,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         internal List<GridColumn> Shown = new List<GridColumn>();
         object newItem, focusItem, editItem, downItem;
         GridColumn editColumn, focusedColumn;
-        bool dirty;
+        bool dirty, adding;
         readonly HashSet<object> selection = new HashSet<object>(new SameRow());
         int selectionLock;
         bool selectionPending;
@@ -461,7 +461,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 BuildColumns();
                 if (e.ListChangedType == ListChangedType.Reset) newItem = null;
             }
-            Reload();
+            if (!adding) Reload();
         }
 
         /// <summary>Reads the rows again, keeps focus and selection on their rows, and tells what changed.</summary>
@@ -485,7 +485,10 @@ namespace DevExpress.XtraGrid.Views.Grid
             rows = sorted == null ? items : sorted.ToList();
             selection.RemoveWhere(o => HandleOf(o) == GridControl.InvalidRowHandle);
             if (focusItem != null && HandleOf(focusItem) == GridControl.InvalidRowHandle)
+            {
+                dirty = false;
                 focusItem = rows.Count == 0 ? null : rows[Math.Min(Math.Max(focus, 0), rows.Count - 1)];
+            }
             else if (focusItem == null && rows.Count > 0)
             {
                 focusItem = rows[0];
@@ -584,8 +587,8 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public void SelectRows(int startRowHandle, int endRowHandle) => Select(() =>
         {
-            for (int h = Math.Min(startRowHandle, endRowHandle); h <= Math.Max(startRowHandle, endRowHandle); h++)
-                if (ItemAt(h) is object o) selection.Add(o);
+            for (int h = Math.Max(Math.Min(startRowHandle, endRowHandle), 0); h <= Math.Min(Math.Max(startRowHandle, endRowHandle), rows.Count - 1); h++)
+                selection.Add(rows[h]);
         });
 
         void Select(Action change)
@@ -639,7 +642,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (ed == null || !ed.Modified) return true;
             var f = editColumn.Field;
             object v;
-            try { v = ConvertTo(ed.EditValue, f.PropertyType); }
+            try { v = BaseEdit.ConvertTo(ed.EditValue, f.PropertyType); }
             catch (Exception e) when (e is FormatException || e is InvalidCastException || e is OverflowException) { return false; }
             ed.Modified = false;
             if (!dirty) { (editItem as IEditableObject)?.BeginEdit(); dirty = true; }
@@ -647,13 +650,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(HandleOf(editItem), editColumn, v));
             Invalidate();
             return true;
-        }
-
-        internal static object ConvertTo(object v, Type t)
-        {
-            t = Nullable.GetUnderlyingType(t) ?? t;
-            if (v == null || v is DBNull || (v as string) == "" && t != typeof(string)) return t.IsValueType || t == typeof(object) ? (object)DBNull.Value : null;
-            return t.IsInstanceOfType(v) || !(v is IConvertible) ? v : Convert.ChangeType(v, t);
         }
 
         public void CloseEditor() { if (PostEditor()) HideEditor(); }
@@ -667,6 +663,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             bool focused = ed.ContainsFocus;
             Dgv.Controls.Remove(ed);
             if (focused) Dgv.Focus();
+            if (GridControl.IsHandleCreated) GridControl.BeginInvoke((Action)ed.Dispose);
             Invalidate();
         }
 
@@ -687,8 +684,11 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 dirty = false;
                 (item as IEditableObject)?.EndEdit();
-                if (same.Equals(item, newItem) && list is ICancelAddNew can) can.EndNew(list.IndexOf(item));
-                newItem = null;
+                if (same.Equals(item, newItem))
+                {
+                    if (list is ICancelAddNew can) can.EndNew(list.IndexOf(item));
+                    newItem = null;
+                }
                 Reload();
                 return true;
             }
@@ -706,11 +706,13 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             var bl = list as IBindingList;
             if (bl == null || !LeaveRow()) return;
-            var item = bl.AddNew();
+            adding = true;
+            object item;
+            try { item = bl.AddNew(); } finally { adding = false; }
             newItem = item;
-            dirty = true;
             Reload();
             SetFocus(GridControl.NewItemRowHandle);
+            dirty = true;
             Select(() => { selection.Clear(); selection.Add(item); });
             InitNewRow?.Invoke(this, new InitNewRowEventArgs(GridControl.NewItemRowHandle));
             Invalidate();
@@ -765,7 +767,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             else if ((keys & Keys.Shift) != 0 && old != GridControl.InvalidRowHandle) Select(() =>
             {
                 selection.Clear();
-                for (int i = Math.Min(DisplayIndex(old), hi.RowHandle); i <= Math.Max(DisplayIndex(old), hi.RowHandle); i++) selection.Add(ItemAt(HandleAt(i)));
+                int a = DisplayIndex(old), b = DisplayIndex(hi.RowHandle);
+                for (int i = Math.Min(a, b); i <= Math.Max(a, b); i++) selection.Add(ItemAt(HandleAt(i)));
             });
             else if (m.Button == MouseButtons.Left || !IsSelected(hi.RowHandle)) Select(() => { selection.Clear(); selection.Add(ItemAt(hi.RowHandle)); });
             downItem = focusItem;
