@@ -36,7 +36,7 @@ namespace DevExpress.XtraEditors
         object value;
         bool syncing;
         internal bool Modified;
-        /// <summary>Set by the grid hosting the editor in a cell: hiding the editor commits it.</summary>
+        /// <summary>Set by the grid hosting the editor in a cell: hiding the editor posts its value at once and closes it after the event.</summary>
         internal Action InPlaceHidden;
 
         internal BaseEdit(RepositoryItem p, Control c)

@@ -623,7 +623,11 @@ namespace DevExpress.XtraGrid.Views.Grid
             editItem = focusItem;
             editColumn = c;
             ed.Bounds = d.GetCellDisplayRectangle(ci, ri, false);
-            ed.InPlaceHidden = () => GridControl.BeginInvoke((Action)(() => { if (ActiveEditor == ed) CloseEditor(); }));
+            ed.InPlaceHidden = () =>
+            {
+                PostEditor();
+                GridControl.BeginInvoke((Action)(() => { if (ActiveEditor == ed) CloseEditor(); }));
+            };
             ed.KeyDown += (s, e) =>
             {
                 if (e.KeyCode == Keys.Enter) CloseEditor();
