@@ -349,7 +349,6 @@ namespace DevExpress.XtraGrid.Views.Grid
     public class GridView : DevExpress.XtraGrid.Views.Base.BaseView
     {
         IList list;
-        PropertyDescriptorCollection fields;
         List<object> rows = new List<object>();
         internal List<GridColumn> Shown = new List<GridColumn>();
         object newItem, focusItem, editItem, downItem;
@@ -425,12 +424,18 @@ namespace DevExpress.XtraGrid.Views.Grid
         internal virtual int BandLevels => 0;
         internal int HeaderUnit => Dgv.Font.Height + 9;
 
-        void BuildColumns()
+        /// <summary>Finds each column's field in the list's item properties (again after the list is reset).</summary>
+        void ResolveFields()
         {
-            fields = list == null ? null : ListBindingHelper.GetListItemProperties(list);
-            Shown = ShownColumns();
+            var fields = list == null ? null : ListBindingHelper.GetListItemProperties(list);
             foreach (var c in Shown.Concat(Columns).Concat(SortInfo.Select(s => s.Column)))
                 c.Field = c.FieldName == null ? null : fields?.Find(c.FieldName, true);
+        }
+
+        void BuildColumns()
+        {
+            Shown = ShownColumns();
+            ResolveFields();
             var d = Dgv;
             d.RowCount = 0;
             d.Columns.Clear();
@@ -458,7 +463,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (gc != null && gc.IsHandleCreated && gc.InvokeRequired) { gc.BeginInvoke((Action)(() => OnListChanged(sender, e))); return; }
             if (e.ListChangedType == ListChangedType.Reset || e.ListChangedType >= ListChangedType.PropertyDescriptorAdded)
             {
-                BuildColumns();
+                ResolveFields();
                 if (e.ListChangedType == ListChangedType.Reset) newItem = null;
             }
             if (!adding) Reload();
