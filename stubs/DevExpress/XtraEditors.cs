@@ -240,7 +240,12 @@ namespace DevExpress.XtraEditors
         internal ComboBoxEdit(RepositoryItem p) : base(p, new ComboBox { FlatStyle = FlatStyle.Flat })
         {
             Box.SelectedIndexChanged += InnerChanged;
-            Box.SelectedIndexChanged += (s, e) => ((RepositoryItemComboBox)Properties).RaiseSelectedValueChanged(this);
+        }
+
+        internal override void OnEditValueChanged()
+        {
+            base.OnEditValueChanged();
+            ((RepositoryItemComboBox)Properties).RaiseSelectedValueChanged(this);
         }
 
         internal ComboBox Box => (ComboBox)inner;
