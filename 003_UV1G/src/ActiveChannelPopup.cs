@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using RangerControls;
 namespace UV_1G
 {
     public class ActiveChannelPopup : Form

@@ -22,12 +22,12 @@ namespace UV_1G
         public bool ProcessHelp()
         {
             bool isHelp = false;
-            isHelp = this.ShowHelp.IsMousePointerInObject(gridControl2);
+            isHelp = ShowHelp.IsMousePointerInObject(gridControl2);
             if (isHelp)
             {
                 // Help topic 1000 covers the grid in gridControl2. gridControl1 and the Rx
                 // advanced settings button both use topic 1001.
-                this.ShowHelp.Show(this, 1000);
+                ShowHelp.Show(this, 1000);
             }
 
             if (!isHelp)
@@ -35,7 +35,7 @@ namespace UV_1G
                 isHelp = ShowHelp.IsMousePointerInObject(this.gridControl1);
                 if (isHelp)
                 {
-                    this.ShowHelp.Show(this, 1001);
+                    ShowHelp.Show(this, 1001);
                 }
             }
 
@@ -471,7 +471,7 @@ namespace UV_1G
         }
 
         /// <summary>
-        /// Beltpack spacing test over the first six rows, skipping the row being drawn. The focused
+        /// Receiver spacing test over the Receivers rows, skipping the row being drawn. The focused
         /// row is compared by its editor value.
         /// </summary>
         private bool AreRxFrequenciesToClose(int rowHandle, decimal freqMHz)
@@ -481,15 +481,15 @@ namespace UV_1G
             decimal thisFreqMHz;
             Masque1GConfiguration configuration = (Masque1GConfiguration)this.bindingSourceRx.DataSource;
 
-            len = Math.Min(configuration.BeltPackTable.Count, 6);
+            len = configuration.Receivers.Count;
             for (i = 0; i < len; i++)
             {
                 if (i == rowHandle)
                 {
                     continue;
                 }
-                Masque1GConfiguration.BeltPackTableRow row = configuration.BeltPackTable[i];
-                thisFreqMHz = row.FreqMHz;
+                Masque1GConfiguration.ReceiversRow row = configuration.Receivers[i];
+                thisFreqMHz = row.FrequencyMHz;
 
                 if (i == this.rxBandedGridView.FocusedRowHandle)
                 {
@@ -535,7 +535,7 @@ namespace UV_1G
         }
 
         /// <summary>
-        /// Same as TxCheckForFreqsToClose, but over the first six beltpack rows. Each compared
+        /// Same as TxCheckForFreqsToClose, but over the Receivers rows. Each compared
         /// row's cell is invalidated so the other rows update their colours too.
         /// </summary>
         private bool RxCheckForFreqsToClose(BaseEdit editor, decimal val)
@@ -544,15 +544,15 @@ namespace UV_1G
             bool returnValue = false;
             int i, numRxRows;
             Masque1GConfiguration configuration = (Masque1GConfiguration)this.bindingSourceRx.DataSource;
-            numRxRows = Math.Min(configuration.BeltPackTable.Count, 6);
+            numRxRows = configuration.Receivers.Count;
             for (i = 0; i < numRxRows; i++)
             {
                 if (i == this.rxBandedGridView.FocusedRowHandle)
                 {
                     continue;
                 }
-                Masque1GConfiguration.BeltPackTableRow row = configuration.BeltPackTable[i];
-                thatFreqMHz = row.FreqMHz;
+                Masque1GConfiguration.ReceiversRow row = configuration.Receivers[i];
+                thatFreqMHz = row.FrequencyMHz;
                 if (Math.Abs(thatFreqMHz - val) < m_minFreqSpacing)
                 {
                     returnValue = true;

@@ -81,7 +81,7 @@ namespace UV_1G
                     beltPackRow.TxPower = (int)response.PowerIndex;
                     beltPackRow.TxEnabled = response.Enabled;
 
-                    TxStatusLineCntrl txCtrl = m_statusCtrl.TxStatusLine;
+                    TxStatusLineCtrl txCtrl = m_statusCtrl.TxStatusLine;
                     txCtrl.TxNumber = 1;
                     txCtrl.FrequencyMHz = beltPackRow.TxFrequencyMHz;
                     txCtrl.PowerLevelmW = m_powerLookup[beltPackRow.TxPower];

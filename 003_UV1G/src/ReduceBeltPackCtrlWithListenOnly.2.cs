@@ -493,7 +493,7 @@ namespace UV_1G
             int selBackupRow = this.gridTxRxView.GetSelectedRows()[0];
 
             //if second consecutive delete and no undelete yet, ignore selectedrow data
-            if (m_prevSelectedRows[0] == selBackupRow)
+            if (m_prevSelectedRows != null && m_prevSelectedRows.Length > 0 && m_prevSelectedRows[0] == selBackupRow)
                 m_prevSelectedRows = null;
 
             // The row above is selected before the delete so a row stays selected afterwards; when

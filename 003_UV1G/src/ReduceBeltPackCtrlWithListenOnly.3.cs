@@ -10,8 +10,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 
-using UV_1G.Transceiver;
-using UV_1G.Utilities;
 
 namespace UV_1G
 {
@@ -142,11 +140,12 @@ namespace UV_1G
         /// <summary>
         /// Writes the property grid values back to each selected pack. A DBNull cell means the
         /// packs disagreed and the user left it blank, so that field keeps each pack's own value.
-        /// Only a cell the user filled in overwrites all the selected packs.
+        /// Only a cell the user filled in overwrites all the selected packs. Before any selection
+        /// (rows null) there is nothing to write.
         /// </summary>
         private void UpdateConfigurationVGridToRow(int[] rows)
         {
-            for (int i = 0; i < rows.Length; ++i)
+            for (int i = 0; rows != null && i < rows.Length; ++i)
             {
                 Console.WriteLine("Updating Row - {0}", rows[i]);
                 Masque1GConfiguration.BeltPackTableRow row = (Masque1GConfiguration.BeltPackTableRow)gridTxRxView.GetDataRow(rows[i]);

@@ -351,7 +351,6 @@ namespace UV_1G
         {
             if (e.KeyCode == Keys.F1)
             {
-                base.OnKeyDown(e);
                 // are we over addbelt pack button
                 Point ptButton = btnAddBeltPack.PointToClient(Control.MousePosition);
                 Rectangle rect = new Rectangle(0, 0, btnAddBeltPack.Width, btnAddBeltPack.Height);
@@ -489,16 +488,17 @@ namespace UV_1G
         }
 
         /// <summary>
-        /// Only the first six row handles map onto the Receivers table by index. Frequency edits on
-        /// later rows do not update a receiver row.
+        /// Only the first six packs of the table map onto the Receivers table by index. Frequency
+        /// edits on later packs do not update a receiver row.
         /// </summary>
         private void gridTxRxView_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
         {
             if (e.Column.Name == "txFreqMHzCol")
             {
-                if (e.RowHandle >= 0 && e.RowHandle < 6)
+                int index = m_configurationDataSet.BeltPackTable.Rows.IndexOf(gridTxRxView.GetDataRow(e.RowHandle));
+                if (index >= 0 && index < 6)
                 {
-                    Masque1GConfiguration.ReceiversRow localsrecRow = m_configurationDataSet.Receivers[e.RowHandle];
+                    Masque1GConfiguration.ReceiversRow localsrecRow = m_configurationDataSet.Receivers[index];
                     localsrecRow.FrequencyMHz = (decimal)e.Value;
                 }
             }
@@ -596,10 +596,6 @@ namespace UV_1G
                 Masque1GConfiguration.BeltPackTableRow beltPackTableRow;
 
                 beltPackTableRow = (Masque1GConfiguration.BeltPackTableRow)gridTxRxView.GetDataRow(gridTxRxView.FocusedRowHandle);
-
-                // we need to update the enable channle to potentially auto clear
-                // another channel
-                beltPackTableRow.TxCh1Enable = false;
 
                 CheckEdit checkEdit1 = (DevExpress.XtraEditors.CheckEdit)sender;
                 if (checkEdit1.Checked == false)
@@ -716,7 +712,7 @@ namespace UV_1G
                 {
                     beltPackTableRow = (Masque1GConfiguration.BeltPackTableRow)gridTxRxView.GetDataRow(selectedRows[i]);
                     beltPackTableRow.SoftKeyRight = softKeyMode;
-                    UpdateSoftKeyInTxTable(SoftKey.RightKey, selectedRows[i], softKeyMode);
+                    UpdateSoftKeyInTxTable(SoftKey.RightKey, m_configurationDataSet.BeltPackTable.Rows.IndexOf(beltPackTableRow), softKeyMode);
                 }
                 
                 if (IsAProgrammableModeForChannelSelected(0, softKeyMode))
@@ -753,7 +749,7 @@ namespace UV_1G
                 {
                     beltPackTableRow = (Masque1GConfiguration.BeltPackTableRow)gridTxRxView.GetDataRow(selectedRows[i]);
                     beltPackTableRow.SoftKeyLeft = softKeyMode;
-                    UpdateSoftKeyInTxTable(SoftKey.LeftKey, selectedRows[i], softKeyMode);
+                    UpdateSoftKeyInTxTable(SoftKey.LeftKey, m_configurationDataSet.BeltPackTable.Rows.IndexOf(beltPackTableRow), softKeyMode);
                 }
                 
                 if (IsAProgrammableModeForChannelSelected(0, softKeyMode))

@@ -239,11 +239,6 @@ namespace UV_1G
         private DevExpress.XtraVerticalGrid.Rows.EditorRow leftLatchRow;
         private DevExpress.XtraVerticalGrid.Rows.EditorRow rightLatchRow;
 
-        /// <summary> 
-        /// Required designer variable.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
-
         #endregion
         #region Methods and Events
 
@@ -493,16 +488,16 @@ namespace UV_1G
             decimal rowFreqMHz;
             for (i = 0; i < max; i++)
             {
-                // Skips the row being tested so a pack is not compared with itself. This assumes
-                // row handles line up with table indexes for the first six rows.
-                if (i != rowHandle)
+                // Skips the row being tested so a pack is not compared with itself. Rows are
+                // matched as rows, since the grid's sorted order is not the table's.
+                Masque1GConfiguration.BeltPackTableRow row = configurationDataSet.BeltPackTable[i];
+                if (row != this.gridTxRxView.GetDataRow(rowHandle))
                 {
-                        Masque1GConfiguration.BeltPackTableRow row = configurationDataSet.BeltPackTable[i];
                         //Grab belt pack row for input;
                         rowFreqMHz = row.FreqMHz;
 
                         //if this is the focused row, override the data source value with the user's input
-                        if (i == this.gridTxRxView.FocusedRowHandle)
+                        if (row == this.gridTxRxView.GetFocusedDataRow())
                         {
                             DevExpress.XtraEditors.BaseEdit baseEdit = this.gridTxRxView.ActiveEditor;
                             if (baseEdit != null && baseEdit.GetType() == typeof(DevExpress.CustomEditors.FloatSpinEdit))

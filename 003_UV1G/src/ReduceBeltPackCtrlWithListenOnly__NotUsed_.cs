@@ -191,11 +191,11 @@ namespace UV_1G
             int max = Math.Min(6, configurationData.BeltPackTable.Count);
             for (int i = 0; i < max; ++i)
             {
-                // Row handles are compared with table positions here, so this relies on the grid
-                // rows being in table order.
-                if (i != gridTxRxView.FocusedRowHandle)
+                // The focused pack is matched as a row, since the grid's sorted order is not the
+                // table's.
+                Masque1GConfiguration.BeltPackTableRow row = configurationData.BeltPackTable[i];
+                if (row != gridTxRxView.GetFocusedDataRow())
                 {
-                    Masque1GConfiguration.BeltPackTableRow row = configurationData.BeltPackTable[i];
                     if (Math.Abs(row.FreqMHz - val) < m_minFreqSpacing)
                     {
                         tooClose = true;
@@ -310,14 +310,14 @@ namespace UV_1G
         }
 
         /// <summary>
-        /// Reloads the configuration on every layout pass, which can happen many times.
+        /// A layout pass changes no data: the configuration is reloaded by SetDataSet, so a resize
+        /// keeps the selection and Select All.
         /// </summary>
         private void ReduceBeltPackCtrlWithListenOnly_Layout(object sender, LayoutEventArgs e)
         {
-            NewConfigLoaded();
         }
 
-        public void ConfigureBasedOnVersion(Radios.Helper.Version version)
+        public void ConfigureBasedOnVersion(Version version)
         {
             // Version 1.5.3 adds the machine to machine feature which increased program size
             // Previously HW versions needed us to simplify UI
