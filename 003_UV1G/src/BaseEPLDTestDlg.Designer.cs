@@ -1,5 +1,4 @@
 using System;
-using RFControl;
 
 namespace UV_1G
 {

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using RFControl;
 
 namespace UV_1G
 {

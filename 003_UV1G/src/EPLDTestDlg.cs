@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using RFControl;
 
 namespace UV_1G
 {
@@ -21,6 +20,8 @@ namespace UV_1G
         public virtual void ProcessMessage(byte[] message)
         {
         }
+
+        public delegate void SendFirmwareMessageDelegate(MasqueTxMessage message);
 
         /// <summary>
         /// An event handler for device can send firmware message when test dlg is openned

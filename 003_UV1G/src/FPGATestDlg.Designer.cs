@@ -432,6 +432,7 @@ namespace UV_1G
 			this.button1.TabIndex = 6;
 			this.button1.Text = "Retrieve Current Settings";
 			this.button1.UseVisualStyleBackColor = true;
+			this.button1.Click += new System.EventHandler(this.btnRetrieve_Click);
 			// 
 			// FPGATestDlg
 			// 

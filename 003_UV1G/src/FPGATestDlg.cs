@@ -148,24 +148,28 @@ namespace UV_1G
 			// The first argument pairs with the field that carries data: 1 with mic in, 2 with aux
 			// in, 4 with aux out, 8 with receiver enables; the other fields are passed as 0.
 			TestFPGARouting message = new TestFPGARouting(1, micIn, 0, 0, 0);
+			Send(message);
 		}
 
 		private void btnSendAuxIn_Click(object sender, EventArgs e)
 		{
 			byte auxIn = BuildAuxIn();
 			TestFPGARouting message = new TestFPGARouting(2, 0, auxIn, 0, 0);
+			Send(message);
 		}
 
 		private void btnSendAuxOut_Click(object sender, EventArgs e)
 		{
 			byte auxOut = BuildAuxOut();
 			TestFPGARouting message = new TestFPGARouting(4, 0, 0, auxOut, 0);
+			Send(message);
 		}
 
 		private void btnSentEnableRxs_Click(object sender, EventArgs e)
 		{
 			byte enableRx = BuildRxEnables();
 			TestFPGARouting message = new TestFPGARouting(8, 0, 0, 0, enableRx);
+			Send(message);
 		}
 
 		private void btnSendAll_Click(object sender, EventArgs e)
@@ -177,6 +181,20 @@ namespace UV_1G
 			// 15 is 1|2|4|8, the four single-field values combined, so every field carries data
 			// here.
 			TestFPGARouting message = new TestFPGARouting(15, micIn, auxIn, auxOut, enableRx);
+			Send(message);
+		}
+
+		void Send(MasqueTxMessage message)
+		{
+			if (m_sendMessageDelegate != null)
+			{
+				m_sendMessageDelegate(message);
+			}
+		}
+
+		private void btnRetrieve_Click(object sender, EventArgs e)
+		{
+			Send(new RequestFPGARouting());
 		}
 
 		void EnableButtons(bool enable)

@@ -18,7 +18,7 @@ namespace UV_1G
         }
     }
 
-    static class ShowHelp
+    static partial class ShowHelp
     {
         static ShowHelpSingleton m_singleton;
         /// <summary>

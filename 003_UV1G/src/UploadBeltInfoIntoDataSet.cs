@@ -118,8 +118,9 @@ namespace UV_1G
         }
 
         /// <summary>
-        /// From the belt pack's side, index 0 is its receiver, and indices 1 and 2 are its two
-        /// transmit channels, which match base Tx rows 0 and 1. Any other index changes nothing.
+        /// From the belt pack's side, index 0 is its own transmitter, heard by base receiver row
+        /// rxIndex, and indices 1 and 2 are its two receive channels, tuned to base Tx rows 0 and
+        /// 1. Any other index changes nothing.
         /// Any real change returns All rather than UI, because shared RF rows may have been
         /// touched.
         /// </summary>
@@ -135,7 +136,7 @@ namespace UV_1G
 
             // The only index below 1 that passes the test on the next level is 0. Negative indices
             // fall through with no change.
-            if (response.TxRxIndex < 1)   // Belt RX
+            if (response.TxRxIndex < 1)   // Belt pack module
             {
                 Masque1GConfiguration.ReceiversRow baseRxRow = null;
 
@@ -147,6 +148,13 @@ namespace UV_1G
 
                 if (response.TxRxIndex == 0)  // Frequncy Response
                 {
+                    // Module 0 is the belt pack's own radio, programmed from its FreqMHz.
+                    if (dataRow.IsFreqMHzNull() || dataRow.FreqMHz != value)
+                    {
+                        dataRow.FreqMHz = value;
+                        valueChanged = true;
+                    }
+
                     if (baseRxRow != null && (m_validDataTypes & ValidDataTypes.Rx) > 0)
                     {
                         // this is a value that can be optionally updated
@@ -157,8 +165,8 @@ namespace UV_1G
                         }
                     }
 
-                    // The power and enable values of the belt receiver reply are kept as transmit
-                    // fields of the belt pack row.
+                    // The power and enable values of the reply are the belt pack's transmit
+                    // fields.
                     if (dataRow.TxPower != (int)response.PowerIndex)
                     {
                         dataRow.TxPower = (int)response.PowerIndex;
