@@ -96,7 +96,6 @@ namespace UV_1G
             // 
             // comboBox1
             // 
-            this.comboBox1.CharacterCasing = CharacterCasing.Upper;
             this.comboBox1.FormattingEnabled = true;
             this.comboBox1.Location = new Point(2, 6);
             this.comboBox1.MaxLength = 8;
