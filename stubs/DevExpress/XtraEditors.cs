@@ -36,7 +36,7 @@ namespace DevExpress.XtraEditors
         object value;
         bool syncing;
         internal bool Modified;
-        /// <summary>Set by the grid hosting the editor in a cell: hiding the editor commits it.</summary>
+        /// <summary>Set by the grid hosting the editor in a cell: hiding the editor posts its value at once and closes it after the event.</summary>
         internal Action InPlaceHidden;
 
         internal BaseEdit(RepositoryItem p, Control c)
@@ -69,8 +69,8 @@ namespace DevExpress.XtraEditors
             try
             {
                 var a = props.Appearance;
-                inner.BackColor = a.BackColor != Color.Empty ? a.BackColor : SystemColors.Window;
-                inner.ForeColor = a.ForeColor != Color.Empty ? a.ForeColor : SystemColors.WindowText;
+                inner.BackColor = a.BackColor != Color.Empty || inner is CheckBox ? a.BackColor : SystemColors.Window;
+                inner.ForeColor = a.ForeColor;
                 if (a.Font != null) inner.Font = a.Font;
                 ApplyProperties();
                 WriteInner(value);
@@ -120,6 +120,14 @@ namespace DevExpress.XtraEditors
         }
 
         internal virtual void OnEditValueChanged() => props.RaiseEditValueChanged(this);
+
+        /// <summary>An edited value as the bound field of type <paramref name="t"/> stores it (blank: DBNull).</summary>
+        internal static object ConvertTo(object v, Type t)
+        {
+            t = Nullable.GetUnderlyingType(t) ?? t;
+            if (v == null || v is DBNull || (v as string) == "" && t != typeof(string)) return DBNull.Value;
+            return t.IsInstanceOfType(v) || !(v is IConvertible) ? v : Convert.ChangeType(v, t);
+        }
 
         protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); inner.Focus(); }
 
@@ -232,7 +240,12 @@ namespace DevExpress.XtraEditors
         internal ComboBoxEdit(RepositoryItem p) : base(p, new ComboBox { FlatStyle = FlatStyle.Flat })
         {
             Box.SelectedIndexChanged += InnerChanged;
-            Box.SelectedIndexChanged += (s, e) => ((RepositoryItemComboBox)Properties).RaiseSelectedValueChanged(this);
+        }
+
+        internal override void OnEditValueChanged()
+        {
+            base.OnEditValueChanged();
+            ((RepositoryItemComboBox)Properties).RaiseSelectedValueChanged(this);
         }
 
         internal ComboBox Box => (ComboBox)inner;
