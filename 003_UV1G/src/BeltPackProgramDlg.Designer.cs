@@ -148,7 +148,6 @@ namespace UV_1G
             this.bindingSourceToProgram.DataMember = "Table1";
             this.bindingSourceToProgram.DataSource = this.dataSet1;
             this.bindingSourceToProgram.Filter = "Programmed = false";
-            this.bindingSourceToProgram.Sort = "Order";
             // 
             // dataSet1
             // 

@@ -86,6 +86,11 @@ namespace UV_1G
             {   checkTxRx, checkMicHeadset, checkMicGain, checkUI, checkBoxMasterVol, checkBoxSoftKey,
                 checkBoxBatteryType
             };
+            // Mono resolves a DataMember set during BeginInit to the whole DataSet; naming the
+            // table again binds both lists to it, and the sort column is then found.
+            bindingSourceToProgram.DataMember = dataTable1.TableName;
+            bindingSourceProgrammed.DataMember = dataTable1.TableName;
+            bindingSourceToProgram.Sort = OrderFieldName;
 
             this.m_helper = new AutoScrollHelper(gridView1);
             // Any cell edit, including the Selected and Programmed flags set by this class,

@@ -252,6 +252,51 @@ namespace UV_1G.Tests
             });
         }
 
+        [Fact]
+        public void BeltPackProgrammingRaisesEachChosenPackInItsOrderAsTheLastCompletes()
+        {
+            Sta(() =>
+            {
+                var config = Configuration("A", "B", "C");   // Ids 0, 1, 2
+                var programmed = new List<string>();
+                using (var dlg = new BeltPackProgramDlg(config, new[] { 0, 2 }, new beltPackProgrammingResults(), new Version("1.0.5")))
+                {
+                    dlg.ProgramBeltEvent += new BeltPackProgramDlg.ProgramBeltDelegate((id, mask) => programmed.Add(id + ":" + mask));
+                    dlg.ConnectionStatus(false, BeltPackProgramDlg.DeviceType.Unknown);
+                    Open(dlg);
+                    F<CheckBox>(dlg, "checkTxRx").Checked = true;
+                    F<CheckBox>(dlg, "checkUI").Checked = true;
+                    F<CheckBox>(dlg, "checkBoxAutoProgram").Checked = true;
+                    Button program = F<Button>(dlg, "btnProgram");
+                    Assert.False(program.Enabled);   // no unit connected
+
+                    // C moved up to the top: C, A, B
+                    var view = F<DevExpress.XtraGrid.Views.Grid.GridView>(dlg, "gridView1");
+                    view.FocusedRowHandle = 2;
+                    Click(dlg, "btnUp");
+                    Click(dlg, "btnUp");
+                    Assert.Equal("C", view.GetDataRow(0)["BeltId"]);
+
+                    dlg.ConnectionStatus(true, BeltPackProgramDlg.DeviceType.BeltPack);
+                    Click(dlg, "btnProgram");
+                    Assert.Equal(new[] { "2:9" }, programmed);
+
+                    dlg.ProgrammComplete(2, true);
+                    dlg.ConnectionStatus(false, BeltPackProgramDlg.DeviceType.Unknown);
+                    dlg.ConnectionStatus(true, BeltPackProgramDlg.DeviceType.BeltPack);
+                    Assert.Equal(new[] { "2:9", "0:9" }, programmed);
+                    dlg.ProgrammComplete(0, true);
+
+                    var done = F<DevExpress.XtraGrid.Views.Grid.GridView>(dlg, "gridView3");
+                    Assert.Equal(new[] { "A", "C" }, Enumerable.Range(0, done.RowCount).Select(i => (string)done.GetDataRow(i)["BeltId"]).OrderBy(s => s));
+                    Assert.Equal(1, view.RowCount);
+                    dlg.ConnectionStatus(false, BeltPackProgramDlg.DeviceType.Unknown);
+                    dlg.ConnectionStatus(true, BeltPackProgramDlg.DeviceType.BeltPack);
+                    Assert.Equal(2, programmed.Count);   // B was not chosen
+                }
+            });
+        }
+
         private static Masque1GConfiguration Configuration(params string[] beltIds)
         {
             var config = new Masque1GConfiguration();
