@@ -1,8 +1,11 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
+using System.IO.Compression;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
+using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -293,6 +296,107 @@ namespace UV_1G.Tests
                     dlg.ConnectionStatus(false, BeltPackProgramDlg.DeviceType.Unknown);
                     dlg.ConnectionStatus(true, BeltPackProgramDlg.DeviceType.BeltPack);
                     Assert.Equal(2, programmed.Count);   // B was not chosen
+                }
+            });
+        }
+
+        // Closes each message box the body opens and returns their captions.
+        private static List<string> AnswerBoxes(Action body)
+        {
+            var captions = new List<string>();
+            var timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
+                {
+                    captions.Add(f.Text);
+                    f.Close();
+                }
+            };
+            timer.Start();
+            try { body(); } finally { timer.Stop(); }
+            return captions;
+        }
+
+        // A composite image: header, one FPGA entry, the deflated "[2]" image of three Intel HEX
+        // records, and the file's CRC (exact for V1.0; anything else is corrupt).
+        private static string CompositeFile(string hardwareType, bool goodCrc)
+        {
+            var ms = new MemoryStream();
+            var w = new BinaryWriter(ms);
+            Action<string> text12 = t => w.Write(Encoding.ASCII.GetBytes(t.PadRight(12, '\0')));
+            text12(hardwareType); text12("V1.0"); text12("BASE240315C");
+            w.Write((short)1);
+            w.Write((ushort)HardwareProgrammableDevice.FPGA); text12("2.0"); w.Write((byte)1); w.Write((byte)0);
+            w.Flush();
+            using (var z = new DeflateStream(ms, CompressionMode.Compress, true))
+            {
+                byte[] image = Encoding.ASCII.GetBytes("[2]\r\n:0400000001020304F2\r\n:0400040005060708DE\r\n:00000001FF\r\n");
+                z.Write(image, 0, image.Length);
+            }
+            var crc = new CRC();
+            uint c = crc.InitCRCEngine();
+            foreach (byte b in ms.ToArray()) c = crc.CalCRCEngine(c, b);
+            w.Write(goodCrc ? c : c + 2);
+            string path = Path.Combine(Path.GetTempPath(), "uv1g-composite-" + Guid.NewGuid().ToString("N") + ".bin");
+            File.WriteAllBytes(path, ms.ToArray());
+            return path;
+        }
+
+        private static bool Load(DownloadImagesDlg dlg, string file)
+        {
+            typeof(DownloadImagesDlg).GetField("m_filename", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(dlg, file);
+            Func<string, bool> call = m => (bool)typeof(DownloadImagesDlg).GetMethod(m, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dlg, null);
+            return call("LoadAllImages") && call("VerifyAllHexImages");
+        }
+
+        [Fact]
+        public void FirmwareDownloadChecksTheImageAndSendsEachRecordOnTheReplyToTheLast()
+        {
+            Sta(() =>
+            {
+                var config = new DeviceConfiguration(DeviceType.Base);
+                config.AddProgrammableDeviceInformation(HardwareProgrammableDevice.FPGA, new VersionInfo("1.0", "0"));
+                var sent = new List<byte[]>();
+                Func<string> ids = () => string.Join(" ", sent.Select(m => BitConverter.ToUInt16(m, 0)));
+                using (var diag = new DiagnosticDlg())
+                using (var dlg = new DownloadImagesDlg(diag, config, "BASE240101A", true, 0))
+                {
+                    dlg.SendFirmwareMessageEvent += new DownloadImagesDlg.SendFirmwareMessageDelegate(m => sent.Add(m.GetMessage));
+                    Open(dlg);
+                    Assert.Equal("1105", ids());
+                    var table = F<ProgrammableDevicesDataSet>(dlg, "programmableDevicesDataSet1").ProgramTable;
+
+                    bool loaded = true;
+                    Assert.Equal("Error", AnswerBoxes(() => loaded = Load(dlg, CompositeFile("BASE1G", false))).Last());
+                    Assert.False(loaded);
+                    Assert.Equal(new[] { "Error" }, AnswerBoxes(() => loaded = Load(dlg, CompositeFile("BELT1G", true))));
+                    Assert.False(loaded);
+                    Assert.Equal(0, table.Count);
+
+                    Assert.True(Load(dlg, CompositeFile("BASE1G", true)));
+                    Assert.Equal(0u, table.FindByDeviceType((int)HardwareProgrammableDevice.FPGA).Progress);
+                    typeof(DownloadImagesDlg).GetMethod("SetButtonValues", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dlg, null);
+                    Assert.Equal("Update", F<Button>(dlg, "btnSelectFile").Text);
+                    sent.Clear();
+                    Click(dlg, "btnSelectFile");
+                    Assert.Equal("1103 1046", ids());
+                    Assert.Equal("02-01-32-2E-30", Hex(sent[1].Skip(4).ToArray()));   // FPGA, device bit 0, version "2.0"
+
+                    sent.Clear();
+                    dlg.RecievedFirmwareMessage(new StartImageTransferResponse(Frame(1302, 2, 1, 1)));
+                    dlg.RecievedFirmwareMessage(new ImageReceivedResponse(Frame(1303, 2, 1, 0, 0, 0, 0)));
+                    dlg.RecievedFirmwareMessage(new ImageReceivedResponse(Frame(1303, 2, 1, 0, 0, 0, 0)));   // stale: nothing
+                    dlg.RecievedFirmwareMessage(new ImageReceivedResponse(Frame(1303, 2, 1, 1, 0, 0, 0)));
+                    Assert.Equal("1047 1047 1047", ids());
+                    Assert.Equal(new uint[] { 0, 1, 2 }, sent.Select(m => BitConverter.ToUInt32(m, 6)));
+                    Assert.Equal("04-00-00-00-01-02-03-04", Hex(sent[0].Skip(15).Take(8).ToArray()));
+                    Assert.Equal(100u, table.FindByDeviceType((int)HardwareProgrammableDevice.FPGA).Progress);
+
+                    dlg.RecievedFirmwareMessage(new ImageReceivedResponse(Frame(1303, 2, 1, 2, 0, 0, 0)));
+                    Assert.Equal("1047 1047 1047 1048", ids());
+                    dlg.RecievedFirmwareMessage(new ImageDownloadCompleteResponse(Frame(1304, 2, 1, 2, 0, 0, 0, 0, 0, 0, 0)));
+                    Assert.Equal("1047 1047 1047 1048 1102 1103 1050", ids());
                 }
             });
         }
