@@ -12,6 +12,7 @@ namespace UV_1G
         private VeldaTix.LedCntrl ledCntrl;
         private Label labelFreqMHz;
         private Label labelRxNumber;
+        private Label labelBattery;
         private DevExpress.XtraEditors.CheckEdit checkBox;
         private RSSICntrlOwnerDraw rssiCntrlOwnerDraw1;
         private IContainer components = null;
@@ -114,6 +115,33 @@ namespace UV_1G
             }
         }
 
+        /// <summary>
+        /// A receiver that is not installed shows its number and frequency struck through.
+        /// </summary>
+        public bool Installed
+        {
+            get { return !labelFreqMHz.Font.Strikeout; }
+            set
+            {
+                FontStyle style = value ? FontStyle.Regular : FontStyle.Strikeout;
+                labelFreqMHz.Font = new Font(labelFreqMHz.Font, style);
+                labelRxNumber.Font = new Font(labelRxNumber.Font, style);
+            }
+        }
+
+        /// <summary>
+        /// The battery of the belt pack heard on this receiver: true shows "OK", false a red "LOW".
+        /// </summary>
+        public bool BatteryStatus
+        {
+            get { return labelBattery.Text == "OK"; }
+            set
+            {
+                labelBattery.Text = value ? "OK" : "LOW";
+                labelBattery.ForeColor = value ? SystemColors.ControlText : Color.Red;
+            }
+        }
+
         public int SignalStrength
         {
             set
@@ -140,6 +168,7 @@ namespace UV_1G
         {
             this.labelFreqMHz = new Label();
             this.labelRxNumber = new Label();
+            this.labelBattery = new Label();
             this.checkBox = new DevExpress.XtraEditors.CheckEdit();
             this.rssiCntrlOwnerDraw1 = new RSSICntrlOwnerDraw();
             this.ledCntrl = new VeldaTix.LedCntrl();
@@ -166,6 +195,15 @@ namespace UV_1G
             this.labelRxNumber.TabIndex = 3;
             this.labelRxNumber.Text = "1";
             this.labelRxNumber.TextAlign = ContentAlignment.MiddleCenter;
+            // 
+            // labelBattery
+            // 
+            this.labelBattery.Font = new Font("Tahoma", 12F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.labelBattery.Location = new Point(345, 7);
+            this.labelBattery.Name = "labelBattery";
+            this.labelBattery.Size = new Size(50, 23);
+            this.labelBattery.TabIndex = 12;
+            this.labelBattery.TextAlign = ContentAlignment.MiddleCenter;
             // 
             // checkBox
             // 
@@ -205,6 +243,7 @@ namespace UV_1G
             this.Controls.Add(this.ledCntrl);
             this.Controls.Add(this.labelFreqMHz);
             this.Controls.Add(this.labelRxNumber);
+            this.Controls.Add(this.labelBattery);
             this.Name = "BPRxStatusLineCntrl";
             this.Size = new Size(467, 37);
             ((ISupportInitialize)(this.checkBox.Properties)).EndInit();

@@ -16,6 +16,7 @@ namespace UV_1G
         {
             m_ctrl = ctrl;
             m_dataSet = dataSet;
+            m_ctrl.DataSet = dataSet;
         }
 
         public override void ProcessRFModuleResponse(int numOfTxs, int numOfRxs, FrequencySettingResponse response, object data)

@@ -1,5 +1,4 @@
 using System;
-using DirectControl;
 
 
 namespace UV_1G
@@ -124,7 +123,7 @@ namespace UV_1G
                     decimal freqMhz = ((decimal)response.FrequencyHz) / 1000000;
                     beltPackRow.Rx2FrequencyMHz = freqMhz;
                     m_statusCtrl.RxStatusLines[1].FrequencyMHz = freqMhz;
-                    m_statusCtrl.RxStatusLines[1].RxEnabled = beltPackRow.Rx2Enabled;
+                    m_statusCtrl.RxStatusLines[1].RxEnabled = beltPackRow.Rx2Enabled & response.Installed;
                 }
             }
         }
