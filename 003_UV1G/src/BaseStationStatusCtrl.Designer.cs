@@ -107,14 +107,14 @@ namespace UV_1G
             // labelTxHeadEnabled
             // 
             this.labelTxHeadEnabled.AutoSize = true;
-            this.labelTxHeadEnabled.Location = new System.Drawing.Point(328, 20);
+            this.labelTxHeadEnabled.Location = new System.Drawing.Point(338, 20);
             this.labelTxHeadEnabled.Name = "labelTxHeadEnabled";
             this.labelTxHeadEnabled.Text = "Enabled";
             // 
             // labelTxHeadLock
             // 
             this.labelTxHeadLock.AutoSize = true;
-            this.labelTxHeadLock.Location = new System.Drawing.Point(446, 20);
+            this.labelTxHeadLock.Location = new System.Drawing.Point(455, 20);
             this.labelTxHeadLock.Name = "labelTxHeadLock";
             this.labelTxHeadLock.Text = "Lock";
             // 
@@ -135,28 +135,28 @@ namespace UV_1G
             // labelRxHeadEnabled
             // 
             this.labelRxHeadEnabled.AutoSize = true;
-            this.labelRxHeadEnabled.Location = new System.Drawing.Point(215, 20);
+            this.labelRxHeadEnabled.Location = new System.Drawing.Point(225, 20);
             this.labelRxHeadEnabled.Name = "labelRxHeadEnabled";
             this.labelRxHeadEnabled.Text = "Enabled";
             // 
             // labelRxHeadLock
             // 
             this.labelRxHeadLock.AutoSize = true;
-            this.labelRxHeadLock.Location = new System.Drawing.Point(312, 20);
+            this.labelRxHeadLock.Location = new System.Drawing.Point(325, 20);
             this.labelRxHeadLock.Name = "labelRxHeadLock";
             this.labelRxHeadLock.Text = "Lock";
             // 
             // labelRxHeadBattery
             // 
             this.labelRxHeadBattery.AutoSize = true;
-            this.labelRxHeadBattery.Location = new System.Drawing.Point(350, 20);
+            this.labelRxHeadBattery.Location = new System.Drawing.Point(358, 20);
             this.labelRxHeadBattery.Name = "labelRxHeadBattery";
             this.labelRxHeadBattery.Text = "Battery";
             // 
             // labelRxHeadSignal
             // 
             this.labelRxHeadSignal.AutoSize = true;
-            this.labelRxHeadSignal.Location = new System.Drawing.Point(408, 20);
+            this.labelRxHeadSignal.Location = new System.Drawing.Point(418, 20);
             this.labelRxHeadSignal.Name = "labelRxHeadSignal";
             this.labelRxHeadSignal.Text = "Signal";
             // 
