@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using PriveTo;
 using System.IO;
 using DirectTune;
-using DirectControl;
 using DevExpress.XtraEditors;
 
 namespace UV_1G

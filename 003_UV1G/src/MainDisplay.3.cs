@@ -10,7 +10,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 
 using DirectTune;
-using DirectControl;
 using PriveTo;
 
 using UV_1G.Properties;

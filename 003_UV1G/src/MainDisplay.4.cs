@@ -5,8 +5,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using DirectControl;
-using Masque1GCommon;
 using DevExpress.XtraEditors;
 #if true
 namespace UV_1G

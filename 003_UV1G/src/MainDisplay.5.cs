@@ -5,18 +5,11 @@ using System.Linq;
 using System.Management;
 using System.Windows.Forms;
 
-using CommonObjects;
 using DevExpress.XtraEditors.Repository;
 
-using DirectControl;
 using PriveTo;
-using UV_1G.Messages;
-using UV_1G.Messages.UC;
-using UV_1G.Messages.BP;
-using UV_1G.Messages.Base;
 
 using DirectTune;
-using CustomControls;
 using System.Drawing.Printing;
 using System.Drawing.Imaging;
 
