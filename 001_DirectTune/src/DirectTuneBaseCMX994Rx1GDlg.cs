@@ -428,6 +428,7 @@ namespace DirectTune
             // The register load can change the CMX994 RX LO divider, so it is read again before
             // the frequency is reapplied.
             m_cmx994Divider = cmX994Cntrl1.RxLoDivider;
+            firstSL4112Cntrl.ExternalDivider = m_cmx994Divider;
             firstSL4112Cntrl.IFVCOMHz = numTxFreqMHz.Value;
             CalculatePhaseDetectorUpdateRateKHz(firstSL4112Cntrl.IFVCODivider);
         }
@@ -533,6 +534,8 @@ namespace DirectTune
 
             firstSL4112Cntrl.RegisterValues = firstRegsSynthesizer;
             cmX994Cntrl1.RegisterValues = cmx994Regs;
+            m_cmx994Divider = cmX994Cntrl1.RxLoDivider;
+            firstSL4112Cntrl.ExternalDivider = m_cmx994Divider;
 
             //restore the guts of the frequency control in this window
             numRefOscMHz.Value = refOscFreqMHz;

@@ -264,6 +264,7 @@ namespace DirectTune
             this.comboIFPDGain.Name = "comboIFPDGain";
             this.comboIFPDGain.Size = new System.Drawing.Size(43, 21);
             this.comboIFPDGain.TabIndex = 1;
+            this.comboIFPDGain.SelectedIndexChanged += new System.EventHandler(this.comboIFPDGain_SelectedIndexChanged);
             // 
             // numTxtVCO
             // 

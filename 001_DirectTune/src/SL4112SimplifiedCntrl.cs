@@ -591,6 +591,11 @@ namespace DirectTune
             siLabRegCntrl.UpdateRegisterBits(0, 17, 2, (uint)comboAuxOut.SelectedIndex);
         }
 
+        private void comboIFPDGain_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            siLabRegCntrl.UpdateRegisterBits(1, 9, 2, (uint)comboIFPDGain.SelectedIndex);
+        }
+
         private void checkPDAutoGain_CheckedChanged(object sender, EventArgs e)
         {
             // Bit 6 of R0. Turning auto gain on picks the gain index from the current N and locks
