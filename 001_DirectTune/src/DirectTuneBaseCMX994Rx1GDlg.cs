@@ -233,6 +233,7 @@ namespace DirectTune
 
         private void numRefOscMHz_ValueChanged(object sender, EventArgs e)
         {
+            firstSL4112Cntrl.OscillatorFreqMHz = numRefOscMHz.Value;
         }
 
         private int GetActiveSynthesizer

@@ -510,6 +510,7 @@ namespace DirectTune
             this.Name = "DirectTuneBaseRx1GDlg";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "DirectTuneBaseRx1GDlg";
+            this.KeyPreview = true;
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.BaseStationPopup_KeyDown);
             this.groupBoxFreq.ResumeLayout(false);
             this.groupBoxFreq.PerformLayout();

@@ -349,6 +349,7 @@ namespace DirectTune
         private void numRefOscMHz_ValueChanged(object sender, EventArgs e)
         {
             ifSL4112Cntrl.OscillatorFreqMHz = numRefOscMHz.Value;
+            firstSL4112Cntrl.OscillatorFreqMHz = numRefOscMHz.Value;
         }
 
         /// <summary>

@@ -199,6 +199,28 @@ namespace UV_1G.Tests
         }
 
         [Fact]
+        public void BeltRxDialogTunesTheSL4133RF1ToTheLOFrequency()
+        {
+            OnSta(() =>
+            {
+                DirectTuneBeltRx1GDlg dlg = new DirectTuneBeltRx1GDlg(3, 0);
+                // RF1 and RF2: R 480 (50 kHz), N 18800 (940 MHz); CMX994 Rx LO divider 2
+                uint[] sl4133 = { 0, 1, 0x12, 0x49703, 0x49704, 0x15, 0x1E06, 0x1E07, 0x18 };
+                uint[] cmx = { 0x11A2, 0x1240, 0x1388, 0x1400, 0x160F, 0x2200, 0x2100, 0x2000, 0x2400, 0x2300, 0x2570 };
+                dlg.InitializeRFModule(24, false, false, false, false, false, 0, 470, sl4133, cmx);
+                Enter(dlg, "numTxFreqMHz", "500");
+                ModuleInfo info = LoadAll(dlg);
+                Assert.Equal(3, info.ModuleId);
+                Assert.Equal(500000000u, info.Frequency);
+                Assert.Equal(cmx, info.Synthesizers[0].RegisterValues);
+                Assert.Equal(SynthesizerType.SL4133, info.Synthesizers[1].Type);
+                // LO 500 * 2 = 1000 MHz: RF1 N = 480 * 1000 / 24 = 20000 = 0x4E20 in R3[21:4]
+                Assert.Equal(new uint[] { 0, 1, 0x12, 0x4E203, 0x49704, 0x15, 0x1E06, 0x1E07, 0x18 }, info.Synthesizers[1].RegisterValues);
+                dlg.Close();
+            });
+        }
+
+        [Fact]
         public void EachDialogOpensWithItsControls()
         {
             OnSta(() =>
