@@ -57,7 +57,7 @@ namespace UV_1G.Tests
             OnSta(() =>
             {
                 // as MainDisplay opens it for a belt pack Tx: device cast from UV_1G's Base (0)
-                DirectTune1GDlg dlg = new DirectTune1GDlg((DeviceType)0, (ModuleType)0, 1, 1);
+                DirectTune1GDlg dlg = new DirectTune1GDlg((DirectTune.DeviceType)0, (ModuleType)0, 1, 1);
                 // stored: 24 MHz, no auto divider/PD, in bounds, synthesiser #1, 500 MHz; N 6960, R 960, divider 1
                 dlg.InitializeRFModule(24, false, false, false, 1, 500, new uint[] { 0x30040, 0x201, 0x22, 3, 4, 0x1B305, 6, 7, 0x3C08 });
                 Enter(dlg, "numTxFreqMHz", "600");
@@ -157,7 +157,7 @@ namespace UV_1G.Tests
         {
             OnSta(() =>
             {
-                DirectTuneBaseLTC6946Dlg dlg = new DirectTuneBaseLTC6946Dlg((DeviceType)0, (ModuleType)0, 1, 1);
+                DirectTuneBaseLTC6946Dlg dlg = new DirectTuneBaseLTC6946Dlg((DirectTune.DeviceType)0, (ModuleType)0, 1, 1);
                 // R 480 (50 kHz), N 47000, O 5 -> 470 MHz
                 dlg.InitializeRFModule(24, 470, LTC6946Stored);
                 Enter(dlg, "numTxFreqMHz", "500");
@@ -183,7 +183,7 @@ namespace UV_1G.Tests
             OnSta(() =>
             {
                 // as MainDisplay opens it for a belt pack Rx
-                DirectTuneBaseLTC6946Dlg dlg = new DirectTuneBaseLTC6946Dlg((DeviceType)1, ModuleType.LTC6946, 3, 1);
+                DirectTuneBaseLTC6946Dlg dlg = new DirectTuneBaseLTC6946Dlg((DirectTune.DeviceType)1, ModuleType.LTC6946, 3, 1);
                 uint[] stored = (uint[])LTC6946Stored.Clone();
                 stored[3] = 0x890;  // R = 0x190 = 400 (60 kHz)
                 stored[7] = 0x103B; // O = 3
@@ -225,9 +225,9 @@ namespace UV_1G.Tests
         {
             OnSta(() =>
             {
-                Form[] dialogs = { new DirectTune1GDlg((DeviceType)1, (ModuleType)0, 0, 0), new DirectTuneBaseRx1GDlg(2, 0),
+                Form[] dialogs = { new DirectTune1GDlg((DirectTune.DeviceType)1, (ModuleType)0, 0, 0), new DirectTuneBaseRx1GDlg(2, 0),
                                    new DirectTuneBaseCMX994Rx1GDlg(2, 1), new DirectTuneBaseLTMixer1GDlg(2, 0),
-                                   new DirectTuneBaseLTC6946Dlg((DeviceType)0, (ModuleType)0, 0, 0), new DirectTuneBeltRx1GDlg(1, 0),
+                                   new DirectTuneBaseLTC6946Dlg((DirectTune.DeviceType)0, (ModuleType)0, 0, 0), new DirectTuneBeltRx1GDlg(1, 0),
                                    new CMX994TestRegisters() };
                 foreach (Form dlg in dialogs)
                 {
