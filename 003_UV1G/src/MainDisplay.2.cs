@@ -873,7 +873,7 @@ namespace UV_1G
                 }
             }
 
-            return true;
+            return retVal;
         }
 
         #endregion

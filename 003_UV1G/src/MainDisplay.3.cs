@@ -316,6 +316,7 @@ public partial class MainDisplay : DevExpress.XtraEditors.XtraForm
             m_fpgaTestDlg.ShowDialog();
             m_fpgaTestDlg.SendMessageEvent -= new FPGATestDlg.SendMessageDelegate(SendMessageEvent);
         }
+        m_fpgaTestDlg = null;
     }
     //========================================================================
     //====                                                                ====
@@ -551,7 +552,7 @@ public partial class MainDisplay : DevExpress.XtraEditors.XtraForm
         // Does nothing unless a USB device is connected and the device type is Base.
         if (m_usbVendor!= null &&  m_deviceType == DeviceType.Base )
         {
-            tabControl1.TabPages[1].Select();
+            tabControl1.SelectedTab = tabPage1;
 
             m_baseMergeInfo = new UploadBaseInfoIntoDataSet(configuration );
             // Settings are requested first and then the timer is started, so it can gather the
@@ -569,7 +570,7 @@ public partial class MainDisplay : DevExpress.XtraEditors.XtraForm
     {
         if (m_usbVendor != null &&  m_deviceType == DeviceType.BeltPack )
         {
-            tabControl1.TabPages[2].Focus();
+            tabControl1.SelectedTab = tabPage2;
 
             // Only UI data types are merged for the given belt row.
             m_beltMergeInfo = new UploadBeltInfoIntoDataSet(beltRowIndex, beltPackId, configuration, UploadBeltInfoIntoDataSet.ValidDataTypes.UI);

@@ -809,9 +809,7 @@ namespace UV_1G
         {
             byte[] buffer;
 
-            // Here and in the methods below, beltPackId is used as a row position in the table,
-            // while the methods above look the row up with FindById.
-            Masque1GConfiguration.BeltPackTableRow uiRow = configuration.BeltPackTable[beltPackId];
+            Masque1GConfiguration.BeltPackTableRow uiRow = configuration.BeltPackTable.FindById(beltPackId);
 
             SetLCDSettings setLCDData = new SetLCDSettings((SetLCDSettings.BlackoutMode)(uiRow.BlackoutMode),
                                                             (SetLCDSettings.BacklightTime)(uiRow.LCDBacklight),
@@ -827,7 +825,7 @@ namespace UV_1G
         {
             byte[] buffer;
 
-            Masque1GConfiguration.BeltPackTableRow buttonRow = configuration.BeltPackTable[beltPackId];
+            Masque1GConfiguration.BeltPackTableRow buttonRow = configuration.BeltPackTable.FindById(beltPackId);
 
             BeltPackSetButtonOptions beltPackSetButtonOptions = new BeltPackSetButtonOptions(buttonRow.AllowSingleTap, buttonRow.AllowDoubleTap);
             buffer = beltPackSetButtonOptions.GetMessage;
@@ -840,7 +838,7 @@ namespace UV_1G
             byte[] buffer;
 
             Masque1GConfiguration.GlobalTableRow globalRow = configuration.GlobalTable[0];
-            Masque1GConfiguration.BeltPackTableRow uiRow = configuration.BeltPackTable[beltPackId];
+            Masque1GConfiguration.BeltPackTableRow uiRow = configuration.BeltPackTable.FindById(beltPackId);
 
             // The passcode comes from the first global row and applies to every belt pack. The
             // cast to ushort keeps only the low 16 bits.
@@ -854,7 +852,7 @@ namespace UV_1G
         {
             byte[] buffer;
 
-            Masque1GConfiguration.BeltPackTableRow volRow = configuration.BeltPackTable[beltPackId];
+            Masque1GConfiguration.BeltPackTableRow volRow = configuration.BeltPackTable.FindById(beltPackId);
 
             SetBeltVolumeOptions setBeltMasterVolumeOptions = new SetBeltVolumeOptions((byte)(volRow.MasterVolRatio), volRow.MasterVolEnable, (byte)(volRow.MinVolume));
             buffer = setBeltMasterVolumeOptions.GetMessage;
@@ -866,7 +864,7 @@ namespace UV_1G
         {
             byte[] buffer;
 
-            Masque1GConfiguration.BeltPackTableRow skRow = configuration.BeltPackTable[beltPackId];
+            Masque1GConfiguration.BeltPackTableRow skRow = configuration.BeltPackTable.FindById(beltPackId);
 
             SetSoftKeyMode setSoftKeyMode = new SetSoftKeyMode(SetSoftKeyMode.SoftKey.Left,
                                                                 (SetSoftKeyMode.SoftKeyMode)(skRow.SoftKeyLeft),
@@ -887,7 +885,7 @@ namespace UV_1G
         {
             byte[] buffer;
 
-            Masque1GConfiguration.BeltPackTableRow batteryRow = configuration.BeltPackTable[beltPackId];
+            Masque1GConfiguration.BeltPackTableRow batteryRow = configuration.BeltPackTable.FindById(beltPackId);
 
             BeltPackSetBatteryValues batteryValues = new BeltPackSetBatteryValues((BeltPackSetBatteryValues.BatteryType)batteryRow.BatteryType, batteryRow.BatteryAutoBatteryReporting);
             buffer = batteryValues.GetMessage;

@@ -489,7 +489,7 @@ namespace UV_1G
                 // 0xff fills the field that this device type does not use. A base sends no minimum
                 // volume, and a belt pack sends no headset mode.
                 headSettings = new SetHeadsetParameters((byte)baseRow.HeadsetMode, (byte)baseRow.EarphoneSetting,
-                                                            (byte)baseRow.MicGain, 0xff);
+                                                            gain ? (byte)baseRow.MicGain : (byte)0xff, 0xff);
             }
             else
             {
@@ -546,6 +546,7 @@ namespace UV_1G
 
                 m_beltPackDlg.ProgramBeltEvent -= new BeltPackProgramDlg.ProgramBeltDelegate(ProgramBelt);
             }
+            m_beltPackDlg = null;
         }
 
         private void InsertBaseOrBeltStatusControl(DeviceType type)
@@ -614,6 +615,7 @@ namespace UV_1G
                 // control.
                 statusPictureBox.BringToFront();
             }
+            m_previousDeviceType = type;
         }
 
         private System.Drawing.Point CenterStatusCtrl(Control page, Control statusCntrl)
@@ -758,7 +760,7 @@ namespace UV_1G
             // We're really just remapping what we received onto what needs to be sent off later....
             ToolStripMenuItem tempItem = (ToolStripMenuItem)sender;
             int tempInt = Int32.Parse((string)tempItem.Tag); //Indicates the module index
-            using (DirectTune1GDlg directTune1GDlg = new DirectTune1GDlg((DirectTune.DeviceType)DeviceType.Base,
+            using (DirectTune1GDlg directTune1GDlg = new DirectTune1GDlg((DirectTune.DeviceType)DeviceType.BeltPack,
                                                                                     (DirectTune.ModuleType)RFModuleType.Tx,
                                                                                     tempInt,
                                                                                     tempInt))
@@ -837,7 +839,7 @@ namespace UV_1G
             // module index, so with 2 transmitters tag "1" is module 3.
             int rxValue = tempInt + m_numOfTxs;
 
-            using (DirectTune1GDlg directTune1GDlg = new DirectTune1GDlg(m_deviceType, ModuleType.Mixer1G, rxValue, tempInt))
+            using (DirectTune1GDlg directTune1GDlg = new DirectTune1GDlg((DirectTune.DeviceType)m_deviceType, ModuleType.Mixer1G, rxValue, tempInt))
             {
                 m_directTuneModule = directTune1GDlg;
 
@@ -871,7 +873,7 @@ namespace UV_1G
             // stored tuning row.
             int rxValue = tempInt + m_numOfTxs;
 
-            using (DirectTuneBaseLTC6946Dlg directTuneTxLTC6946Dlg = new DirectTuneBaseLTC6946Dlg(m_deviceType,
+            using (DirectTuneBaseLTC6946Dlg directTuneTxLTC6946Dlg = new DirectTuneBaseLTC6946Dlg((DirectTune.DeviceType)m_deviceType,
                                                                         ModuleType.LTC6946,
                                                                         rxValue,
                                                                         tempInt))
