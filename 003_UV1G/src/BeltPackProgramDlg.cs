@@ -773,7 +773,7 @@ namespace UV_1G
 							// Only program the pack if there are more packs to program
 							if (NumSelectedPacksToProgram > 0)
 							{
-                                UpdateStatusBar(PromptStatus.ProgramSettings);
+                                UpdateStatusBar(PromptStatus.Programming);
 								m_state = ProgrammingState.Programming;
 								ProgramPack();
 							}
@@ -937,7 +937,7 @@ namespace UV_1G
             }
             else if (m_state == ProgrammingState.Programming)
             {
-                newPrompt = PromptStatus.ProgramSettings;
+                newPrompt = PromptStatus.Programming;
             }
             else if (AreProgrammingSettingsSelected) 
             {

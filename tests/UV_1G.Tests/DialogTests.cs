@@ -288,6 +288,7 @@ namespace UV_1G.Tests
                     dlg.ConnectionStatus(false, BeltPackProgramDlg.DeviceType.Unknown);
                     dlg.ConnectionStatus(true, BeltPackProgramDlg.DeviceType.BeltPack);
                     Assert.Equal(new[] { "2:9", "0:9" }, programmed);
+                    Assert.Equal("Programming Pack", F<ToolStripStatusLabel>(dlg, "toolStripStatus").Text);
                     dlg.ProgrammComplete(0, true);
 
                     var done = F<DevExpress.XtraGrid.Views.Grid.GridView>(dlg, "gridView3");
