@@ -145,8 +145,8 @@ namespace UV_1G
             // 
             // bindingSourceToProgram
             // 
-            this.bindingSourceToProgram.DataMember = "Table1";
             this.bindingSourceToProgram.DataSource = this.dataSet1;
+            this.bindingSourceToProgram.DataMember = "Table1";
             this.bindingSourceToProgram.Filter = "Programmed = false";
             // 
             // dataSet1
@@ -283,8 +283,8 @@ namespace UV_1G
             // 
             // bindingSourceProgrammed
             // 
-            this.bindingSourceProgrammed.DataMember = "Table1";
             this.bindingSourceProgrammed.DataSource = this.dataSet1;
+            this.bindingSourceProgrammed.DataMember = "Table1";
             this.bindingSourceProgrammed.Filter = "Programmed = true";
             // 
             // gridView3

@@ -86,10 +86,7 @@ namespace UV_1G
             {   checkTxRx, checkMicHeadset, checkMicGain, checkUI, checkBoxMasterVol, checkBoxSoftKey,
                 checkBoxBatteryType
             };
-            // Mono resolves a DataMember set during BeginInit to the whole DataSet; naming the
-            // table again binds both lists to it, and the sort column is then found.
-            bindingSourceToProgram.DataMember = dataTable1.TableName;
-            bindingSourceProgrammed.DataMember = dataTable1.TableName;
+            // Mono looks the sort column up at once, so the sort is set after InitializeComponent.
             bindingSourceToProgram.Sort = OrderFieldName;
 
             this.m_helper = new AutoScrollHelper(gridView1);
