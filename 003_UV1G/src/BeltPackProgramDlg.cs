@@ -86,10 +86,7 @@ namespace UV_1G
             {   checkTxRx, checkMicHeadset, checkMicGain, checkUI, checkBoxMasterVol, checkBoxSoftKey,
                 checkBoxBatteryType
             };
-            // Mono resolves a DataMember set during BeginInit to the whole DataSet; naming the
-            // table again binds both lists to it, and the sort column is then found.
-            bindingSourceToProgram.DataMember = dataTable1.TableName;
-            bindingSourceProgrammed.DataMember = dataTable1.TableName;
+            // Mono looks the sort column up at once, so the sort is set after InitializeComponent.
             bindingSourceToProgram.Sort = OrderFieldName;
 
             this.m_helper = new AutoScrollHelper(gridView1);
@@ -773,7 +770,7 @@ namespace UV_1G
 							// Only program the pack if there are more packs to program
 							if (NumSelectedPacksToProgram > 0)
 							{
-                                UpdateStatusBar(PromptStatus.ProgramSettings);
+                                UpdateStatusBar(PromptStatus.Programming);
 								m_state = ProgrammingState.Programming;
 								ProgramPack();
 							}
@@ -937,7 +934,7 @@ namespace UV_1G
             }
             else if (m_state == ProgrammingState.Programming)
             {
-                newPrompt = PromptStatus.ProgramSettings;
+                newPrompt = PromptStatus.Programming;
             }
             else if (AreProgrammingSettingsSelected) 
             {
