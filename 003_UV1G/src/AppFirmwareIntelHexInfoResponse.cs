@@ -7,7 +7,6 @@ namespace UV_1G
         public enum RecordResultType
         {
             BadChecksum = 0,
-            DataError = BadChecksum,
             OK,
             RecordOutOfOrder,
             ProgrammingComplete

@@ -895,7 +895,7 @@ namespace UV_1G
                         }
                     }
                 }
-                else if (response.RcvRecordResult == AppFirmwareIntelHexInfoResponse.RecordResultType.DataError ||
+                else if (response.RcvRecordResult == AppFirmwareIntelHexInfoResponse.RecordResultType.BadChecksum ||
                     response.RcvRecordResult == AppFirmwareIntelHexInfoResponse.RecordResultType.RecordOutOfOrder)
                 {
                     m_programmingState = ProgrammingState.Error;
