@@ -49,8 +49,14 @@ namespace UV_1G
                 // After that, list positions match the positions in values.
                 if (comboBox1.SelectedIndex != 0 && !m_selectRemoved)
                 {
-                    comboBox1.Items.RemoveAt(0);
+                    // Removing the blank entry can move the selection and raise this event again
+                    // (it does under Mono); those moves are no pick, and the pick is put back.
+                    int picked = comboBox1.SelectedIndex;
                     m_selectRemoved = true;
+                    m_initializing = true;
+                    comboBox1.Items.RemoveAt(0);
+                    comboBox1.SelectedIndex = picked - 1;
+                    m_initializing = false;
                 }
 
                 int index = comboBox1.SelectedIndex;
