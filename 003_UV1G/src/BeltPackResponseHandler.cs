@@ -99,9 +99,7 @@ namespace UV_1G
                 if (txRxIndex == 0)
                 {
                     beltPackRow.Rx1Enabled = response.Enabled;
-                    // Both receivers write the one RxAttenuation column, so the last receiver
-                    // response received sets it.
-                    beltPackRow.RxAttenuation = response.Attenuation;
+                    beltPackRow.Rx1Attenuation = response.Attenuation;
 
                     m_statusCtrl.RxStatusLines[0].Enabled = beltPackRow.Rx1Enabled;
 
@@ -116,7 +114,7 @@ namespace UV_1G
                 {
                     beltPackRow.Rx2Enabled = Convert.ToBoolean(response.Enabled);
                     
-                    beltPackRow.RxAttenuation = response.Attenuation;
+                    beltPackRow.Rx2Attenuation = response.Attenuation;
 
                     m_statusCtrl.RxStatusLines[1].Enabled = beltPackRow.Rx2Enabled;
 

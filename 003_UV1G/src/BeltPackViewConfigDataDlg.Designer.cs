@@ -344,7 +344,7 @@ namespace UV_1G
             this.rowRx1Attenuation.Name = "rowRx1Attenuation";
             this.rowRx1Attenuation.OptionsRow.AllowFocus = false;
             this.rowRx1Attenuation.Properties.Caption = "Attenuation";
-            this.rowRx1Attenuation.Properties.FieldName = "RxAttenuation";
+            this.rowRx1Attenuation.Properties.FieldName = "Rx1Attenuation";
             this.rowRx1Attenuation.Properties.RowEdit = this.attenuationCombo;
             // 
             // rowRx2FrequencyMHz
@@ -388,7 +388,7 @@ namespace UV_1G
             this.rowRx2Attenuation.Name = "rowRx2Attenuation";
             this.rowRx2Attenuation.OptionsRow.AllowFocus = false;
             this.rowRx2Attenuation.Properties.Caption = "Attenuation";
-            this.rowRx2Attenuation.Properties.FieldName = "RxAttenuation";
+            this.rowRx2Attenuation.Properties.FieldName = "Rx2Attenuation";
             this.rowRx2Attenuation.Properties.RowEdit = this.attenuationCombo;
             // 
             // categoryRow2
