@@ -69,7 +69,7 @@ namespace DevExpress.Utils
             var f = TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine | TextFormatFlags.EndEllipsis;
             if (TextOptions.HAlignment == HorzAlignment.Center) f |= TextFormatFlags.HorizontalCenter;
             else if (TextOptions.HAlignment == HorzAlignment.Far) f |= TextFormatFlags.Right;
-            TextRenderer.DrawText(g, text, Font ?? Control.DefaultFont, Rectangle.Inflate(r, -2, 0), fore, f);
+            TextRenderer.DrawText(g, text, Font ?? Control.DefaultFont, Rectangle.Inflate(r, -2, 0), fore == Color.Empty ? SystemColors.ControlText : fore, f);
         }
     }
 

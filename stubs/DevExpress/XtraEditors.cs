@@ -313,8 +313,10 @@ namespace DevExpress.XtraEditors.DXErrorProvider
 {
     public enum ErrorType { None, Critical }
 
-    public class DXErrorProvider : Component
+    public class DXErrorProvider : Component, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         static Image icon;
         public DXErrorProvider(IContainer container) { container?.Add(this); }
         public ContainerControl ContainerControl { get; set; }

@@ -402,7 +402,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         internal void Bind()
         {
-            if (GridControl == null) return;
+            if (GridControl == null || GridControl.MainView != this) return;
             HideEditor();
             var ds = GridControl.DataSource;
             var l = ds == null ? null : ListBindingHelper.GetList(ds, GridControl.DataMember) as IList;
