@@ -367,6 +367,7 @@ public partial class MainDisplay : DevExpress.XtraEditors.XtraForm
 
         if (!cancelOperation)
         {
+            NewConfiguration();
             // Reset the Title
             this.Text = CreateTitleBarText("New");
             m_filename = null;

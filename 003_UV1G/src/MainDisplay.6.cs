@@ -195,11 +195,46 @@ namespace UV_1G
             m_autoSelectTimer.Interval = 2000;
             m_autoSelectTimer.Tick += new EventHandler(AutoUSBCheck_Tick);
 
+            NewConfiguration();
             baseStationCntrl.SetDataSet = configuration;
             beltPackCntrl.SetDataSet = configuration;
 
             ShowHelp.Initialize(Path.Combine(Application.StartupPath, "BriveTo UV-1G App.chm"));
             this.Text = CreateTitleBarText("New");
+        }
+
+        /// <summary>
+        /// A new configuration: two transmitters, six receivers with a primary belt pack on each,
+        /// and the base station's and global settings at their first values.
+        /// </summary>
+        private void NewConfiguration()
+        {
+            configuration.Clear();
+            for (int i = 0; i < 2; i++)
+            {
+                configuration.Tx.AddTxRow(i + 1, 470.000M + i * 0.5M, 0, true);
+            }
+            for (int i = 0; i < 6; i++)
+            {
+                decimal freqMHz = 174.100M + i * 0.5M;
+                configuration.Receivers.AddReceiversRow(i + 1, freqMHz, true, 0, 0);
+                Masque1GConfiguration.BeltPackTableRow pack = configuration.BeltPackTable.NewBeltPackTableRow();
+                pack.BeltPackId = "BP" + (i + 1);
+                pack.BeltPackNumber = i + 1;
+                pack.BeltPackGroup = "Primary Belt Packs";
+                pack.FreqMHz = freqMHz;
+                pack.Channel1Label = "";
+                pack.Channel2Label = "";
+                configuration.BeltPackTable.AddBeltPackTableRow(pack);
+            }
+            System.Data.DataRow baseRow = configuration.BaseStationTable.NewRow();
+            foreach (System.Data.DataColumn column in configuration.BaseStationTable.Columns)
+            {
+                baseRow[column] = column.DataType == typeof(bool) ? (object)false : 0;
+            }
+            configuration.BaseStationTable.Rows.Add(baseRow);
+            configuration.GlobalTable.AddGlobalTableRow(0);
+            configuration.AcceptChanges();
         }
 
         //---------------------------------------------------------------------
