@@ -1,0 +1,287 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.ExceptionServices;
+using System.Threading;
+using System.Windows.Forms;
+using DevExpress.XtraGrid.Views.Grid;
+using DirectTune;
+using Xunit;
+
+namespace UV_1G.Tests
+{
+    // The main window as Program.Main makes it, driven through its menus, buttons and dialogs.
+    public class MainDisplayTests
+    {
+        private static void Sta(Action body)
+        {
+            ExceptionDispatchInfo error = null;
+            Thread thread = new Thread(() => { try { body(); } catch (Exception e) { error = ExceptionDispatchInfo.Capture(e); } });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            thread.Join();
+            if (error != null) error.Throw();
+        }
+
+        private static T F<T>(object o, string name)
+        {
+            for (Type t = o.GetType(); ; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (f != null) return (T)f.GetValue(o);
+            }
+        }
+
+        // Runs act once a visible form that matches is up (act must close it).
+        private static void WhenShown(Func<Form, bool> match, Action<Form> act)
+        {
+            EventHandler idle = null;
+            idle = (s, e) =>
+            {
+                Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && match(f));
+                if (form == null) return;
+                Application.Idle -= idle;
+                act(form);
+            };
+            Application.Idle += idle;
+        }
+
+        private static void WhenShown<T>(Action<T> act) where T : Form
+        {
+            WhenShown(f => f is T, f => act((T)f));
+        }
+
+        // Answers Mono's file dialog as the user does: the name typed into its box, then Save/Open.
+        private static void AnswerFile(FileDialog dialog, string path)
+        {
+            WhenShown(f => f == F<Form>(dialog, "form"), f =>
+            {
+                F<ComboBox>(dialog, "fileNameComboBox").Text = path;
+                F<Button>(dialog, "openSaveButton").PerformClick();
+            });
+        }
+
+        // Clicks the button whose text is given on the next message box, and keeps its text.
+        private static string[] AnswerBox(string button)
+        {
+            string[] text = new string[1];
+            WhenShown(f => f.GetType().Name.Contains("MessageBox"), f =>
+            {
+                text[0] = string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text));
+                f.Controls.OfType<Button>().First(b => b.Text.Replace("&", "") == button).PerformClick();
+            });
+            return text;
+        }
+
+        private static MainDisplay Open()
+        {
+            MainDisplay md = new MainDisplay();
+            md.Show();
+            for (int i = 0; i < 5; i++) { Thread.Sleep(20); Application.DoEvents(); }
+            return md;
+        }
+
+        private static void Click(MainDisplay md, string item)
+        {
+            F<ToolStripMenuItem>(md, item).PerformClick();
+            Application.DoEvents();
+        }
+
+        private static string Temp(string ext)
+        {
+            return Path.Combine(Path.GetTempPath(), "md" + Guid.NewGuid().ToString("N") + ext);
+        }
+
+        [Fact]
+        public void ProgramMainOpensBothTabsShowsFactoryMenuAndAbout()
+        {
+            Sta(() =>
+            {
+                bool about = false;
+                MainDisplay shown = null;
+                WhenShown<MainDisplay>(md =>
+                {
+                    shown = md;
+                    WhenShown<AboutBox>(a => { about = true; a.Close(); });
+                    Click(md, "aboutToolStripMenuItem");
+                    md.Close();
+                });
+                typeof(MainDisplay).Assembly.GetType("UV_1G.Program").GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic)
+                    .Invoke(null, new object[] { new[] { "/factory" } });
+                TabControl tabs = F<TabControl>(shown, "tabControl1");
+                Assert.Equal(new[] { "Configure Base Station", "Configure Belt Packs" }, tabs.TabPages.Cast<TabPage>().Select(p => p.Text));
+                Assert.Same(tabs.TabPages[0], F<BaseStationCntrl>(shown, "baseStationCntrl").Parent);
+                Assert.Same(tabs.TabPages[1], F<ReduceBeltPackCtrlWithListenOnly>(shown, "beltPackCntrl").Parent);
+                Assert.True(F<ToolStripMenuItem>(shown, "factoryToolStripMenuItem").Available);
+                Assert.True(about);
+                Assert.True(shown.IsDisposed);
+            });
+        }
+
+        [Fact]
+        public void SaveAsNewAndOpenRoundTripEditsInBothTabs()
+        {
+            string path = Temp(".c1g");
+            Sta(() =>
+            {
+                MainDisplay md = Open();
+                Masque1GConfiguration c = F<Masque1GConfiguration>(md, "configuration");
+                GridView tx = F<GridView>(F<BaseStationCntrl>(md, "baseStationCntrl"), "txBandedGridView");
+                GridView belt = F<GridView>(F<ReduceBeltPackCtrlWithListenOnly>(md, "beltPackCntrl"), "gridTxRxView");
+                EditCell(tx, 1, "colFrequencyMHz1", 610m);
+                F<TabControl>(md, "tabControl1").SelectedIndex = 1;
+                Application.DoEvents();
+                EditCell(belt, 2, "txPowCol", 1);
+
+                // the open editors are taken into the file
+                AnswerFile(F<SaveFileDialog>(md, "saveFileDialog"), path);
+                Click(md, "menuSaveAs");
+                Assert.Contains(Path.GetFileName(path), md.Text);
+                Click(md, "menuNew");
+                Assert.Equal(470.5m, c.Tx[1].FrequencyMHz);
+                Assert.Equal(0, c.BeltPackTable[2].TxPower);
+                AnswerFile(F<OpenFileDialog>(md, "openFileDialog"), path);
+                Click(md, "menuOpen");
+                Assert.Equal(610m, c.Tx[1].FrequencyMHz);
+                Assert.Equal(610m, (decimal)tx.GetDataRow(1)["FrequencyMHz"]);
+                Assert.Equal(1, (int)belt.GetDataRow(2)["TxPower"]);
+                Assert.Equal(6, c.BeltPackTable.Count);
+                Assert.False(c.HasChanges());
+                md.Close();
+                Assert.True(md.IsDisposed);
+            });
+            File.Delete(path);
+        }
+
+        private static void EditCell(GridView view, int h, string col, object v)
+        {
+            view.FocusedRowHandle = h;
+            view.FocusedColumn = view.Columns.First(c => c.Name == col);
+            view.ShowEditor();
+            view.ActiveEditor.EditValue = v;
+            Application.DoEvents();
+        }
+
+        [Fact]
+        public void PasscodeAndExclusionEditorsChangeTheConfigurationAndCloseAsksToSave()
+        {
+            Sta(() =>
+            {
+                MainDisplay md = Open();
+                Masque1GConfiguration c = F<Masque1GConfiguration>(md, "configuration");
+                WhenShown<PasscodeDlg>(d =>
+                {
+                    F<NumericUpDown>(d, "numericPasscode").Value = 4321;
+                    F<Button>(d, "btnOK").PerformClick();
+                });
+                Click(md, "passcodeToolStripMenuItem");
+                Assert.Equal(4321, c.GlobalTable[0].Passcode);
+                WhenShown<ExclusionTableDlg>(d =>
+                {
+                    DataGridView grid = F<DataGridView>(d, "gridExclusions");
+                    grid.Rows[grid.NewRowIndex].Cells[0].Value = 190.5m;
+                    grid.Rows[0].Cells[1].Value = 191.25m;
+                    grid.Rows[0].Cells[2].Value = true;
+                    d.Close();
+                });
+                Click(md, "frequencyExclsionTableToolStripMenuItem");
+                Assert.Equal(1, c.ExclusionTable.Count);
+                Assert.Equal(191.25m, c.ExclusionTable[0].StopFreqMHz);
+
+                string[] prompt = AnswerBox("No");
+                md.Close();
+                Assert.Contains("Save the changes?", prompt[0]);
+                Assert.True(md.IsDisposed);
+            });
+        }
+
+        [Fact]
+        public void StartAndStopLoggingWritesTheLogFile()
+        {
+            string path = Temp(".txt");
+            Sta(() =>
+            {
+                MainDisplay md = Open();
+                AnswerFile(F<SaveFileDialog>(md, "saveLogFileDialog"), path);
+                Click(md, "menuStartLogging");
+                Assert.Equal("Stop Logging", F<ToolStripMenuItem>(md, "menuStartLogging").Text);
+                typeof(MainDisplay).GetMethod("Log", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(md, new object[] { true, "hello" });
+                Click(md, "menuStartLogging");
+                Assert.Equal("Not Logging", F<ToolStripStatusLabel>(md, "toolStripStatusLogging").Text);
+                md.Close();
+            });
+            Assert.EndsWith("TX hello", File.ReadAllText(path).Trim());
+            File.Delete(path);
+        }
+
+        // Offline, Base Station / Belt Pack in the menu's combo box picks the dialogs; each keeps the
+        // frequency set in it in the configuration, and shows it when opened again.
+        [Fact]
+        public void OfflineDirectTuningKeepsEachDialogsSettings()
+        {
+            Sta(() =>
+            {
+                MainDisplay md = Open();
+                Masque1GConfiguration c = F<Masque1GConfiguration>(md, "configuration");
+                ToolStripComboBox combo = F<ToolStripComboBox>(md, "menuComboDTOffline");
+                var cases = new[]
+                {
+                    Tuple.Create(0, "menuItemDTTx2", typeof(DirectTuneBaseLTC6946Dlg), 500m),
+                    Tuple.Create(0, "menuItemDTRx3", typeof(DirectTuneBaseLTMixer1GDlg), 190m),
+                    Tuple.Create(1, "menuItemDTTx1", typeof(DirectTune1GDlg), 600m),
+                    Tuple.Create(1, "menuItemDTRx2", typeof(DirectTuneBaseLTC6946Dlg), 560m),
+                };
+                foreach (var k in cases)
+                {
+                    combo.SelectedIndex = k.Item1;
+                    decimal seen = 0;
+                    WhenShown(f => f.GetType() == k.Item3, d => { F<NumericUpDown>(d, "numTxFreqMHz").Value = k.Item4; d.Close(); });
+                    Click(md, k.Item2);
+                    WhenShown(f => f.GetType() == k.Item3, d => { seen = F<NumericUpDown>(d, "numTxFreqMHz").Value; d.Close(); });
+                    Click(md, k.Item2);
+                    Assert.Equal(k.Item4, seen);
+                }
+                // device type, module type (Tx 0, Rx 1), index
+                Assert.Equal(new[] { "0 0 1 500", "0 1 2 190", "1 0 0 600", "1 1 1 560" },
+                    c.RFModuleTable.Cast<Masque1GConfiguration.RFModuleTableRow>().Select(r => r.BaseOrBelt + " " + r.ModuleType + " " + r.RFModuleIndex + " " + r.OutFreqMHz.ToString("0")));
+                c.AcceptChanges();
+                md.Close();
+            });
+        }
+
+        // AutoLog and the upload modes are read back from the saved settings.
+        [Fact]
+        public void SettingsPersistBetweenRuns()
+        {
+            Sta(() =>
+            {
+                MainDisplay md = Open();
+                Click(md, "menuAutoLogging");
+                WhenShown<UploadSettingsDlg>(d =>
+                {
+                    F<RadioButton>(d, "radioNeverUpload").Checked = true;
+                    F<RadioButton>(d, "radioUploadByBeltId").Checked = true;
+                    F<Button>(d, "btnOK").PerformClick();
+                });
+                Click(md, "uploadSettingsToolStripMenuItem");
+                md.Close();
+            });
+            var s = (System.Configuration.ApplicationSettingsBase)typeof(MainDisplay).Assembly.GetType("UV_1G.Properties.Settings")
+                .GetProperty("Default", BindingFlags.Static | BindingFlags.Public).GetValue(null);
+            s.Reload();
+            try
+            {
+                Assert.Equal(true, s["AutoLog"]);
+                Assert.Equal((int)UploadSettingsDlg.UploadMode.Never, s["BaseUploadMode"]);
+                Assert.Equal((int)UploadSettingsDlg.UploadMode.Auto, s["BeltUploadMode"]);
+            }
+            finally
+            {
+                s["AutoLog"] = false;
+                s["BaseUploadMode"] = s["BeltUploadMode"] = 0;
+                s.Save();
+            }
+        }
+    }
+}
