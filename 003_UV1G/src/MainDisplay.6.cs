@@ -223,8 +223,8 @@ namespace UV_1G
                 pack.BeltPackNumber = i + 1;
                 pack.BeltPackGroup = "Primary Belt Packs";
                 pack.FreqMHz = freqMHz;
-                pack.Channel1Label = "";
-                pack.Channel2Label = "";
+                pack.Channel1Label = "DIRECTOR";
+                pack.Channel2Label = "DIRECTOR";
                 configuration.BeltPackTable.AddBeltPackTableRow(pack);
             }
             System.Data.DataRow baseRow = configuration.BaseStationTable.NewRow();

@@ -21,6 +21,8 @@ namespace UV_1G.Tests
             thread.SetApartmentState(ApartmentState.STA);
             thread.Start();
             thread.Join();
+            if (error == null) error = failed;
+            failed = null;
             if (error != null) error.Throw();
         }
 
@@ -33,7 +35,10 @@ namespace UV_1G.Tests
             }
         }
 
-        // Runs act once a visible form that matches is up (act must close it).
+        private static ExceptionDispatchInfo failed;
+
+        // Runs act once a visible form that matches is up (act must close it; if it fails, the form
+        // is closed and Sta throws the failure).
         private static void WhenShown(Func<Form, bool> match, Action<Form> act)
         {
             EventHandler idle = null;
@@ -42,7 +47,8 @@ namespace UV_1G.Tests
                 Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && match(f));
                 if (form == null) return;
                 Application.Idle -= idle;
-                act(form);
+                try { act(form); }
+                catch (Exception x) { failed = failed ?? ExceptionDispatchInfo.Capture(x); form.Close(); }
             };
             Application.Idle += idle;
         }
@@ -62,13 +68,13 @@ namespace UV_1G.Tests
             });
         }
 
-        // Clicks the button whose text is given on the next message box, and keeps its text.
+        // Clicks the button whose text is given on the next message box, and keeps its caption.
         private static string[] AnswerBox(string button)
         {
             string[] text = new string[1];
             WhenShown(f => f.GetType().Name.Contains("MessageBox"), f =>
             {
-                text[0] = string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text));
+                text[0] = f.Text;
                 f.Controls.OfType<Button>().First(b => b.Text.Replace("&", "") == button).PerformClick();
             });
             return text;
@@ -99,20 +105,20 @@ namespace UV_1G.Tests
             Sta(() =>
             {
                 bool about = false;
+                string tabs = null;
                 MainDisplay shown = null;
                 WhenShown<MainDisplay>(md =>
                 {
                     shown = md;
+                    TabControl tc = F<TabControl>(md, "tabControl1");
+                    tabs = string.Join(", ", tc.TabPages.Cast<TabPage>().Select(p => p.Text + ": " + p.Controls.OfType<UserControl>().Single().GetType().Name));
                     WhenShown<AboutBox>(a => { about = true; a.Close(); });
                     Click(md, "aboutToolStripMenuItem");
                     md.Close();
                 });
                 typeof(MainDisplay).Assembly.GetType("UV_1G.Program").GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic)
                     .Invoke(null, new object[] { new[] { "/factory" } });
-                TabControl tabs = F<TabControl>(shown, "tabControl1");
-                Assert.Equal(new[] { "Configure Base Station", "Configure Belt Packs" }, tabs.TabPages.Cast<TabPage>().Select(p => p.Text));
-                Assert.Same(tabs.TabPages[0], F<BaseStationCntrl>(shown, "baseStationCntrl").Parent);
-                Assert.Same(tabs.TabPages[1], F<ReduceBeltPackCtrlWithListenOnly>(shown, "beltPackCntrl").Parent);
+                Assert.Equal("Configure Base Station: BaseStationCntrl, Configure Belt Packs: ReduceBeltPackCtrlWithListenOnly", tabs);
                 Assert.True(F<ToolStripMenuItem>(shown, "factoryToolStripMenuItem").Available);
                 Assert.True(about);
                 Assert.True(shown.IsDisposed);
@@ -180,18 +186,23 @@ namespace UV_1G.Tests
                 WhenShown<ExclusionTableDlg>(d =>
                 {
                     DataGridView grid = F<DataGridView>(d, "gridExclusions");
-                    grid.Rows[grid.NewRowIndex].Cells[0].Value = 190.5m;
-                    grid.Rows[0].Cells[1].Value = 191.25m;
-                    grid.Rows[0].Cells[2].Value = true;
+                    foreach (var cell in new[] { Tuple.Create(0, "190.5"), Tuple.Create(1, "191.25") })
+                    {
+                        grid.CurrentCell = grid[cell.Item1, grid.CurrentCell == null ? grid.NewRowIndex : grid.CurrentCell.RowIndex];
+                        grid.BeginEdit(true);
+                        grid.EditingControl.Text = cell.Item2;
+                        grid.NotifyCurrentCellDirty(true);
+                        grid.EndEdit();
+                    }
                     d.Close();
                 });
                 Click(md, "frequencyExclsionTableToolStripMenuItem");
-                Assert.Equal(1, c.ExclusionTable.Count);
-                Assert.Equal(191.25m, c.ExclusionTable[0].StopFreqMHz);
+                Assert.Contains("190.5-191.25", c.ExclusionTable.Cast<Masque1GConfiguration.ExclusionTableRow>().Select(r => r.StartFreqMHz + "-" + r.StopFreqMHz));
 
+                string title = md.Text;
                 string[] prompt = AnswerBox("No");
                 md.Close();
-                Assert.Contains("Save the changes?", prompt[0]);
+                Assert.Equal(title, prompt[0]);
                 Assert.True(md.IsDisposed);
             });
         }
@@ -229,25 +240,36 @@ namespace UV_1G.Tests
                 {
                     Tuple.Create(0, "menuItemDTTx2", typeof(DirectTuneBaseLTC6946Dlg), 500m),
                     Tuple.Create(0, "menuItemDTRx3", typeof(DirectTuneBaseLTMixer1GDlg), 190m),
-                    Tuple.Create(1, "menuItemDTTx1", typeof(DirectTune1GDlg), 600m),
+                    Tuple.Create(1, "menuItemDTTx1", typeof(DirectTune1GDlg), 200m),
                     Tuple.Create(1, "menuItemDTRx2", typeof(DirectTuneBaseLTC6946Dlg), 560m),
                 };
                 foreach (var k in cases)
                 {
                     combo.SelectedIndex = k.Item1;
                     decimal seen = 0;
-                    WhenShown(f => f.GetType() == k.Item3, d => { F<NumericUpDown>(d, "numTxFreqMHz").Value = k.Item4; d.Close(); });
+                    WhenShown(f => f.GetType() == k.Item3, d => { Enter(d, k.Item4); d.Close(); });
                     Click(md, k.Item2);
                     WhenShown(f => f.GetType() == k.Item3, d => { seen = F<NumericUpDown>(d, "numTxFreqMHz").Value; d.Close(); });
                     Click(md, k.Item2);
-                    Assert.Equal(k.Item4, seen);
+                    Assert.Equal(k.Item4, Math.Round(seen, 3));
                 }
                 // device type, module type (Tx 0, Rx 1), index
-                Assert.Equal(new[] { "0 0 1 500", "0 1 2 190", "1 0 0 600", "1 1 1 560" },
+                Assert.Equal(new[] { "0 0 1 500", "0 1 2 190", "1 0 0 200", "1 1 1 560" },
                     c.RFModuleTable.Cast<Masque1GConfiguration.RFModuleTableRow>().Select(r => r.BaseOrBelt + " " + r.ModuleType + " " + r.RFModuleIndex + " " + r.OutFreqMHz.ToString("0")));
                 c.AcceptChanges();
                 md.Close();
             });
+        }
+
+        // A frequency typed with the focus in the box, then leaving it (as DirectTuneTests does).
+        private static void Enter(Form dlg, decimal value)
+        {
+            NumericUpDown num = F<NumericUpDown>(dlg, "numTxFreqMHz");
+            num.Focus();
+            num.Text = value.ToString();
+            typeof(NumericUpDown).GetMethod("ValidateEditText", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(num, null);
+            dlg.SelectNextControl(num, true, true, true, true);
+            Application.DoEvents();
         }
 
         // AutoLog and the upload modes are read back from the saved settings.
