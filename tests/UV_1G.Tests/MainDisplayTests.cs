@@ -83,6 +83,18 @@ namespace UV_1G.Tests
         private static MainDisplay Open()
         {
             MainDisplay md = new MainDisplay();
+            // a box nothing answers within 3 s is an error box: it fails the test instead of hanging it
+            var boxes = new System.Windows.Forms.Timer { Interval = 3000 };
+            boxes.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
+                {
+                    failed = failed ?? ExceptionDispatchInfo.Capture(new Exception("Unanswered box: " + f.Text));
+                    f.Close();
+                }
+            };
+            boxes.Start();
+            md.FormClosed += (s, e) => boxes.Dispose();
             md.Show();
             for (int i = 0; i < 5; i++) { Thread.Sleep(20); Application.DoEvents(); }
             return md;
