@@ -24,6 +24,7 @@ namespace UV_1G.Tests
             File.WriteAllText(viewer, "#!/bin/sh\necho \"$@\" >> '" + Opened + "'\n");
             System.Diagnostics.Process.Start("chmod", "+x " + viewer).WaitForExit();
             Environment.SetEnvironmentVariable("MONO_HELP_VIEWER", viewer);
+            Environment.SetEnvironmentVariable("UV1G_SIMULATED_UNITS", null);
             ExceptionDispatchInfo error = null;
             Thread thread = new Thread(() =>
             {

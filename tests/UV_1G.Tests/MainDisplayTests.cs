@@ -82,6 +82,7 @@ namespace UV_1G.Tests
 
         private static MainDisplay Open()
         {
+            Environment.SetEnvironmentVariable("UV1G_SIMULATED_UNITS", null);  // no unit: offline
             MainDisplay md = new MainDisplay();
             // a box nothing answers within 3 s is an error box: it fails the test instead of hanging it
             var boxes = new System.Windows.Forms.Timer { Interval = 3000 };
@@ -128,6 +129,7 @@ namespace UV_1G.Tests
                     Click(md, "aboutToolStripMenuItem");
                     md.Close();
                 });
+                Environment.SetEnvironmentVariable("UV1G_SIMULATED_UNITS", null);
                 typeof(MainDisplay).Assembly.GetType("UV_1G.Program").GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic)
                     .Invoke(null, new object[] { new[] { "/factory" } });
                 Assert.Equal("Configure Base Station: BaseStationCntrl, Configure Belt Packs: ReduceBeltPackCtrlWithListenOnly", tabs);
