@@ -569,6 +569,9 @@ namespace UV_1G
             {
                 // Start with an empty shell....
                 tabControl1.TabPages.Insert(0, tabPageText);
+                // Selected again, so that the new page shows under its highlighted tab.
+                tabControl1.SelectedIndex = 1;
+                tabControl1.SelectedIndex = 0;
                 forceUpdate = true;
             }
             else

@@ -1,0 +1,142 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.ExceptionServices;
+using System.Threading;
+using System.Windows.Forms;
+using WinUSBNet;
+using Xunit;
+
+namespace UV_1G.Tests
+{
+    // The device jobs, run as the program runs them: MainDisplay made as Program.Main makes it (with
+    // /factory), a simulated unit plugged in, driven through its menus and buttons.
+    public class UnitJobsTests
+    {
+        private static string s_log;
+
+        private static T F<T>(object o, string name)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (f != null) return (T)f.GetValue(o);
+            }
+            throw new MissingFieldException(o.GetType().Name, name);
+        }
+
+        // Pumps messages until the condition holds (at most 15 s).
+        private static void Until(Func<bool> condition)
+        {
+            Stopwatch watch = Stopwatch.StartNew();
+            while (!condition())
+            {
+                Assert.True(watch.ElapsedMilliseconds < 15000, "timed out; unit log:\n" + File.ReadAllText(s_log));
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+        }
+
+        // The ids of the frames the unit got (RX) or sent (TX), in order, without ACK/NAK.
+        private static string[] Frames(string direction)
+        {
+            return File.ReadAllLines(s_log).Select(l => l.Split(' ')).Where(p => p[2] == direction && p[4] != "0x00FF" && p[4] != "0x00FE")
+                .Select(p => p[4]).ToArray();
+        }
+
+        // Runs act on the first visible form of type T once it is up, from a timer (act must close it).
+        private static void WhenShown<T>(Action<T> act) where T : Form
+        {
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (form == null) return;
+                timer.Stop();
+                act(form);
+            };
+            timer.Start();
+        }
+
+        // Starts the program with the unit plugged in, waits until it is open and known, runs body.
+        private static void Run(string unit, Action<MainDisplay> body)
+        {
+            // xunit runs a shadow copy of UV_1G.exe: its user32 stand-in must lie beside it.
+            string user32 = Path.Combine(Path.GetDirectoryName(typeof(MainDisplay).Assembly.Location), "libuser32.so");
+            if (!File.Exists(user32)) File.Copy(Path.Combine(Environment.CurrentDirectory, "libuser32.so"), user32);
+            s_log = Path.GetTempFileName();
+            Environment.SetEnvironmentVariable("UV1G_SIMULATED_UNITS", unit);
+            Environment.SetEnvironmentVariable("UV1G_SIMULATED_LOG", s_log);
+            ExceptionDispatchInfo error = null;
+            Thread thread = new Thread(() =>
+            {
+                MainDisplay md = null;
+                try
+                {
+                    md = new MainDisplay();
+                    md.MainMenuStrip.Items["factoryToolStripMenuItem"].Visible = true;
+                    md.Show();
+                    Until(() => F<TabControl>(md, "tabControl1").TabPages.Count == 3 && Frames("RX").Contains("0x0414"));
+                    body(md);
+                }
+                catch (Exception e) { error = ExceptionDispatchInfo.Capture(e); }
+                finally
+                {
+                    if (md != null)
+                    {
+                        F<Masque1GConfiguration>(md, "configuration").AcceptChanges();
+                        md.Close();
+                        md.Dispose();
+                    }
+                }
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            thread.Join();
+            Environment.SetEnvironmentVariable("UV1G_SIMULATED_UNITS", null);
+            if (error != null) error.Throw();
+        }
+
+        private static Control[] Lines(Control status)
+        {
+            return new[] { "TxStatusLines", "TxStatusLine", "RxStatusLines" }.Select(n => status.GetType().GetProperty(n)).Where(p => p != null)
+                .SelectMany(p => p.GetValue(status) as Control[] ?? new[] { (Control)p.GetValue(status) }).ToArray();
+        }
+
+        [Theory]
+        [InlineData("base:SIM0001", "Base Station", "Base Station System Status")]
+        [InlineData("belt:SIM0002", "Belt Pack", "Belt Pack System Status")]
+        public void TheUnitOpensAtStartAndItsStatusShows(string unit, string type, string tab)
+        {
+            Run(unit, md =>
+            {
+                Assert.Equal("Connected", F<ToolStripStatusLabel>(md, "statusLabelConnection").Text);
+                Assert.Equal(type, F<ToolStripStatusLabel>(md, "statusLabelType").Text);
+                Assert.Equal(unit.Split(':')[1], F<ToolStripStatusLabel>(md, "statusPortName").Text);
+                TabControl tabs = F<TabControl>(md, "tabControl1");
+                Assert.Equal(tab, tabs.TabPages[0].Text);
+                Assert.Equal("0x041C 0x0467 0x0408 0x0414", string.Join(" ", Frames("RX").Take(4)));
+                // every module locked: each Tx/Rx line's LED is lit
+                Control status = F<Control>(md, unit.StartsWith("base") ? "baseStationStatusCtrl" : "beltPackStatusCtrl");
+                Assert.Same(tabs.TabPages[0], status.Parent);
+                Assert.True(tabs.SelectedIndex == 0 && status.Visible && !tabs.TabPages[1].Visible);
+                Until(() => Lines(status).All(l => l.Enabled && (bool)l.GetType().GetProperty("LED").GetValue(l)));
+                Assert.Equal(unit.StartsWith("base") ? 8 : 3, Lines(status).Length);
+
+                // USB > Select lists the unit in its box; choosing it opens it again
+                string listed = null;
+                WhenShown<USBDeviceSelectDlg>(d =>
+                {
+                    listed = string.Join(",", F<ListBox>(d, unit.StartsWith("base") ? "baseListBox" : "beltListBox").Items.Cast<PortInfo>().Select(p => p.SerialNumber));
+                    F<Button>(d, "btnSelect").PerformClick();
+                });
+                F<ToolStripMenuItem>(md, "selectToolStripMenuItem").PerformClick();
+                Assert.Equal(unit.Split(':')[1], listed);
+                Until(() => Frames("RX").Count(f => f == "0x0414") == 2);
+                Assert.Equal("Connected", F<ToolStripStatusLabel>(md, "statusLabelConnection").Text);
+            });
+        }
+    }
+}
