@@ -175,6 +175,8 @@ namespace UV_1G
         private BeltPackUploadState m_beltUploadState = BeltPackUploadState.Idle;
         private Timer m_mergerTimer = new Timer();
         private Timer m_autoSelectTimer = new Timer();
+        // The attach/detach source: looks for units plugged in or pulled out every two seconds.
+        private Timer m_deviceWatchTimer = new Timer();
 
         [DllImport("user32.dll", SetLastError = true, CharSet = CharSet.Auto)]
         private static extern uint RegisterWindowMessage(string lpString);
@@ -194,6 +196,8 @@ namespace UV_1G
             m_mergerTimer.Tick += new EventHandler(MergerTimer_Tick);
             m_autoSelectTimer.Interval = 2000;
             m_autoSelectTimer.Tick += new EventHandler(AutoUSBCheck_Tick);
+            m_deviceWatchTimer.Interval = 2000;
+            m_deviceWatchTimer.Tick += delegate { AutoSelectPort(); };
 
             NewConfiguration();
             baseStationCntrl.SetDataSet = configuration;
@@ -333,6 +337,7 @@ namespace UV_1G
         {
             AutoSelectPort();
             m_autoSelectTimer.Start();
+            m_deviceWatchTimer.Start();
         }
 
         private void MainDisplay_FormClosing(object sender, FormClosingEventArgs e)
@@ -349,6 +354,7 @@ namespace UV_1G
                 }
             }
             m_autoSelectTimer.Stop();
+            m_deviceWatchTimer.Stop();
             m_mergerTimer.Stop();
             Settings.Default.AutoLog = menuAutoLogging.Checked;
             Settings.Default.Save();
@@ -427,8 +433,8 @@ namespace UV_1G
         }
 
         /// <summary>
-        /// While no unit is open: reports units that were attached or detached since the last
-        /// look, and opens the first one attached.
+        /// Reports units that were attached or detached since the last look, and opens the first
+        /// one attached while no unit is open.
         /// </summary>
         private void AutoSelectPort()
         {

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -6,6 +7,7 @@ using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
+using DevExpress.XtraGrid.Views.Grid;
 using WinUSBNet;
 using Xunit;
 
@@ -136,6 +138,100 @@ namespace UV_1G.Tests
                 Assert.Equal(unit.Split(':')[1], listed);
                 Until(() => Frames("RX").Count(f => f == "0x0414") == 2);
                 Assert.Equal("Connected", F<ToolStripStatusLabel>(md, "statusLabelConnection").Text);
+            });
+        }
+
+        [Fact]
+        public void ProgramBaseStationSendsTheChosenGroupsAndTheReadBackFillsTheStatusData()
+        {
+            Run("base:SIM0001", md =>
+            {
+                var config = F<Masque1GConfiguration>(md, "configuration");
+                config.Tx[0].FrequencyMHz = 480.125m;
+                config.Receivers[5].FrequencyMHz = 190.5m;
+                config.Receivers[5].Squelch = 3;
+                config.BeltPackTable[1].SoftKeyLeft = 2;
+                var baseRow = config.BaseStationTable[0];
+                baseRow.Intercom1GainIn = 5;
+                baseRow.MicGain = 4;
+                baseRow.LCDContrast = 3;
+                baseRow.BaseStationMode = 1;
+                baseRow.Intercom2Interface = 1;
+                baseRow.PasscodeEnable = true;
+                config.GlobalTable[0].Passcode = 1234;
+                F<TabControl>(md, "tabControl1").SelectedIndex = 1;
+                WhenShown<BaseProgrammingDlg>(d =>
+                {
+                    foreach (string box in new[] { "checkFreqs", "checkIntercomAux", "checkGains", "checkMicHeadset", "checkUI" })
+                        F<CheckBox>(d, box).Checked = true;
+                    F<Button>(d, "btnProgram").PerformClick();
+                });
+                F<Button>(md, "btnProgramBase").PerformClick();
+                Until(() => Frames("RX").Contains("0x04FF") && Frames("TX").Contains("0x0513"));
+                Assert.Equal("0x0400 0x0400 0x0400 0x0400 0x0400 0x0400 0x0400 0x0400 0x0465 0x0401", string.Join(" ", Frames("RX").SkipWhile(f => f != "0x0400").Take(10)));
+                Assert.Equal("0x04FF", Frames("RX").Last());
+
+                SystemStatusDataSet.BaseStationTableRow shown = null;
+                WhenShown<BaseStationViewConfigDlg>(d =>
+                {
+                    Application.DoEvents();
+                    shown = F<SystemStatusDataSet>(d, "systemStatusDataSet").BaseStationTable[0];
+                    d.Close();
+                });
+                F<TabControl>(md, "tabControl1").SelectedIndex = 0;
+                F<Button>(F<Control>(md, "baseStationStatusCtrl"), "btnCurrentConfig").PerformClick();
+                Assert.Equal(480.125m, shown.TxFrequencyMHz1);
+                Assert.Equal(190.5m, shown.RxFrequencyMHz6);
+                Assert.Equal(3, shown.RxSquelch6);
+                Assert.Equal(2, shown.RxSoftKeyLeft2);
+                Assert.Equal(5, shown.Intercom1GainIn);
+                Assert.Equal(4, shown.MicGain);
+                Assert.Equal(3, shown.LCDContrast);
+                Assert.Equal(1, shown.BaseStationMode);
+                Assert.Equal(1, shown.Intercom2Interface);
+                Assert.True(shown.PasscodeEnable);
+            });
+        }
+
+        [Fact]
+        public void ProgramBeltPacksProgramsTheChosenPacksOneAfterAnotherAndShowsEachReadBack()
+        {
+            Run("belt:SIM0002", md =>
+            {
+                F<Masque1GConfiguration>(md, "configuration").BeltPackTable[2].Channel1Label = "STAGE";
+                F<TabControl>(md, "tabControl1").SelectedIndex = 2;
+                var shown = new List<string>();
+                WhenShown<BeltPackProgramDlg>(d =>
+                {
+                    System.Data.DataTable packs = F<System.Data.DataSet>(d, "dataSet1").Tables[0];
+                    for (int i = 0; i < packs.Rows.Count; i++) packs.Rows[i]["Selected"] = i == 1 || i == 2;
+                    F<CheckBox>(d, "checkBoxAutoProgram").Checked = true;
+                    F<CheckBox>(d, "checkboxAll").Checked = true;
+                    F<Button>(d, "btnProgram").PerformClick();
+                    Until(() => (bool)packs.Rows[1]["Programmed"]);
+                    // the programmed pack is pulled out and the next one plugged in
+                    Environment.SetEnvironmentVariable("UV1G_SIMULATED_UNITS", "");
+                    Until(() => F<ToolStripStatusLabel>(md, "statusLabelConnection").Text == "Not Connected");
+                    Environment.SetEnvironmentVariable("UV1G_SIMULATED_UNITS", "belt:SIM0003");
+                    Until(() => (bool)packs.Rows[2]["Programmed"]);
+
+                    GridView programmed = F<GridView>(d, "gridView3");
+                    for (int i = 0; i < 2; i++)
+                    {
+                        programmed.FocusedRowHandle = i;
+                        WhenShown<BeltPackViewConfigDataDlg>(v =>
+                        {
+                            var row = ((System.Data.DataRowView)F<BindingSource>(v, "beltPackProgrammingResultsBindingSource").Current).Row;
+                            shown.Add(row["BeltPackId"] + " " + row["TxFrequencyMHz"] + " " + row["Channel1Label"]);
+                            v.Close();
+                        });
+                        typeof(GridView).GetMethod("RaiseDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(programmed, null);
+                    }
+                    d.Close();
+                });
+                F<Button>(md, "btnProgramBelt").PerformClick();
+                Assert.Equal(2, Frames("RX").Count(f => f == "0x04FF"));
+                Assert.Equal(new[] { "BP2 174.6 ", "BP3 175.1 STAGE" }, shown);
             });
         }
     }
