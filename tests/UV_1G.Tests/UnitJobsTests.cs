@@ -48,6 +48,19 @@ namespace UV_1G.Tests
                 .Select(p => p[4]).ToArray();
         }
 
+        // The payloads of the frames with this id that the unit sent, in order.
+        private static byte[][] Sent(string id)
+        {
+            return File.ReadAllLines(s_log).Select(l => l.Split(' ')).Where(p => p[2] == "TX" && p[4] == id)
+                .Select(p => p.Skip(5).Select(b => Convert.ToByte(b, 16)).ToArray()).ToArray();
+        }
+
+        // The frequency (MHz) the unit last reported for module index.
+        private static decimal Reported(int index)
+        {
+            return BitConverter.ToUInt32(Sent("0x0501").Last(f => f[0] == index), 1) / 1000000m;
+        }
+
         // Runs act on the first visible form of type T once it is up, from a timer (act must close it).
         private static void WhenShown<T>(Action<T> act) where T : Form
         {
@@ -232,6 +245,39 @@ namespace UV_1G.Tests
                 F<Button>(md, "btnProgramBelt").PerformClick();
                 Assert.Equal(2, Frames("RX").Count(f => f == "0x04FF"));
                 Assert.Equal(new[] { "BP2 174.6 ", "BP3 175.1 STAGE" }, shown);
+            });
+        }
+
+        [Theory]
+        [InlineData("base:SIM0001")]
+        [InlineData("belt:SIM0002")]
+        public void UploadMergesTheUnitsSettingsIntoTheConfiguration(string unit)
+        {
+            Run(unit, md =>
+            {
+                var config = F<Masque1GConfiguration>(md, "configuration");
+                ToolStripMenuItem upload = F<ToolStripMenuItem>(md, "uploadToolStripMenuItem");
+                Assert.True(F<ToolStripMenuItem>(md, "commandsToolStripMenuItem").Enabled);
+                // a belt pack whose id no row holds goes to the row the user picks, renamed
+                WhenShown<BeltPackUploadDlg>(d =>
+                {
+                    F<ListBox>(d, "listBoxBPs").SelectedIndex = 3;
+                    F<CheckBox>(d, "checkReplaceId").Checked = true;
+                    F<Button>(d, "btnUpload").PerformClick();
+                });
+                upload.PerformClick();
+                Until(() => Frames("TX").Contains("0x0501") && upload.Enabled);
+                if (unit.StartsWith("base"))
+                {
+                    Assert.Equal(Reported(1), config.Tx[1].FrequencyMHz);
+                    Assert.Equal(Reported(7), config.Receivers[5].FrequencyMHz);
+                    Assert.Equal(Reported(7), config.BeltPackTable[5].FreqMHz);
+                }
+                else
+                {
+                    string id = System.Text.Encoding.UTF8.GetString(Sent("0x0526").Last(f => f[0] == 0).Skip(1).ToArray());
+                    Assert.Equal(Reported(0), config.BeltPackTable.Cast<Masque1GConfiguration.BeltPackTableRow>().Single(r => r.BeltPackId == id).FreqMHz);
+                }
             });
         }
     }
