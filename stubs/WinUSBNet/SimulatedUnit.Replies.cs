@@ -15,7 +15,7 @@ namespace WinUSBNet
         private const string MicroControllerVersion = "2.1.0";
         private const string FpgaVersion = "1.4";
         private const string DspVersion = "3.0";
-        private const byte HardwareVersion = 2;
+        private const byte HardwareVersion = 1;   // "V2.0" hardware, as the download dialog reads it
 
         // Set values by name and key (module, receiver, label index ...), as the unit keeps them.
         private readonly Dictionary<string, byte[]> m_state = new Dictionary<string, byte[]>();

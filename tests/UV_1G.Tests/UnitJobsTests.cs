@@ -18,6 +18,7 @@ namespace UV_1G.Tests
     public class UnitJobsTests
     {
         private static string s_log;
+        private static List<string> s_boxes = new List<string>();
 
         private static T F<T>(object o, string name)
         {
@@ -62,12 +63,12 @@ namespace UV_1G.Tests
         }
 
         // Runs act on the first visible form of type T once it is up, from a timer (act must close it).
-        private static void WhenShown<T>(Action<T> act) where T : Form
+        private static void WhenShown<T>(Action<T> act, Func<T, bool> which = null) where T : Form
         {
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
-                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && (which == null || which(f)));
                 if (form == null) return;
                 timer.Stop();
                 act(form);
@@ -90,11 +91,24 @@ namespace UV_1G.Tests
                 MainDisplay md = null;
                 try
                 {
+                    // message boxes are answered with their default and noted
+                    s_boxes.Clear();
+                    var boxes = new System.Windows.Forms.Timer { Interval = 100 };
+                    boxes.Tick += (s, e) =>
+                    {
+                        foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
+                        {
+                            s_boxes.Add(f.Text + ": " + F<string>(f, "msgbox_text"));
+                            f.Close();
+                        }
+                    };
+                    boxes.Start();
                     md = new MainDisplay();
                     md.MainMenuStrip.Items["factoryToolStripMenuItem"].Visible = true;
                     md.Show();
                     Until(() => F<TabControl>(md, "tabControl1").TabPages.Count == 3 && Frames("RX").Contains("0x0414"));
                     body(md);
+                    Assert.Equal("", string.Join("|", s_boxes));
                 }
                 catch (Exception e) { error = ExceptionDispatchInfo.Capture(e); }
                 finally
@@ -278,6 +292,61 @@ namespace UV_1G.Tests
                     string id = System.Text.Encoding.UTF8.GetString(Sent("0x0526").Last(f => f[0] == 0).Skip(1).ToArray());
                     Assert.Equal(Reported(0), config.BeltPackTable.Cast<Masque1GConfiguration.BeltPackTableRow>().Single(r => r.BeltPackId == id).FreqMHz);
                 }
+            });
+        }
+
+        // A composite image for the unit's type on "V2.0" hardware: header, one FPGA entry, the
+        // deflated image of three Intel HEX records, and the file's CRC plus one.
+        private static string CompositeFile(string hardwareType)
+        {
+            var ms = new MemoryStream();
+            var w = new BinaryWriter(ms);
+            Action<string> text12 = t => w.Write(System.Text.Encoding.ASCII.GetBytes(t.PadRight(12, '\0')));
+            text12(hardwareType); text12("V2.0"); text12(hardwareType.Substring(0, 4) + "260101A");
+            w.Write((short)1);
+            w.Write((ushort)HardwareProgrammableDevice.FPGA); text12("2.0"); w.Write((byte)1); w.Write((byte)0);
+            w.Flush();
+            using (var z = new System.IO.Compression.DeflateStream(ms, System.IO.Compression.CompressionMode.Compress, true))
+            {
+                byte[] image = System.Text.Encoding.ASCII.GetBytes("[2]\r\n:0400000001020304F2\r\n:0400040005060708DE\r\n:00000001FF\r\n");
+                z.Write(image, 0, image.Length);
+            }
+            var crc = new CRC();
+            uint c = crc.InitCRCEngine();
+            foreach (byte b in ms.ToArray()) c = crc.CalCRCEngine(c, b);
+            w.Write(c + 1);
+            string path = Path.Combine(Path.GetTempPath(), "uv1g-unit-" + Guid.NewGuid().ToString("N") + ".bin");
+            File.WriteAllBytes(path, ms.ToArray());
+            return path;
+        }
+
+        [Theory]
+        [InlineData("base:SIM0001", "BASE1G")]
+        [InlineData("belt:SIM0002", "BELT1G")]
+        public void UpgradeFirmwareSendsTheImageUntilItIsComplete(string unit, string hardwareType)
+        {
+            Run(unit, md =>
+            {
+                string state = null;
+                WhenShown<DownloadImagesDlg>(d =>
+                {
+                    FileDialog files = F<FileDialog>(d, "openFileDialog1");
+                    WhenShown<Form>(f =>
+                    {
+                        F<ComboBox>(files, "fileNameComboBox").Text = CompositeFile(hardwareType);
+                        F<Button>(files, "openSaveButton").PerformClick();
+                    }, f => f == F<Form>(files, "form"));
+                    F<Button>(d, "btnSelectFile").PerformClick();
+                    Assert.Equal("Update", F<Button>(d, "btnSelectFile").Text);
+                    F<Button>(d, "btnSelectFile").PerformClick();
+                    Until(() => Frames("RX").Contains("0x041A"));
+                    state = F<object>(d, "m_programmingState").ToString();
+                    d.Close();
+                });
+                F<ToolStripMenuItem>(md, "menuUpgradeFirmware").PerformClick();
+                Assert.Equal("Complete", state);
+                Assert.Equal("0x0451 0x044F 0x0416 0x0417 0x0417 0x0417 0x0418 0x044E 0x044F 0x041A",
+                    string.Join(" ", Frames("RX").SkipWhile(f => f != "0x0451")));
             });
         }
     }
