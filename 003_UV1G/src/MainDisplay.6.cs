@@ -200,6 +200,8 @@ namespace UV_1G
             m_deviceWatchTimer.Tick += delegate { AutoSelectPort(); };
 
             NewConfiguration();
+            // The status handlers write into the status table's one row, from the first reply on.
+            ResetSystemStatusTable();
             baseStationCntrl.SetDataSet = configuration;
             beltPackCntrl.SetDataSet = configuration;
 

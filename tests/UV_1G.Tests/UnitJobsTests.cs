@@ -71,7 +71,8 @@ namespace UV_1G.Tests
                 T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && (which == null || which(f)));
                 if (form == null) return;
                 timer.Stop();
-                act(form);
+                try { act(form); }
+                catch (Exception x) { s_boxes.Add(form.GetType().Name + ": " + x); form.Close(); }
             };
             timer.Start();
         }
@@ -103,6 +104,7 @@ namespace UV_1G.Tests
                         }
                     };
                     boxes.Start();
+                    Application.ThreadException += (s, e) => s_boxes.Add(e.Exception.ToString());
                     md = new MainDisplay();
                     md.MainMenuStrip.Items["factoryToolStripMenuItem"].Visible = true;
                     md.Show();
@@ -347,6 +349,30 @@ namespace UV_1G.Tests
                 Assert.Equal("Complete", state);
                 Assert.Equal("0x0451 0x044F 0x0416 0x0417 0x0417 0x0417 0x0418 0x044E 0x044F 0x041A",
                     string.Join(" ", Frames("RX").SkipWhile(f => f != "0x0451")));
+            });
+        }
+
+        [Theory]
+        [InlineData("base:SIM0001")]
+        [InlineData("belt:SIM0002")]
+        public void DirectTuningLoadAllSendsTheSynthesiserWordsAndTheFrequencyComesBack(string unit)
+        {
+            Run(unit, md =>
+            {
+                decimal mhz = 0;
+                WhenShown<Form>(d =>
+                {
+                    NumericUpDown freq = F<NumericUpDown>(d, "numTxFreqMHz");
+                    freq.Value = mhz = freq.Value + 0.25m;
+                    F<Button>(d, "BtnLoadAll").PerformClick();
+                    Until(() => Frames("TX").Contains("0x0501") || s_boxes.Count > 0);
+                    d.Close();
+                }, f => f.GetType().Namespace == "DirectTune");
+                F<ToolStripMenuItem>(md, "menuItemDTTx1").PerformClick();
+                Assert.Equal("0x043F 0x0401", string.Join(" ", Frames("RX").Skip(Frames("RX").Length - 2)));
+                Assert.Equal(mhz, Reported(0));
+                Control status = F<Control>(md, unit.StartsWith("base") ? "baseStationStatusCtrl" : "beltPackStatusCtrl");
+                Assert.Equal(mhz.ToString("0.000"), F<Label>(Lines(status)[0], "labelFreqMHz").Text);
             });
         }
     }
