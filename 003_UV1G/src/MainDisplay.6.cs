@@ -661,6 +661,9 @@ namespace UV_1G
                 case 1351:
                     if (tableDownloadDlg != null) tableDownloadDlg.ProcessResponse((BeltPackDownloadTableResponse)response);
                     break;
+                case 1284:
+                    if (serialNumberDlg != null) serialNumberDlg.ProcessResponse((DeviceSerialNumberResponse)response);
+                    break;
                 case 1352:
                     if (serialNumberDlg != null) serialNumberDlg.ProcessResponse((DownloadSerialNumResponse)response);
                     break;

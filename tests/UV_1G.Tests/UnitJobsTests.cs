@@ -375,5 +375,42 @@ namespace UV_1G.Tests
                 Assert.Equal(mhz.ToString("0.000"), F<Label>(Lines(status)[0], "labelFreqMHz").Text);
             });
         }
+
+        [Theory]
+        [InlineData("base:SIM0001", "adjustOscillatorToolStripMenuItem BaseAdjustOscillatorDlg 0x054C,rcvr1CostasLoopToolStripMenuItem AdjustCostasLoopDlg 0x0561,testRoutingToolStripMenuItem FPGATestDlg 0x0562 btnSendAll,tx1ToolStripMenuItem TxPowerDlg 0x0556,testEPLDMenu BaseEPLDTestDlg 0x0553,viewCountersToolStripMenuItem DiagCountersDlg 0x0554")]
+        [InlineData("belt:SIM0002", "txAntennaToolStripMenuItem TxAntennaDlg 0x0545,rx1AntennaToolStripMenuItem RxAntennaDlg 0x0546,menuTxPower TxPowerDlg 0x0556,testEPLDMenu BeltEPLDTestDlg 0x0553,viewCountersToolStripMenuItem DiagCountersDlg 0x0554")]
+        public void FactoryToolsEachSendTheirMessageAndShowTheReply(string unit, string tools)
+        {
+            Run(unit, md =>
+            {
+                foreach (string[] tool in tools.Split(',').Select(t => t.Split(' ')))
+                {
+                    int replies = Frames("TX").Count(f => f == tool[2]);
+                    WhenShown<Form>(d =>
+                    {
+                        if (tool.Length > 3) F<Button>(d, tool[3]).PerformClick();
+                        Until(() => Frames("TX").Count(f => f == tool[2]) > replies);
+                        Application.DoEvents();
+                        d.Close();
+                    }, f => f.GetType().Name == tool[1]);
+                    F<ToolStripMenuItem>(md, tool[0]).PerformClick();
+                    Assert.True(Frames("TX").Count(f => f == tool[2]) > replies, tool[0]);
+                }
+                // the serial number: shown as the unit holds it, and stored again on Set
+                string serial = null, status = null;
+                WhenShown<SetSerialNumberDlg>(d =>
+                {
+                    Until(() => F<TextBox>(d, "textSerial").Text != "");
+                    serial = F<TextBox>(d, "textSerial").Text;
+                    F<Button>(d, "btnSet").PerformClick();
+                    Until(() => F<Label>(d, "labelStatus").Text != "");
+                    status = F<Label>(d, "labelStatus").Text;
+                    d.Close();
+                });
+                F<ToolStripMenuItem>(md, "setSerialNumberToolStripMenuItem").PerformClick();
+                Assert.Equal(unit.Split(':')[1], serial);
+                Assert.Equal("The unit stored the serial number.", status);
+            });
+        }
     }
 }
