@@ -412,5 +412,22 @@ namespace UV_1G.Tests
                 Assert.Equal("The unit stored the serial number.", status);
             });
         }
+
+        [Theory]
+        [InlineData("base:SIM0001", "Base Station SIM0001 was Opened.")]
+        [InlineData("belt:SIM0002", "Belt Pack SIM0002 was Opened.")]
+        public void TheDiagnosticsWindowShowsTheUnitsMessages(string unit, string opened)
+        {
+            Run(unit, md =>
+            {
+                F<ToolStripMenuItem>(md, "menuShowDiagnosticWindow").PerformClick();
+                DiagnosticDlg diag = F<DiagnosticDlg>(md, "m_diagDlg");
+                Assert.True(diag.Visible);
+                SimulatedUnit.Find(unit).SendFrame(1411, System.Text.Encoding.ASCII.GetBytes("FPGA OK"));
+                TextBox messages = F<TextBox>(diag, "textBoxMessages");
+                Until(() => messages.Text.Contains("Diag. Message:    FPGA OK"));
+                Assert.Contains(opened, messages.Text);
+            });
+        }
     }
 }
