@@ -171,7 +171,7 @@ namespace WinUSBNet
                 case 1101: reply = Join((ushort)0, (ushort)0); break;                     // no download in progress
                 case 1105: reply = Join(1); break;                                       // bootloader installed
                 case 1106: m_state["epld"] = p; break;
-                case 1107: reply = Stored("epld", new byte[IsBeltPack ? 2 : 3]); break;
+                case 1107: reply = Stored("epld", new byte[IsBeltPack ? 5 : 2 + NumTxs + NumRxs]); break;   // chip selects, then power-up bytes
                 case 1108: reply = Join(key, 0, (ushort)1, 4, (uint)m_framesReceived); break;
                 case 1109: m_state["txpower" + key] = new[] { p[1] }; break;
                 case 1110: reply = Join(key, Stored("txpower" + key, 0)); break;
