@@ -19,6 +19,7 @@ namespace WinUSBNet
         private readonly Queue<byte> m_toHost = new Queue<byte>();
         private readonly Queue<PendingRead> m_reads = new Queue<PendingRead>();
         private bool m_attached;
+        private object m_owner;
         private bool m_delivering;
 
         private class PendingRead
@@ -72,13 +73,17 @@ namespace WinUSBNet
             return Plugged().FirstOrDefault(u => path.Contains(u.Serial.ToUpperInvariant()));
         }
 
-        internal static SimulatedUnit Attach(string devicePath)
+        // Opening a unit takes it from any earlier handle: that handle's reads end and it no
+        // longer reaches the unit.
+        internal static SimulatedUnit Attach(string devicePath, object owner)
         {
             SimulatedUnit unit = Find(devicePath);
             if (unit != null)
             {
+                unit.Detach(unit.m_owner);
                 lock (unit.m_lock)
                 {
+                    unit.m_owner = owner;
                     unit.m_attached = true;
                     unit.m_fromHost.Clear();
                     unit.m_toHost.Clear();
@@ -87,11 +92,13 @@ namespace WinUSBNet
             return unit;
         }
 
-        internal void Detach()
+        internal void Detach(object owner)
         {
             List<PendingRead> reads;
             lock (m_lock)
             {
+                if (owner != m_owner) return;
+                m_owner = null;
                 m_attached = false;
                 reads = m_reads.ToList();
                 m_reads.Clear();
@@ -101,11 +108,11 @@ namespace WinUSBNet
                     new System.ComponentModel.Win32Exception(995)))));
         }
 
-        internal bool PostRead(byte[] buffer, int offset, int length, USBAsyncResult result)
+        internal bool PostRead(object owner, byte[] buffer, int offset, int length, USBAsyncResult result)
         {
             lock (m_lock)
             {
-                if (!m_attached) return false;
+                if (!m_attached || owner != m_owner) return false;
                 m_reads.Enqueue(new PendingRead { Buffer = buffer, Offset = offset, Length = length, Result = result });
             }
             Pump();
@@ -113,12 +120,12 @@ namespace WinUSBNet
         }
 
         /// <summary>Bytes the host wrote to the OUT pipe: whole frames are logged, acknowledged and answered.</summary>
-        internal bool Receive(byte[] buffer, int offset, int length)
+        internal bool Receive(object owner, byte[] buffer, int offset, int length)
         {
             List<byte[]> frames = new List<byte[]>();
             lock (m_lock)
             {
-                if (!m_attached) return false;
+                if (!m_attached || owner != m_owner) return false;
                 for (int i = 0; i < length; ++i) m_fromHost.Add(buffer[offset + i]);
                 byte[] frame;
                 while ((frame = TakeFrame()) != null) frames.Add(frame);
@@ -236,7 +243,12 @@ namespace WinUSBNet
             foreach (byte b in payload) line.AppendFormat(" {0:X2}", b);
             lock (s_units)
             {
-                File.AppendAllText(path, line + Environment.NewLine);
+                // Shared, so that the log can be read while the unit writes it.
+                using (FileStream log = new FileStream(path, FileMode.Append, FileAccess.Write, FileShare.ReadWrite))
+                {
+                    byte[] bytes = Encoding.UTF8.GetBytes(line + Environment.NewLine);
+                    log.Write(bytes, 0, bytes.Length);
+                }
             }
         }
     }

@@ -20,7 +20,7 @@ namespace WinUSBNet
 
         public USBDevice(string devicePathName)
         {
-            Unit = SimulatedUnit.Attach(devicePathName);
+            Unit = SimulatedUnit.Attach(devicePathName, this);
             if (Unit == null)
                 throw new USBException("Failed to open device " + devicePathName,
                     new Exception("CreateFile", new Win32Exception(2)));
@@ -39,7 +39,7 @@ namespace WinUSBNet
 
         protected virtual void Dispose(bool disposing)
         {
-            Unit.Detach();
+            Unit.Detach(this);
         }
     }
 
@@ -98,7 +98,7 @@ namespace WinUSBNet
 
         public void Write(byte[] buffer, int offset, int length)
         {
-            if (!m_device.Unit.Receive(buffer, offset, length))
+            if (!m_device.Unit.Receive(m_device, buffer, offset, length))
                 throw new USBException("Failed to write to pipe",
                     new Exception("WinUsb_WritePipe", new Win32Exception(22)));
         }
@@ -106,7 +106,7 @@ namespace WinUSBNet
         public IAsyncResult BeginRead(byte[] buffer, int offset, int length, AsyncCallback userCallback, object stateObject)
         {
             USBAsyncResult result = new USBAsyncResult(stateObject, userCallback);
-            if (!m_device.Unit.PostRead(buffer, offset, length, result))
+            if (!m_device.Unit.PostRead(m_device, buffer, offset, length, result))
                 throw new USBException("Failed to read from pipe",
                     new Exception("WinUsb_ReadPipe", new Win32Exception(22)));
             return result;

@@ -36,23 +36,29 @@ namespace UV_1G.Tests
             Stopwatch watch = Stopwatch.StartNew();
             while (!condition())
             {
-                Assert.True(watch.ElapsedMilliseconds < 15000, "timed out; unit log:\n" + File.ReadAllText(s_log));
+                Assert.True(watch.ElapsedMilliseconds < 15000, "timed out; unit log:\n" + string.Join("\n", LogLines()));
                 Application.DoEvents();
                 Thread.Sleep(10);
             }
         }
 
+        private static string[] LogLines()
+        {
+            using (var reader = new StreamReader(new FileStream(s_log, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
+                return reader.ReadToEnd().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
+        }
+
         // The ids of the frames the unit got (RX) or sent (TX), in order, without ACK/NAK.
         private static string[] Frames(string direction)
         {
-            return File.ReadAllLines(s_log).Select(l => l.Split(' ')).Where(p => p[2] == direction && p[4] != "0x00FF" && p[4] != "0x00FE")
+            return LogLines().Select(l => l.Split(' ')).Where(p => p[2] == direction && p[4] != "0x00FF" && p[4] != "0x00FE")
                 .Select(p => p[4]).ToArray();
         }
 
         // The payloads of the frames with this id that the unit sent, in order.
         private static byte[][] Sent(string id)
         {
-            return File.ReadAllLines(s_log).Select(l => l.Split(' ')).Where(p => p[2] == "TX" && p[4] == id)
+            return LogLines().Select(l => l.Split(' ')).Where(p => p[2] == "TX" && p[4] == id)
                 .Select(p => p.Skip(5).Select(b => Convert.ToByte(b, 16)).ToArray()).ToArray();
         }
 
