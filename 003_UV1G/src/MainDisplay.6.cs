@@ -175,6 +175,8 @@ namespace UV_1G
         private BeltPackUploadState m_beltUploadState = BeltPackUploadState.Idle;
         private Timer m_mergerTimer = new Timer();
         private Timer m_autoSelectTimer = new Timer();
+        // The attach/detach source: looks for units plugged in or pulled out every two seconds.
+        private Timer m_deviceWatchTimer = new Timer();
 
         [DllImport("user32.dll", SetLastError = true, CharSet = CharSet.Auto)]
         private static extern uint RegisterWindowMessage(string lpString);
@@ -194,8 +196,12 @@ namespace UV_1G
             m_mergerTimer.Tick += new EventHandler(MergerTimer_Tick);
             m_autoSelectTimer.Interval = 2000;
             m_autoSelectTimer.Tick += new EventHandler(AutoUSBCheck_Tick);
+            m_deviceWatchTimer.Interval = 2000;
+            m_deviceWatchTimer.Tick += delegate { AutoSelectPort(); };
 
             NewConfiguration();
+            // The status handlers write into the status table's one row, from the first reply on.
+            ResetSystemStatusTable();
             baseStationCntrl.SetDataSet = configuration;
             beltPackCntrl.SetDataSet = configuration;
 
@@ -333,6 +339,7 @@ namespace UV_1G
         {
             AutoSelectPort();
             m_autoSelectTimer.Start();
+            m_deviceWatchTimer.Start();
         }
 
         private void MainDisplay_FormClosing(object sender, FormClosingEventArgs e)
@@ -349,6 +356,7 @@ namespace UV_1G
                 }
             }
             m_autoSelectTimer.Stop();
+            m_deviceWatchTimer.Stop();
             m_mergerTimer.Stop();
             Settings.Default.AutoLog = menuAutoLogging.Checked;
             Settings.Default.Save();
@@ -427,8 +435,8 @@ namespace UV_1G
         }
 
         /// <summary>
-        /// While no unit is open: reports units that were attached or detached since the last
-        /// look, and opens the first one attached.
+        /// Reports units that were attached or detached since the last look, and opens the first
+        /// one attached while no unit is open.
         /// </summary>
         private void AutoSelectPort()
         {
@@ -652,6 +660,9 @@ namespace UV_1G
                     break;
                 case 1351:
                     if (tableDownloadDlg != null) tableDownloadDlg.ProcessResponse((BeltPackDownloadTableResponse)response);
+                    break;
+                case 1284:
+                    if (serialNumberDlg != null) serialNumberDlg.ProcessResponse((DeviceSerialNumberResponse)response);
                     break;
                 case 1352:
                     if (serialNumberDlg != null) serialNumberDlg.ProcessResponse((DownloadSerialNumResponse)response);

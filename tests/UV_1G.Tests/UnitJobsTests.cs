@@ -1,0 +1,439 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.ExceptionServices;
+using System.Threading;
+using System.Windows.Forms;
+using DevExpress.XtraGrid.Views.Grid;
+using WinUSBNet;
+using Xunit;
+
+namespace UV_1G.Tests
+{
+    // The device jobs, run as the program runs them: MainDisplay made as Program.Main makes it (with
+    // /factory), a simulated unit plugged in, driven through its menus and buttons.
+    public class UnitJobsTests
+    {
+        private static string s_log;
+        private static List<string> s_boxes = new List<string>();
+
+        private static T F<T>(object o, string name)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (f != null) return (T)f.GetValue(o);
+            }
+            throw new MissingFieldException(o.GetType().Name, name);
+        }
+
+        // Pumps messages until the condition holds (at most 15 s).
+        private static void Until(Func<bool> condition)
+        {
+            Stopwatch watch = Stopwatch.StartNew();
+            while (!condition())
+            {
+                Assert.True(watch.ElapsedMilliseconds < 15000, "timed out; unit log:\n" + string.Join("\n", LogLines()));
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+        }
+
+        private static string[] LogLines()
+        {
+            using (var reader = new StreamReader(new FileStream(s_log, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
+                return reader.ReadToEnd().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
+        }
+
+        // The ids of the frames the unit got (RX) or sent (TX), in order, without ACK/NAK.
+        private static string[] Frames(string direction)
+        {
+            return LogLines().Select(l => l.Split(' ')).Where(p => p[2] == direction && p[4] != "0x00FF" && p[4] != "0x00FE")
+                .Select(p => p[4]).ToArray();
+        }
+
+        // The payloads of the frames with this id that the unit sent, in order.
+        private static byte[][] Sent(string id)
+        {
+            return LogLines().Select(l => l.Split(' ')).Where(p => p[2] == "TX" && p[4] == id)
+                .Select(p => p.Skip(5).Select(b => Convert.ToByte(b, 16)).ToArray()).ToArray();
+        }
+
+        // The frequency (MHz) the unit last reported for module index.
+        private static decimal Reported(int index)
+        {
+            return BitConverter.ToUInt32(Sent("0x0501").Last(f => f[0] == index), 1) / 1000000m;
+        }
+
+        // Runs act on the first visible form of type T once it is up, from a timer (act must close it).
+        private static void WhenShown<T>(Action<T> act, Func<T, bool> which = null) where T : Form
+        {
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && (which == null || which(f)));
+                if (form == null) return;
+                timer.Stop();
+                try { act(form); }
+                catch (Exception x) { s_boxes.Add(form.GetType().Name + ": " + x); form.Close(); }
+            };
+            timer.Start();
+        }
+
+        // Starts the program with the unit plugged in, waits until it is open and known, runs body.
+        private static void Run(string unit, Action<MainDisplay> body)
+        {
+            // xunit runs a shadow copy of UV_1G.exe: its user32 stand-in must lie beside it.
+            string user32 = Path.Combine(Path.GetDirectoryName(typeof(MainDisplay).Assembly.Location), "libuser32.so");
+            if (!File.Exists(user32)) File.Copy(Path.Combine(Environment.CurrentDirectory, "libuser32.so"), user32);
+            s_log = Path.GetTempFileName();
+            Environment.SetEnvironmentVariable("UV1G_SIMULATED_UNITS", unit);
+            Environment.SetEnvironmentVariable("UV1G_SIMULATED_LOG", s_log);
+            ExceptionDispatchInfo error = null;
+            Thread thread = new Thread(() =>
+            {
+                MainDisplay md = null;
+                try
+                {
+                    // message boxes are answered with their default and noted
+                    s_boxes.Clear();
+                    var boxes = new System.Windows.Forms.Timer { Interval = 100 };
+                    boxes.Tick += (s, e) =>
+                    {
+                        foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
+                        {
+                            s_boxes.Add(f.Text + ": " + F<string>(f, "msgbox_text"));
+                            f.Close();
+                        }
+                    };
+                    boxes.Start();
+                    Application.ThreadException += (s, e) => s_boxes.Add(e.Exception.ToString());
+                    md = new MainDisplay();
+                    md.MainMenuStrip.Items["factoryToolStripMenuItem"].Visible = true;
+                    md.Show();
+                    Until(() => F<TabControl>(md, "tabControl1").TabPages.Count == 3 && Frames("RX").Contains("0x0414"));
+                    body(md);
+                    Assert.Equal("", string.Join("|", s_boxes));
+                }
+                catch (Exception e) { error = ExceptionDispatchInfo.Capture(e); }
+                finally
+                {
+                    if (md != null)
+                    {
+                        F<Masque1GConfiguration>(md, "configuration").AcceptChanges();
+                        md.Close();
+                        md.Dispose();
+                    }
+                }
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            thread.Join();
+            Environment.SetEnvironmentVariable("UV1G_SIMULATED_UNITS", null);
+            if (error != null) error.Throw();
+        }
+
+        private static Control[] Lines(Control status)
+        {
+            return new[] { "TxStatusLines", "TxStatusLine", "RxStatusLines" }.Select(n => status.GetType().GetProperty(n)).Where(p => p != null)
+                .SelectMany(p => p.GetValue(status) as Control[] ?? new[] { (Control)p.GetValue(status) }).ToArray();
+        }
+
+        [Theory]
+        [InlineData("base:SIM0001", "Base Station", "Base Station System Status")]
+        [InlineData("belt:SIM0002", "Belt Pack", "Belt Pack System Status")]
+        public void TheUnitOpensAtStartAndItsStatusShows(string unit, string type, string tab)
+        {
+            Run(unit, md =>
+            {
+                Assert.Equal("Connected", F<ToolStripStatusLabel>(md, "statusLabelConnection").Text);
+                Assert.Equal(type, F<ToolStripStatusLabel>(md, "statusLabelType").Text);
+                Assert.Equal(unit.Split(':')[1], F<ToolStripStatusLabel>(md, "statusPortName").Text);
+                TabControl tabs = F<TabControl>(md, "tabControl1");
+                Assert.Equal(tab, tabs.TabPages[0].Text);
+                Assert.Equal("0x041C 0x0467 0x0408 0x0414", string.Join(" ", Frames("RX").Take(4)));
+                // every module locked: each Tx/Rx line's LED is lit
+                Control status = F<Control>(md, unit.StartsWith("base") ? "baseStationStatusCtrl" : "beltPackStatusCtrl");
+                Assert.Same(tabs.TabPages[0], status.Parent);
+                Assert.True(tabs.SelectedIndex == 0 && status.Visible && !tabs.TabPages[1].Visible);
+                Until(() => Lines(status).All(l => l.Enabled && (bool)l.GetType().GetProperty("LED").GetValue(l)));
+                Assert.Equal(unit.StartsWith("base") ? 8 : 3, Lines(status).Length);
+
+                // USB > Select lists the unit in its box; choosing it opens it again
+                string listed = null;
+                WhenShown<USBDeviceSelectDlg>(d =>
+                {
+                    listed = string.Join(",", F<ListBox>(d, unit.StartsWith("base") ? "baseListBox" : "beltListBox").Items.Cast<PortInfo>().Select(p => p.SerialNumber));
+                    F<Button>(d, "btnSelect").PerformClick();
+                });
+                F<ToolStripMenuItem>(md, "selectToolStripMenuItem").PerformClick();
+                Assert.Equal(unit.Split(':')[1], listed);
+                Until(() => Frames("RX").Count(f => f == "0x0414") == 2);
+                Assert.Equal("Connected", F<ToolStripStatusLabel>(md, "statusLabelConnection").Text);
+            });
+        }
+
+        [Fact]
+        public void ProgramBaseStationSendsTheChosenGroupsAndTheReadBackFillsTheStatusData()
+        {
+            Run("base:SIM0001", md =>
+            {
+                var config = F<Masque1GConfiguration>(md, "configuration");
+                config.Tx[0].FrequencyMHz = 480.125m;
+                config.Receivers[5].FrequencyMHz = 190.5m;
+                config.Receivers[5].Squelch = 3;
+                config.BeltPackTable[1].SoftKeyLeft = 2;
+                var baseRow = config.BaseStationTable[0];
+                baseRow.Intercom1GainIn = 5;
+                baseRow.MicGain = 4;
+                baseRow.LCDContrast = 3;
+                baseRow.BaseStationMode = 1;
+                baseRow.Intercom2Interface = 1;
+                baseRow.PasscodeEnable = true;
+                config.GlobalTable[0].Passcode = 1234;
+                F<TabControl>(md, "tabControl1").SelectedIndex = 1;
+                WhenShown<BaseProgrammingDlg>(d =>
+                {
+                    foreach (string box in new[] { "checkFreqs", "checkIntercomAux", "checkGains", "checkMicHeadset", "checkUI" })
+                        F<CheckBox>(d, box).Checked = true;
+                    F<Button>(d, "btnProgram").PerformClick();
+                });
+                F<Button>(md, "btnProgramBase").PerformClick();
+                Until(() => Frames("RX").Contains("0x04FF") && Frames("TX").Contains("0x0513"));
+                Assert.Equal("0x0400 0x0400 0x0400 0x0400 0x0400 0x0400 0x0400 0x0400 0x0465 0x0401", string.Join(" ", Frames("RX").SkipWhile(f => f != "0x0400").Take(10)));
+                Assert.Equal("0x04FF", Frames("RX").Last());
+
+                SystemStatusDataSet.BaseStationTableRow shown = null;
+                WhenShown<BaseStationViewConfigDlg>(d =>
+                {
+                    Application.DoEvents();
+                    shown = F<SystemStatusDataSet>(d, "systemStatusDataSet").BaseStationTable[0];
+                    d.Close();
+                });
+                F<TabControl>(md, "tabControl1").SelectedIndex = 0;
+                F<Button>(F<Control>(md, "baseStationStatusCtrl"), "btnCurrentConfig").PerformClick();
+                Assert.Equal(480.125m, shown.TxFrequencyMHz1);
+                Assert.Equal(190.5m, shown.RxFrequencyMHz6);
+                Assert.Equal(3, shown.RxSquelch6);
+                Assert.Equal(2, shown.RxSoftKeyLeft2);
+                Assert.Equal(5, shown.Intercom1GainIn);
+                Assert.Equal(4, shown.MicGain);
+                Assert.Equal(3, shown.LCDContrast);
+                Assert.Equal(1, shown.BaseStationMode);
+                Assert.Equal(1, shown.Intercom2Interface);
+                Assert.True(shown.PasscodeEnable);
+            });
+        }
+
+        [Fact]
+        public void ProgramBeltPacksProgramsTheChosenPacksOneAfterAnotherAndShowsEachReadBack()
+        {
+            Run("belt:SIM0002", md =>
+            {
+                F<Masque1GConfiguration>(md, "configuration").BeltPackTable[2].Channel1Label = "STAGE";
+                F<TabControl>(md, "tabControl1").SelectedIndex = 2;
+                var shown = new List<string>();
+                WhenShown<BeltPackProgramDlg>(d =>
+                {
+                    System.Data.DataTable packs = F<System.Data.DataSet>(d, "dataSet1").Tables[0];
+                    for (int i = 0; i < packs.Rows.Count; i++) packs.Rows[i]["Selected"] = i == 1 || i == 2;
+                    F<CheckBox>(d, "checkBoxAutoProgram").Checked = true;
+                    F<CheckBox>(d, "checkboxAll").Checked = true;
+                    F<Button>(d, "btnProgram").PerformClick();
+                    Until(() => (bool)packs.Rows[1]["Programmed"]);
+                    // the programmed pack is pulled out and the next one plugged in
+                    Environment.SetEnvironmentVariable("UV1G_SIMULATED_UNITS", "");
+                    Until(() => F<ToolStripStatusLabel>(md, "statusLabelConnection").Text == "Not Connected");
+                    Environment.SetEnvironmentVariable("UV1G_SIMULATED_UNITS", "belt:SIM0003");
+                    Until(() => (bool)packs.Rows[2]["Programmed"]);
+
+                    GridView programmed = F<GridView>(d, "gridView3");
+                    for (int i = 0; i < 2; i++)
+                    {
+                        programmed.FocusedRowHandle = i;
+                        WhenShown<BeltPackViewConfigDataDlg>(v =>
+                        {
+                            var row = ((System.Data.DataRowView)F<BindingSource>(v, "beltPackProgrammingResultsBindingSource").Current).Row;
+                            shown.Add(row["BeltPackId"] + " " + row["TxFrequencyMHz"] + " " + row["Channel1Label"]);
+                            v.Close();
+                        });
+                        typeof(GridView).GetMethod("RaiseDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(programmed, null);
+                    }
+                    d.Close();
+                });
+                F<Button>(md, "btnProgramBelt").PerformClick();
+                Assert.Equal(2, Frames("RX").Count(f => f == "0x04FF"));
+                Assert.Equal(new[] { "BP2 174.6 ", "BP3 175.1 STAGE" }, shown);
+            });
+        }
+
+        [Theory]
+        [InlineData("base:SIM0001")]
+        [InlineData("belt:SIM0002")]
+        public void UploadMergesTheUnitsSettingsIntoTheConfiguration(string unit)
+        {
+            Run(unit, md =>
+            {
+                var config = F<Masque1GConfiguration>(md, "configuration");
+                ToolStripMenuItem upload = F<ToolStripMenuItem>(md, "uploadToolStripMenuItem");
+                Assert.True(F<ToolStripMenuItem>(md, "commandsToolStripMenuItem").Enabled);
+                // a belt pack whose id no row holds goes to the row the user picks, renamed
+                WhenShown<BeltPackUploadDlg>(d =>
+                {
+                    F<ListBox>(d, "listBoxBPs").SelectedIndex = 3;
+                    F<CheckBox>(d, "checkReplaceId").Checked = true;
+                    F<Button>(d, "btnUpload").PerformClick();
+                });
+                upload.PerformClick();
+                Until(() => Frames("TX").Contains("0x0501") && upload.Enabled);
+                if (unit.StartsWith("base"))
+                {
+                    Assert.Equal(Reported(1), config.Tx[1].FrequencyMHz);
+                    Assert.Equal(Reported(7), config.Receivers[5].FrequencyMHz);
+                    Assert.Equal(Reported(7), config.BeltPackTable[5].FreqMHz);
+                }
+                else
+                {
+                    string id = System.Text.Encoding.UTF8.GetString(Sent("0x0526").Last(f => f[0] == 0).Skip(1).ToArray());
+                    Assert.Equal(Reported(0), config.BeltPackTable.Cast<Masque1GConfiguration.BeltPackTableRow>().Single(r => r.BeltPackId == id).FreqMHz);
+                }
+            });
+        }
+
+        // A composite image for the unit's type on "V2.0" hardware: header, one FPGA entry, the
+        // deflated image of three Intel HEX records, and the file's CRC plus one.
+        private static string CompositeFile(string hardwareType)
+        {
+            var ms = new MemoryStream();
+            var w = new BinaryWriter(ms);
+            Action<string> text12 = t => w.Write(System.Text.Encoding.ASCII.GetBytes(t.PadRight(12, '\0')));
+            text12(hardwareType); text12("V2.0"); text12(hardwareType.Substring(0, 4) + "260101A");
+            w.Write((short)1);
+            w.Write((ushort)HardwareProgrammableDevice.FPGA); text12("2.0"); w.Write((byte)1); w.Write((byte)0);
+            w.Flush();
+            using (var z = new System.IO.Compression.DeflateStream(ms, System.IO.Compression.CompressionMode.Compress, true))
+            {
+                byte[] image = System.Text.Encoding.ASCII.GetBytes("[2]\r\n:0400000001020304F2\r\n:0400040005060708DE\r\n:00000001FF\r\n");
+                z.Write(image, 0, image.Length);
+            }
+            var crc = new CRC();
+            uint c = crc.InitCRCEngine();
+            foreach (byte b in ms.ToArray()) c = crc.CalCRCEngine(c, b);
+            w.Write(c + 1);
+            string path = Path.Combine(Path.GetTempPath(), "uv1g-unit-" + Guid.NewGuid().ToString("N") + ".bin");
+            File.WriteAllBytes(path, ms.ToArray());
+            return path;
+        }
+
+        [Theory]
+        [InlineData("base:SIM0001", "BASE1G")]
+        [InlineData("belt:SIM0002", "BELT1G")]
+        public void UpgradeFirmwareSendsTheImageUntilItIsComplete(string unit, string hardwareType)
+        {
+            Run(unit, md =>
+            {
+                string state = null;
+                WhenShown<DownloadImagesDlg>(d =>
+                {
+                    FileDialog files = F<FileDialog>(d, "openFileDialog1");
+                    WhenShown<Form>(f =>
+                    {
+                        F<ComboBox>(files, "fileNameComboBox").Text = CompositeFile(hardwareType);
+                        F<Button>(files, "openSaveButton").PerformClick();
+                    }, f => f == F<Form>(files, "form"));
+                    F<Button>(d, "btnSelectFile").PerformClick();
+                    Assert.Equal("Update", F<Button>(d, "btnSelectFile").Text);
+                    F<Button>(d, "btnSelectFile").PerformClick();
+                    Until(() => Frames("RX").Contains("0x041A"));
+                    state = F<object>(d, "m_programmingState").ToString();
+                    d.Close();
+                });
+                F<ToolStripMenuItem>(md, "menuUpgradeFirmware").PerformClick();
+                Assert.Equal("Complete", state);
+                Assert.Equal("0x0451 0x044F 0x0416 0x0417 0x0417 0x0417 0x0418 0x044E 0x044F 0x041A",
+                    string.Join(" ", Frames("RX").SkipWhile(f => f != "0x0451")));
+            });
+        }
+
+        [Theory]
+        [InlineData("base:SIM0001")]
+        [InlineData("belt:SIM0002")]
+        public void DirectTuningLoadAllSendsTheSynthesiserWordsAndTheFrequencyComesBack(string unit)
+        {
+            Run(unit, md =>
+            {
+                decimal mhz = 0;
+                WhenShown<Form>(d =>
+                {
+                    NumericUpDown freq = F<NumericUpDown>(d, "numTxFreqMHz");
+                    freq.Value = mhz = freq.Value + 0.25m;
+                    F<Button>(d, "BtnLoadAll").PerformClick();
+                    Until(() => Frames("TX").Contains("0x0501") || s_boxes.Count > 0);
+                    d.Close();
+                }, f => f.GetType().Namespace == "DirectTune");
+                F<ToolStripMenuItem>(md, "menuItemDTTx1").PerformClick();
+                Assert.Equal("0x043F 0x0401", string.Join(" ", Frames("RX").Skip(Frames("RX").Length - 2)));
+                Assert.Equal(mhz, Reported(0));
+                Control status = F<Control>(md, unit.StartsWith("base") ? "baseStationStatusCtrl" : "beltPackStatusCtrl");
+                Assert.Equal(mhz.ToString("0.000"), F<Label>(Lines(status)[0], "labelFreqMHz").Text);
+            });
+        }
+
+        [Theory]
+        [InlineData("base:SIM0001", "adjustOscillatorToolStripMenuItem BaseAdjustOscillatorDlg 0x054C,rcvr1CostasLoopToolStripMenuItem AdjustCostasLoopDlg 0x0561,testRoutingToolStripMenuItem FPGATestDlg 0x0562 btnSendAll,tx1ToolStripMenuItem TxPowerDlg 0x0556,testEPLDMenu BaseEPLDTestDlg 0x0553,viewCountersToolStripMenuItem DiagCountersDlg 0x0554")]
+        [InlineData("belt:SIM0002", "txAntennaToolStripMenuItem TxAntennaDlg 0x0545,rx1AntennaToolStripMenuItem RxAntennaDlg 0x0546,menuTxPower TxPowerDlg 0x0556,testEPLDMenu BeltEPLDTestDlg 0x0553,viewCountersToolStripMenuItem DiagCountersDlg 0x0554")]
+        public void FactoryToolsEachSendTheirMessageAndShowTheReply(string unit, string tools)
+        {
+            Run(unit, md =>
+            {
+                foreach (string[] tool in tools.Split(',').Select(t => t.Split(' ')))
+                {
+                    int replies = Frames("TX").Count(f => f == tool[2]);
+                    WhenShown<Form>(d =>
+                    {
+                        if (tool.Length > 3) F<Button>(d, tool[3]).PerformClick();
+                        Until(() => Frames("TX").Count(f => f == tool[2]) > replies);
+                        Application.DoEvents();
+                        d.Close();
+                    }, f => f.GetType().Name == tool[1]);
+                    F<ToolStripMenuItem>(md, tool[0]).PerformClick();
+                    Assert.True(Frames("TX").Count(f => f == tool[2]) > replies, tool[0]);
+                }
+                // the serial number: shown as the unit holds it, and stored again on Set
+                string serial = null, status = null;
+                WhenShown<SetSerialNumberDlg>(d =>
+                {
+                    Until(() => F<TextBox>(d, "textSerial").Text != "");
+                    serial = F<TextBox>(d, "textSerial").Text;
+                    F<Button>(d, "btnSet").PerformClick();
+                    Until(() => F<Label>(d, "labelStatus").Text != "");
+                    status = F<Label>(d, "labelStatus").Text;
+                    d.Close();
+                });
+                F<ToolStripMenuItem>(md, "setSerialNumberToolStripMenuItem").PerformClick();
+                Assert.Equal(unit.Split(':')[1], serial);
+                Assert.Equal("The unit stored the serial number.", status);
+            });
+        }
+
+        [Theory]
+        [InlineData("base:SIM0001", "Base Station SIM0001 was Opened.")]
+        [InlineData("belt:SIM0002", "Belt Pack SIM0002 was Opened.")]
+        public void TheDiagnosticsWindowShowsTheUnitsMessages(string unit, string opened)
+        {
+            Run(unit, md =>
+            {
+                F<ToolStripMenuItem>(md, "menuShowDiagnosticWindow").PerformClick();
+                DiagnosticDlg diag = F<DiagnosticDlg>(md, "m_diagDlg");
+                Assert.True(diag.Visible);
+                SimulatedUnit.Find(unit).SendFrame(1411, System.Text.Encoding.ASCII.GetBytes("FPGA OK"));
+                TextBox messages = F<TextBox>(diag, "textBoxMessages");
+                Until(() => messages.Text.Contains("Diag. Message:    FPGA OK"));
+                Assert.Contains(opened, messages.Text);
+            });
+        }
+    }
+}
