@@ -86,9 +86,6 @@ namespace UV_1G.Tests
         // Starts the program with the unit plugged in, waits until it is open and known, runs body.
         private static void Run(string unit, Action<MainDisplay> body)
         {
-            // xunit runs a shadow copy of UV_1G.exe: its user32 stand-in must lie beside it.
-            string user32 = Path.Combine(Path.GetDirectoryName(typeof(MainDisplay).Assembly.Location), "libuser32.so");
-            if (!File.Exists(user32)) File.Copy(Path.Combine(Environment.CurrentDirectory, "libuser32.so"), user32);
             s_log = Path.GetTempFileName();
             Environment.SetEnvironmentVariable("UV1G_SIMULATED_UNITS", unit);
             Environment.SetEnvironmentVariable("UV1G_SIMULATED_LOG", s_log);
@@ -96,11 +93,12 @@ namespace UV_1G.Tests
             Thread thread = new Thread(() =>
             {
                 MainDisplay md = null;
+                var boxes = new System.Windows.Forms.Timer { Interval = 100 };
+                ThreadExceptionEventHandler noted = (s, e) => s_boxes.Add(e.Exception.ToString());
                 try
                 {
                     // message boxes are answered with their default and noted
                     s_boxes.Clear();
-                    var boxes = new System.Windows.Forms.Timer { Interval = 100 };
                     boxes.Tick += (s, e) =>
                     {
                         foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
@@ -110,7 +108,7 @@ namespace UV_1G.Tests
                         }
                     };
                     boxes.Start();
-                    Application.ThreadException += (s, e) => s_boxes.Add(e.Exception.ToString());
+                    Application.ThreadException += noted;
                     md = new MainDisplay();
                     md.MainMenuStrip.Items["factoryToolStripMenuItem"].Visible = true;
                     md.Show();
@@ -121,6 +119,8 @@ namespace UV_1G.Tests
                 catch (Exception e) { error = ExceptionDispatchInfo.Capture(e); }
                 finally
                 {
+                    boxes.Dispose();
+                    Application.ThreadException -= noted;
                     if (md != null)
                     {
                         F<Masque1GConfiguration>(md, "configuration").AcceptChanges();
@@ -266,7 +266,7 @@ namespace UV_1G.Tests
                 });
                 F<Button>(md, "btnProgramBelt").PerformClick();
                 Assert.Equal(2, Frames("RX").Count(f => f == "0x04FF"));
-                Assert.Equal(new[] { "BP2 174.6 ", "BP3 175.1 STAGE" }, shown);
+                Assert.Equal(new[] { "BP2 174.6 DIRECTOR", "BP3 175.1 STAGE" }, shown);
             });
         }
 
