@@ -660,6 +660,7 @@ namespace UV_1G
                     break;
                 case 1351:
                     if (tableDownloadDlg != null) tableDownloadDlg.ProcessResponse((BeltPackDownloadTableResponse)response);
+                    if (m_baseConfigDlg != null) m_baseConfigDlg.ProcessResponse((BeltPackDownloadTableResponse)response);
                     break;
                 case 1284:
                     if (serialNumberDlg != null) serialNumberDlg.ProcessResponse((DeviceSerialNumberResponse)response);
