@@ -10,6 +10,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
+using static UV_1G.Tests.Forms;
 
 namespace UV_1G.Tests
 {
@@ -17,21 +18,6 @@ namespace UV_1G.Tests
     // through SetDataSet and driven through its grid, side panel, buttons and header popups.
     public class ConfigTabsTests
     {
-        private static void Sta(Action body)
-        {
-            ExceptionDispatchInfo error = null;
-            Thread thread = new Thread(() => { try { body(); } catch (Exception e) { error = ExceptionDispatchInfo.Capture(e); } });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.Start();
-            thread.Join();
-            if (error != null) error.Throw();
-        }
-
-        private static T F<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
-        }
-
         // Six primary packs 180..185 MHz (Id 0..5, Rx 1..6), two transmitters, six receivers, three
         // canned labels, and an exclusion band 190-191 MHz.
         private static Masque1GConfiguration Config()

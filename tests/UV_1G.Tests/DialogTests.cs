@@ -9,6 +9,7 @@ using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
+using static UV_1G.Tests.Forms;
 
 namespace UV_1G.Tests
 {
@@ -16,27 +17,6 @@ namespace UV_1G.Tests
     // replies handed over through the method MainDisplay calls.
     public class DialogTests
     {
-        // WinForms controls need an STA thread.
-        private static void Sta(Action body)
-        {
-            ExceptionDispatchInfo error = null;
-            Thread thread = new Thread(() => { try { body(); } catch (Exception e) { error = ExceptionDispatchInfo.Capture(e); } });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.Start();
-            thread.Join();
-            if (error != null) error.Throw();
-        }
-
-        private static T F<T>(object o, string name)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-                if (f != null) return (T)f.GetValue(o);
-            }
-            throw new MissingFieldException(o.GetType().Name, name);
-        }
-
         private static void Click(object dlg, string button)
         {
             F<Button>(dlg, button).PerformClick();

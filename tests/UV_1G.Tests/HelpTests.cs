@@ -7,6 +7,7 @@ using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
+using static UV_1G.Tests.Forms;
 
 namespace UV_1G.Tests
 {
@@ -45,11 +46,6 @@ namespace UV_1G.Tests
             thread.Start();
             thread.Join();
             if (error != null) error.Throw();
-        }
-
-        private static T F<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
         }
 
         // The lines the viewer got since the last call.

@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid;
 using DirectTune;
 using Xunit;
+using static UV_1G.Tests.Forms;
 
 namespace UV_1G.Tests
 {
@@ -24,15 +25,6 @@ namespace UV_1G.Tests
             if (error == null) error = failed;
             failed = null;
             if (error != null) error.Throw();
-        }
-
-        private static T F<T>(object o, string name)
-        {
-            for (Type t = o.GetType(); ; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-                if (f != null) return (T)f.GetValue(o);
-            }
         }
 
         private static ExceptionDispatchInfo failed;

@@ -10,6 +10,7 @@ using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid;
 using WinUSBNet;
 using Xunit;
+using static UV_1G.Tests.Forms;
 
 namespace UV_1G.Tests
 {
@@ -19,16 +20,6 @@ namespace UV_1G.Tests
     {
         private static string s_log;
         private static List<string> s_boxes = new List<string>();
-
-        private static T F<T>(object o, string name)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-                if (f != null) return (T)f.GetValue(o);
-            }
-            throw new MissingFieldException(o.GetType().Name, name);
-        }
 
         // Pumps messages until the condition holds (at most 15 s).
         private static void Until(Func<bool> condition)

@@ -1,0 +1,33 @@
+using System;
+using System.Reflection;
+using System.Runtime.ExceptionServices;
+using System.Threading;
+
+namespace UV_1G.Tests
+{
+    // What the tests of forms and controls share.
+    internal static class Forms
+    {
+        // Windows Forms controls need an STA thread.
+        public static void Sta(Action body)
+        {
+            ExceptionDispatchInfo error = null;
+            Thread thread = new Thread(() => { try { body(); } catch (Exception e) { error = ExceptionDispatchInfo.Capture(e); } });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            thread.Join();
+            if (error != null) error.Throw();
+        }
+
+        // A control's or form's own field, e.g. a designer field.
+        public static T F<T>(object o, string name)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (f != null) return (T)f.GetValue(o);
+            }
+            throw new MissingFieldException(o.GetType().Name, name);
+        }
+    }
+}
