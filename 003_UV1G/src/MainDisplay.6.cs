@@ -175,7 +175,8 @@ namespace UV_1G
         private BeltPackUploadState m_beltUploadState = BeltPackUploadState.Idle;
         private Timer m_mergerTimer = new Timer();
         private Timer m_autoSelectTimer = new Timer();
-        // The attach/detach source: looks for units plugged in or pulled out every two seconds.
+        // The attach/detach source while a unit is open: looks for units plugged in or pulled out
+        // every two seconds; with none open, m_autoSelectTimer looks (started again here after a detach).
         private Timer m_deviceWatchTimer = new Timer();
 
         [DllImport("user32.dll", SetLastError = true, CharSet = CharSet.Auto)]
@@ -197,7 +198,10 @@ namespace UV_1G
             m_autoSelectTimer.Interval = 2000;
             m_autoSelectTimer.Tick += new EventHandler(AutoUSBCheck_Tick);
             m_deviceWatchTimer.Interval = 2000;
-            m_deviceWatchTimer.Tick += delegate { AutoSelectPort(); };
+            m_deviceWatchTimer.Tick += delegate
+            {
+                if (m_usbVendor != null) AutoSelectPort(); else m_autoSelectTimer.Start();
+            };
 
             NewConfiguration();
             // The status handlers write into the status table's one row, from the first reply on.
