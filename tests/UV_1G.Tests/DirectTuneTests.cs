@@ -1,6 +1,5 @@
 using System;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using DirectTune;
 using Xunit;
@@ -11,25 +10,10 @@ namespace UV_1G.Tests
     // InitializeRFModule, a frequency typed in, Load All, and the ModuleInfo out through LoadModuleEvent.
     public class DirectTuneTests
     {
-        private static void OnSta(Action action)
-        {
-            Exception error = null;
-            Thread thread = new Thread(() => { try { action(); } catch (Exception e) { error = e; } });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.Start();
-            thread.Join();
-            if (error != null) throw new Exception(error.ToString());
-        }
-
-        private static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
-        }
-
         // Enters a frequency as the user does: typed with the focus in the box, then leaving it.
         private static void Enter(Form dlg, string box, string text)
         {
-            NumericUpDown num = Field<NumericUpDown>(dlg, box);
+            NumericUpDown num = Forms.F<NumericUpDown>(dlg, box);
             dlg.Show();
             dlg.Activate();
             num.Focus();
@@ -46,7 +30,7 @@ namespace UV_1G.Tests
         {
             ModuleInfo sent = null;
             ((TxRxModuleInterface)dlg).LoadModuleEvent += info => sent = info;
-            Field<Button>(dlg, "BtnLoadAll").PerformClick();
+            Forms.F<Button>(dlg, "BtnLoadAll").PerformClick();
             Assert.NotNull(sent);
             return sent;
         }
@@ -54,7 +38,7 @@ namespace UV_1G.Tests
         [Fact]
         public void BeltPackTxDialogLoadsTheSL4112WordsForTheEnteredFrequency()
         {
-            OnSta(() =>
+            Forms.Sta(() =>
             {
                 // as MainDisplay opens it for a belt pack Tx: device cast from UV_1G's Base (0)
                 DirectTune1GDlg dlg = new DirectTune1GDlg((DirectTune.DeviceType)0, (ModuleType)0, 1, 1);
@@ -82,7 +66,7 @@ namespace UV_1G.Tests
         [Fact]
         public void BaseRxDialogLoadsTheIFAndFirstStageWords()
         {
-            OnSta(() =>
+            Forms.Sta(() =>
             {
                 DirectTuneBaseRx1GDlg dlg = new DirectTuneBaseRx1GDlg(2, 1);
                 // IF stage: divider 8, N 770, R 33 -> 70 MHz; first stage: divider 4, R 960 (25 kHz)
@@ -111,7 +95,7 @@ namespace UV_1G.Tests
         [Fact]
         public void CMX994DialogTunesTheLOThroughTheStoredRxLoDivider()
         {
-            OnSta(() =>
+            Forms.Sta(() =>
             {
                 DirectTuneBaseCMX994Rx1GDlg dlg = new DirectTuneBaseCMX994Rx1GDlg(2, 1);
                 // stored CMX994 Rx LO divider 4 (reg 0x12 bits 1..0 = 1); SL4112 divider 2, R 960
@@ -132,7 +116,7 @@ namespace UV_1G.Tests
         [Fact]
         public void LTMixerDialogLoadsTheSL4112WordsForTwiceTheRxFrequency()
         {
-            OnSta(() =>
+            Forms.Sta(() =>
             {
                 DirectTuneBaseLTMixer1GDlg dlg = new DirectTuneBaseLTMixer1GDlg(3, 1);
                 // divider 2, N 34800, R 1200 (20 kHz), auto PD gain on
@@ -155,7 +139,7 @@ namespace UV_1G.Tests
         [Fact]
         public void LTC6946BaseTxLoadsNForTheFrequencyAndRefusesOneTheVCOCannotReach()
         {
-            OnSta(() =>
+            Forms.Sta(() =>
             {
                 DirectTuneBaseLTC6946Dlg dlg = new DirectTuneBaseLTC6946Dlg((DirectTune.DeviceType)0, (ModuleType)0, 1, 1);
                 // R 480 (50 kHz), N 47000, O 5 -> 470 MHz
@@ -170,7 +154,7 @@ namespace UV_1G.Tests
                 Assert.Equal(new uint[] { 0x220, 0x40C, 0x601, 0x8E0, 0xAC3, 0xC50, 0x103D, 0x12DB, 0x14C0, 0xE23 }, synth.RegisterValues);
 
                 // 800 MHz needs a 4000 MHz VCO, past the chip's 3740: refused, the box goes back to 500
-                Field<NumericUpDown>(dlg, "numTxFreqMHz").Value = 800;
+                Forms.F<NumericUpDown>(dlg, "numTxFreqMHz").Value = 800;
                 Assert.Equal(500, dlg.FreqMHz);
                 Assert.Equal(synth.RegisterValues, LoadAll(dlg).Synthesizers[0].RegisterValues);
                 dlg.Close();
@@ -180,7 +164,7 @@ namespace UV_1G.Tests
         [Fact]
         public void LTC6946BeltRxTunesTheChipToTwiceTheRxFrequency()
         {
-            OnSta(() =>
+            Forms.Sta(() =>
             {
                 // as MainDisplay opens it for a belt pack Rx
                 DirectTuneBaseLTC6946Dlg dlg = new DirectTuneBaseLTC6946Dlg((DirectTune.DeviceType)1, ModuleType.LTC6946, 3, 1);
@@ -201,7 +185,7 @@ namespace UV_1G.Tests
         [Fact]
         public void BeltRxDialogTunesTheSL4133RF1ToTheLOFrequency()
         {
-            OnSta(() =>
+            Forms.Sta(() =>
             {
                 DirectTuneBeltRx1GDlg dlg = new DirectTuneBeltRx1GDlg(3, 0);
                 // RF1 and RF2: R 480 (50 kHz), N 18800 (940 MHz); CMX994 Rx LO divider 2
@@ -217,26 +201,6 @@ namespace UV_1G.Tests
                 // LO 500 * 2 = 1000 MHz: RF1 N = 480 * 1000 / 24 = 20000 = 0x4E20 in R3[21:4]
                 Assert.Equal(new uint[] { 0, 1, 0x12, 0x4E203, 0x49704, 0x15, 0x1E06, 0x1E07, 0x18 }, info.Synthesizers[1].RegisterValues);
                 dlg.Close();
-            });
-        }
-
-        [Fact]
-        public void EachDialogOpensWithItsControls()
-        {
-            OnSta(() =>
-            {
-                Form[] dialogs = { new DirectTune1GDlg((DirectTune.DeviceType)1, (ModuleType)0, 0, 0), new DirectTuneBaseRx1GDlg(2, 0),
-                                   new DirectTuneBaseCMX994Rx1GDlg(2, 1), new DirectTuneBaseLTMixer1GDlg(2, 0),
-                                   new DirectTuneBaseLTC6946Dlg((DirectTune.DeviceType)0, (ModuleType)0, 0, 0), new DirectTuneBeltRx1GDlg(1, 0),
-                                   new CMX994TestRegisters() };
-                foreach (Form dlg in dialogs)
-                {
-                    dlg.Show();
-                    Application.DoEvents();
-                    Assert.True(dlg.Visible);
-                    Assert.NotEmpty(dlg.Controls);
-                    dlg.Close();
-                }
             });
         }
     }

@@ -8,6 +8,10 @@ namespace UV_1G.Tests
     // What the tests of forms and controls share.
     internal static class Forms
     {
+        // A failure noted on the form thread outside the body (e.g. in a handler of a shown form);
+        // Sta throws it once the body is done.
+        public static ExceptionDispatchInfo Failed;
+
         // Windows Forms controls need an STA thread.
         public static void Sta(Action body)
         {
@@ -16,6 +20,8 @@ namespace UV_1G.Tests
             thread.SetApartmentState(ApartmentState.STA);
             thread.Start();
             thread.Join();
+            if (error == null) error = Failed;
+            Failed = null;
             if (error != null) error.Throw();
         }
 

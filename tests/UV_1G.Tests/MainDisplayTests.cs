@@ -15,20 +15,6 @@ namespace UV_1G.Tests
     // The main window as Program.Main makes it, driven through its menus, buttons and dialogs.
     public class MainDisplayTests
     {
-        private static void Sta(Action body)
-        {
-            ExceptionDispatchInfo error = null;
-            Thread thread = new Thread(() => { try { body(); } catch (Exception e) { error = ExceptionDispatchInfo.Capture(e); } });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.Start();
-            thread.Join();
-            if (error == null) error = failed;
-            failed = null;
-            if (error != null) error.Throw();
-        }
-
-        private static ExceptionDispatchInfo failed;
-
         // Runs act once a visible form that matches is up (act must close it; if it fails, the form
         // is closed and Sta throws the failure).
         private static void WhenShown(Func<Form, bool> match, Action<Form> act)
@@ -40,7 +26,7 @@ namespace UV_1G.Tests
                 if (form == null) return;
                 Application.Idle -= idle;
                 try { act(form); }
-                catch (Exception x) { failed = failed ?? ExceptionDispatchInfo.Capture(x); form.Close(); }
+                catch (Exception x) { Failed = Failed ?? ExceptionDispatchInfo.Capture(x); form.Close(); }
             };
             Application.Idle += idle;
         }
@@ -82,7 +68,7 @@ namespace UV_1G.Tests
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
                 {
-                    failed = failed ?? ExceptionDispatchInfo.Capture(new Exception("Unanswered box: " + f.Text));
+                    Failed = Failed ?? ExceptionDispatchInfo.Capture(new Exception("Unanswered box: " + f.Text));
                     f.Close();
                 }
             };

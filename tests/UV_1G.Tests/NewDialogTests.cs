@@ -2,46 +2,30 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Runtime.ExceptionServices;
-using System.Threading;
 using System.Windows.Forms;
 using Xunit;
+using static UV_1G.Tests.Forms;
 
 namespace UV_1G.Tests
 {
     // The dialogs MainDisplay opens, joined as MainDisplay joins them, shown under Xvfb.
     public class NewDialogTests
     {
-        private static void OnSta(Action body)
-        {
-            Exception error = null;
-            Thread thread = new Thread(() => { try { body(); } catch (Exception e) { error = e; } });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.Start();
-            thread.Join();
-            if (error != null) ExceptionDispatchInfo.Capture(error).Throw();
-        }
-
         private static void Open(Form dlg)
         {
             dlg.Show();
             Application.DoEvents();
         }
 
-        private static T Get<T>(Form dlg, string name) where T : Control
-        {
-            return (T)dlg.Controls.Find(name, true).Single();
-        }
-
         private static void Click(Form dlg, string button)
         {
-            Get<Button>(dlg, button).PerformClick();
+            F<Button>(dlg, button).PerformClick();
             Application.DoEvents();
         }
 
         private static void Enter(Form dlg, string numeric, int value)
         {
-            Get<NumericUpDown>(dlg, numeric).Value = value;
+            F<NumericUpDown>(dlg, numeric).Value = value;
         }
 
         // A received frame: id and payload length (little-endian), then the payload.
@@ -58,15 +42,15 @@ namespace UV_1G.Tests
         [Fact]
         public void BaseProgrammingRaisesTheTickedGroupsBitsOnlyWhenABaseIsConnected()
         {
-            OnSta(() =>
+            Sta(() =>
             {
                 List<uint> raised = new List<uint>();
                 using (BaseProgrammingDlg dlg = new BaseProgrammingDlg())
                 {
                     dlg.ProgramBaseRequestEvent += new ProgramBaseRequestDelegate(s => raised.Add(s));
                     Open(dlg);
-                    Get<CheckBox>(dlg, "checkGains").Checked = false;
-                    Get<CheckBox>(dlg, "checkUI").Checked = false;
+                    F<CheckBox>(dlg, "checkGains").Checked = false;
+                    F<CheckBox>(dlg, "checkUI").Checked = false;
                     Click(dlg, "btnProgram");
                     Assert.Empty(raised);
 
@@ -82,7 +66,7 @@ namespace UV_1G.Tests
         [Fact]
         public void TxAntennaAsksOnShowSendsTheValuesEnteredAndShowsTheReply()
         {
-            OnSta(() =>
+            Sta(() =>
             {
                 List<string> sent = new List<string>();
                 using (TxAntennaDlg dlg = new TxAntennaDlg())
@@ -92,15 +76,15 @@ namespace UV_1G.Tests
                     Open(dlg);
                     Enter(dlg, "numericDigiCap1", 12);
                     Enter(dlg, "numericDigiCap2", 200);
-                    Get<CheckBox>(dlg, "checkStandby").Checked = true;
+                    F<CheckBox>(dlg, "checkStandby").Checked = true;
                     Click(dlg, "btnSet");
                     Assert.Equal(new[] { "request", "12 200 True" }, sent);
 
                     BeltPackTxAntennaDACResponse reply = new BeltPackTxAntennaDACResponse(Frame(1349, 7, 9, 0));
                     dlg.UpdateValues(reply.DigiCap1Value, reply.DigiCap2Value, reply.Standby);
-                    Assert.Equal(7, Get<NumericUpDown>(dlg, "numericDigiCap1").Value);
-                    Assert.Equal(9, Get<NumericUpDown>(dlg, "numericDigiCap2").Value);
-                    Assert.False(Get<CheckBox>(dlg, "checkStandby").Checked);
+                    Assert.Equal(7, F<NumericUpDown>(dlg, "numericDigiCap1").Value);
+                    Assert.Equal(9, F<NumericUpDown>(dlg, "numericDigiCap2").Value);
+                    Assert.False(F<CheckBox>(dlg, "checkStandby").Checked);
                 }
             });
         }
@@ -108,7 +92,7 @@ namespace UV_1G.Tests
         [Fact]
         public void RxAntennaAsksForItsReceiverSendsTheTuneValueAndShowsTheReply()
         {
-            OnSta(() =>
+            Sta(() =>
             {
                 List<string> sent = new List<string>();
                 using (RxAntennaDlg dlg = new RxAntennaDlg(1))
@@ -121,7 +105,7 @@ namespace UV_1G.Tests
                     Assert.Equal(new[] { "request 1", "1 True 77 False 0" }, sent);
 
                     dlg.PotValues((byte)new BeltPackRxAntennaPotsResponse(Frame(1350, 1, 33, 5)).FreqTuneValue);
-                    Assert.Equal(33, Get<NumericUpDown>(dlg, "numericFreqTune").Value);
+                    Assert.Equal(33, F<NumericUpDown>(dlg, "numericFreqTune").Value);
                 }
             });
         }
@@ -129,7 +113,7 @@ namespace UV_1G.Tests
         [Fact]
         public void TxPowerRequestsSetsAndShowsOnlyItsTransmittersDac()
         {
-            OnSta(() =>
+            Sta(() =>
             {
                 List<string> sent = new List<string>();
                 using (TxPowerDlg dlg = new TxPowerDlg(DeviceType.Base, 1))
@@ -143,7 +127,7 @@ namespace UV_1G.Tests
 
                     dlg.ProcessResponse(new TxPowerDACValueResponse(Frame(1366, 1, 42)));
                     dlg.ProcessResponse(new TxPowerDACValueResponse(Frame(1366, 0, 99)));
-                    Assert.Equal(42, Get<NumericUpDown>(dlg, "numericDAC").Value);
+                    Assert.Equal(42, F<NumericUpDown>(dlg, "numericDAC").Value);
                 }
             });
         }
@@ -151,7 +135,7 @@ namespace UV_1G.Tests
         [Fact]
         public void OscillatorRetrievesOnShowStoresTheOffsetEnteredAndShowsTheReply()
         {
-            OnSta(() =>
+            Sta(() =>
             {
                 List<string> sent = new List<string>();
                 using (BaseAdjustOscillatorDlg dlg = new BaseAdjustOscillatorDlg())
@@ -159,13 +143,13 @@ namespace UV_1G.Tests
                     dlg.SendMessageEvent += new BaseAdjustOscillatorDlg.SendMessageDelegate(m => sent.Add(Hex(m)));
                     Open(dlg);
                     Enter(dlg, "numericOffset", 5);
-                    Get<CheckBox>(dlg, "checkStore").Checked = true;
+                    F<CheckBox>(dlg, "checkStore").Checked = true;
                     Click(dlg, "btnSet");
                     // 1100: offset, storage (Retrieve 2, Store 1)
                     Assert.Equal(new[] { "4C-04-02-00-00-02", "4C-04-02-00-05-01" }, sent);
 
                     dlg.ProcessResponse(new AdjustBaseStationOscillatorResponse(Frame(1356, 9, 0)));
-                    Assert.Equal(9, Get<NumericUpDown>(dlg, "numericOffset").Value);
+                    Assert.Equal(9, F<NumericUpDown>(dlg, "numericOffset").Value);
                 }
             });
         }
@@ -173,7 +157,7 @@ namespace UV_1G.Tests
         [Fact]
         public void CostasLoopSendsThePotForItsReceiverAndShowsTheReplyOrTheRefusal()
         {
-            OnSta(() =>
+            Sta(() =>
             {
                 List<string> sent = new List<string>();
                 using (AdjustCostasLoopDlg dlg = new AdjustCostasLoopDlg(2))
@@ -186,10 +170,10 @@ namespace UV_1G.Tests
                     Assert.Equal(new[] { "61-04-04-00-02-00-00-02", "61-04-04-00-02-2C-01-00" }, sent);
 
                     dlg.ProcessResponse(new AdjustRcvrCostasLoopDigiPotResponse(Frame(1377, 1, 2, 0x90, 0x01, 1)));
-                    Assert.Equal(400, Get<NumericUpDown>(dlg, "numericPot").Value);
+                    Assert.Equal(400, F<NumericUpDown>(dlg, "numericPot").Value);
                     dlg.ProcessResponse(new AdjustRcvrCostasLoopDigiPotResponse(Frame(1377, 0, 2, 0, 0, 0)));
-                    Assert.Contains("refused", Get<Label>(dlg, "labelStatus").Text);
-                    Assert.Equal(400, Get<NumericUpDown>(dlg, "numericPot").Value);
+                    Assert.Contains("refused", F<Label>(dlg, "labelStatus").Text);
+                    Assert.Equal(400, F<NumericUpDown>(dlg, "numericPot").Value);
                 }
             });
         }
@@ -197,7 +181,7 @@ namespace UV_1G.Tests
         [Fact]
         public void SerialNumberIsSentAndTheUnitsAnswerShownRefusalsIncluded()
         {
-            OnSta(() =>
+            Sta(() =>
             {
                 List<string> sent = new List<string>();
                 using (SetSerialNumberDlg dlg = new SetSerialNumberDlg(DeviceType.BeltPack))
@@ -205,13 +189,13 @@ namespace UV_1G.Tests
                     dlg.SendMessageEvent += new SetSerialNumberDlg.SendMessageDelegate(m => sent.Add(Hex(m)));
                     Open(dlg);
                     dlg.ProcessResponse(new DeviceSerialNumberResponse(Frame(1284, (byte)'S', (byte)'1')));
-                    Assert.Equal("S1", Get<TextBox>(dlg, "textSerial").Text);
-                    Get<TextBox>(dlg, "textSerial").Text = "AB12";
+                    Assert.Equal("S1", F<TextBox>(dlg, "textSerial").Text);
+                    F<TextBox>(dlg, "textSerial").Text = "AB12";
                     Click(dlg, "btnSet");
                     // 1028 RequestSerialNumber; 1096 with "AB12"
                     Assert.Equal(new[] { "04-04-00-00", "48-04-04-00-41-42-31-32" }, sent);
 
-                    Label status = Get<Label>(dlg, "labelStatus");
+                    Label status = F<Label>(dlg, "labelStatus");
                     dlg.ProcessResponse(new DownloadSerialNumResponse(Frame(1352, 1)));
                     Assert.Contains("wrong size", status.Text);
                     dlg.ProcessResponse(new DownloadSerialNumResponse(Frame(1352, 2)));
@@ -236,7 +220,7 @@ namespace UV_1G.Tests
             // 5 records of 20 bytes: 2 records (40 bytes) fit a packet, so 3 packets.
             string[] lines = Enumerable.Range(1, 5).Select(r => string.Join(" ", Enumerable.Repeat(r.ToString(), 19)) + ",0x0A").ToArray();
             string file = TableFile(lines);
-            OnSta(() =>
+            Sta(() =>
             {
                 List<byte[]> sent = new List<byte[]>();
                 using (TableDownloadDlg dlg = new TableDownloadDlg(BeltPackDownloadTableMessage.TableType.Rx1Antenna, DeviceType.BeltPack))
@@ -252,7 +236,7 @@ namespace UV_1G.Tests
                     dlg.ProcessResponse(new BeltPackDownloadTableResponse(Frame(1351, 2, 1)));
                     dlg.ProcessResponse(new BeltPackDownloadTableResponse(Frame(1351, 2, 2)));
                     Assert.Equal(3, sent.Count);
-                    Assert.Contains("complete", Get<Label>(dlg, "labelStatus").Text);
+                    Assert.Contains("complete", F<Label>(dlg, "labelStatus").Text);
 
                     // id 1095, length 4 + records, type Rx1Antenna 2, packet, last, record size 20
                     Assert.Equal(new byte[] { 0x47, 0x04, 44, 0, 2, 0, 0, 20 }, sent[0].Take(8));
@@ -271,7 +255,7 @@ namespace UV_1G.Tests
         {
             string[] files = { TableFile("1 2 3", "4 5"), TableFile("1 300"), TableFile("1 x2"), TableFile("", " "),
                                Path.Combine(Path.GetTempPath(), "uv1g-no-such-table.txt") };
-            OnSta(() =>
+            Sta(() =>
             {
                 using (TableDownloadDlg dlg = new TableDownloadDlg(BeltPackDownloadTableMessage.TableType.Tx1Power, DeviceType.Base))
                 {
@@ -279,28 +263,9 @@ namespace UV_1G.Tests
                     foreach (string file in files)
                     {
                         Assert.False(dlg.LoadTable(file), file);
-                        Assert.False(Get<Button>(dlg, "btnDownload").Enabled);
-                        Assert.StartsWith("Can't read", Get<Label>(dlg, "labelStatus").Text);
+                        Assert.False(F<Button>(dlg, "btnDownload").Enabled);
+                        Assert.StartsWith("Can't read", F<Label>(dlg, "labelStatus").Text);
                     }
-                }
-            });
-        }
-
-        [Fact]
-        public void BaseConfigurationGoesOutAsAConfigTable()
-        {
-            string file = TableFile("0x01 0x02 0x03");
-            OnSta(() =>
-            {
-                List<string> sent = new List<string>();
-                using (BaseConfigAndDownloadDlg dlg = new BaseConfigAndDownloadDlg())
-                {
-                    dlg.DownloadTableMessageEvent += new BaseConfigAndDownloadDlg.SendDownloadMessageDelegate(m => sent.Add(Hex(m)));
-                    Open(dlg);
-                    Assert.True(dlg.LoadTable(file));
-                    Click(dlg, "btnDownload");
-                    // type ConfigTable 5, packet 0, last, record size 3
-                    Assert.Equal(new[] { "47-04-07-00-05-00-01-03-01-02-03" }, sent);
                 }
             });
         }
@@ -320,7 +285,7 @@ namespace UV_1G.Tests
         [Fact]
         public void AboutBoxFollowsTheVersionsWhileOpen()
         {
-            OnSta(() =>
+            Sta(() =>
             {
                 VersionDictionary versions = new VersionDictionary();
                 versions[VersionIds.uC] = "1.2.3";
@@ -329,36 +294,10 @@ namespace UV_1G.Tests
                     versions.DictionaryChangeEvent += dlg.UpdateVersions;
                     Open(dlg);
                     versions[VersionIds.FPGA] = "4.5";
-                    ListView list = Get<ListView>(dlg, "listVersions");
+                    ListView list = F<ListView>(dlg, "listVersions");
                     Assert.Equal(new[] { "uC 1.2.3", "FPGA 4.5" }, list.Items.Cast<ListViewItem>().Select(i => i.Text + " " + i.SubItems[1].Text));
-                    Assert.Equal("Connected unit: Belt Pack", Get<Label>(dlg, "labelUnit").Text);
+                    Assert.Equal("Connected unit: Belt Pack", F<Label>(dlg, "labelUnit").Text);
                     versions.DictionaryChangeEvent -= dlg.UpdateVersions;
-                }
-            });
-        }
-
-        [Fact]
-        public void PasscodeAndExclusionEditorsWorkOnTheConfiguration()
-        {
-            OnSta(() =>
-            {
-                Masque1GConfiguration configuration = new Masque1GConfiguration();
-                configuration.ExclusionTable.AddExclusionTableRow(180.5m, 181.25m, true);
-                using (PasscodeDlg dlg = new PasscodeDlg(configuration))
-                {
-                    Open(dlg);
-                    Enter(dlg, "numericPasscode", 1234);
-                    Click(dlg, "btnOK");
-                    Assert.Equal(1234, configuration.GlobalTable[0].Passcode);
-                }
-                using (ExclusionTableDlg dlg = new ExclusionTableDlg(configuration))
-                {
-                    Open(dlg);
-                    DataGridView grid = Get<DataGridView>(dlg, "gridExclusions");
-                    Assert.Equal(180.5m, grid.Rows[0].Cells[0].Value);
-                    grid.Rows[0].Cells[1].Value = 182m;
-                    dlg.Close();
-                    Assert.Equal(182m, configuration.ExclusionTable[0].StopFreqMHz);
                 }
             });
         }

@@ -373,25 +373,34 @@ namespace UV_1G.Tests
             });
         }
 
+        // Each tool: menu item, dialog, button pressed once it is up (- none), the unit's state it reads
+        // (name=hex bytes), and what the dialog shows from the reply (control.property=value).
         [Theory]
-        [InlineData("base:SIM0001", "adjustOscillatorToolStripMenuItem BaseAdjustOscillatorDlg 0x054C,rcvr1CostasLoopToolStripMenuItem AdjustCostasLoopDlg 0x0561,testRoutingToolStripMenuItem FPGATestDlg 0x0562 btnSendAll,tx1ToolStripMenuItem TxPowerDlg 0x0556,testEPLDMenu BaseEPLDTestDlg 0x0553,viewCountersToolStripMenuItem DiagCountersDlg 0x0554")]
-        [InlineData("belt:SIM0002", "txAntennaToolStripMenuItem TxAntennaDlg 0x0545,rx1AntennaToolStripMenuItem RxAntennaDlg 0x0546,menuTxPower TxPowerDlg 0x0556,testEPLDMenu BeltEPLDTestDlg 0x0553,viewCountersToolStripMenuItem DiagCountersDlg 0x0554")]
+        [InlineData("base:SIM0001", "adjustOscillatorToolStripMenuItem BaseAdjustOscillatorDlg - oscillator=09 numericOffset.Value=9,rcvr1CostasLoopToolStripMenuItem AdjustCostasLoopDlg - costas0=9001 numericPot.Value=400,testRoutingToolStripMenuItem FPGATestDlg button1 routing=0A410121 checkBoxMicIComB.Checked=True,tx1ToolStripMenuItem TxPowerDlg - txpower0=2A numericDAC.Value=42,testEPLDMenu BaseEPLDTestDlg - epld=03120204010003020001 comboBox1.SelectedIndex=3,viewCountersToolStripMenuItem DiagCountersDlg - - listView1.Items.Count=1")]
+        [InlineData("belt:SIM0002", "txAntennaToolStripMenuItem TxAntennaDlg - txantenna=070900 numericDigiCap1.Value=7,rx1AntennaToolStripMenuItem RxAntennaDlg - rxantenna0=2105 numericFreqTune.Value=33,menuTxPower TxPowerDlg - txpower0=2A numericDAC.Value=42,testEPLDMenu BeltEPLDTestDlg - epld=0503010015 comboBox1.SelectedIndex=5,viewCountersToolStripMenuItem DiagCountersDlg - - listView1.Items.Count=1")]
         public void FactoryToolsEachSendTheirMessageAndShowTheReply(string unit, string tools)
         {
             Run(unit, md =>
             {
                 foreach (string[] tool in tools.Split(',').Select(t => t.Split(' ')))
                 {
-                    int replies = Frames("TX").Count(f => f == tool[2]);
+                    if (tool[3] != "-")
+                    {
+                        string[] state = tool[3].Split('=');
+                        F<Dictionary<string, byte[]>>(SimulatedUnit.Find(unit), "m_state")[state[0]] =
+                            Enumerable.Range(0, state[1].Length / 2).Select(i => Convert.ToByte(state[1].Substring(2 * i, 2), 16)).ToArray();
+                    }
+                    string[] path = tool[4].Split('=')[0].Split('.');
+                    bool shown = false;
                     WhenShown<Form>(d =>
                     {
-                        if (tool.Length > 3) F<Button>(d, tool[3]).PerformClick();
-                        Until(() => Frames("TX").Count(f => f == tool[2]) > replies);
-                        Application.DoEvents();
+                        if (tool[2] != "-") F<Button>(d, tool[2]).PerformClick();
+                        Until(() => path.Skip(1).Aggregate(F<object>(d, path[0]), (o, p) => o.GetType().GetProperty(p).GetValue(o)).ToString() == tool[4].Split('=')[1]);
+                        shown = true;
                         d.Close();
                     }, f => f.GetType().Name == tool[1]);
                     F<ToolStripMenuItem>(md, tool[0]).PerformClick();
-                    Assert.True(Frames("TX").Count(f => f == tool[2]) > replies, tool[0]);
+                    Assert.True(shown, tool[0]);
                 }
                 // the serial number: shown as the unit holds it, and stored again on Set
                 string serial = null, status = null;
