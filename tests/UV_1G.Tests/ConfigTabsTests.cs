@@ -68,20 +68,6 @@ namespace UV_1G.Tests
             Application.DoEvents();
         }
 
-        // Runs act on the modal form of type T once it is up (act must close it).
-        private static void WhenShown<T>(Action<T> act) where T : Form
-        {
-            EventHandler idle = null;
-            idle = (s, e) =>
-            {
-                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
-                if (form == null) return;
-                Application.Idle -= idle;
-                act(form);
-            };
-            Application.Idle += idle;
-        }
-
         // Opens the cell editor of column col on row handle h, types v and posts it.
         private static void Edit(GridView view, int h, string col, object v)
         {

@@ -1,7 +1,9 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Threading;
+using System.Windows.Forms;
 
 namespace UV_1G.Tests
 {
@@ -23,6 +25,27 @@ namespace UV_1G.Tests
             if (error == null) error = Failed;
             Failed = null;
             if (error != null) error.Throw();
+        }
+
+        // Runs act once a visible form that matches is up (act must close it; if it fails, the form
+        // is closed and Sta throws the failure).
+        public static void WhenShown(Func<Form, bool> match, Action<Form> act)
+        {
+            EventHandler idle = null;
+            idle = (s, e) =>
+            {
+                Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && match(f));
+                if (form == null) return;
+                Application.Idle -= idle;
+                try { act(form); }
+                catch (Exception x) { Failed = Failed ?? ExceptionDispatchInfo.Capture(x); form.Close(); }
+            };
+            Application.Idle += idle;
+        }
+
+        public static void WhenShown<T>(Action<T> act) where T : Form
+        {
+            WhenShown(f => f is T, f => act((T)f));
         }
 
         // A control's or form's own field, e.g. a designer field.

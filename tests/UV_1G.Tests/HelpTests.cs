@@ -3,7 +3,6 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -26,26 +25,17 @@ namespace UV_1G.Tests
             System.Diagnostics.Process.Start("chmod", "+x " + viewer).WaitForExit();
             Environment.SetEnvironmentVariable("MONO_HELP_VIEWER", viewer);
             Environment.SetEnvironmentVariable("UV1G_SIMULATED_UNITS", null);
-            ExceptionDispatchInfo error = null;
-            Thread thread = new Thread(() =>
+            Sta(() =>
             {
-                try
+                using (MainDisplay md = new MainDisplay())
                 {
-                    using (MainDisplay md = new MainDisplay())
-                    {
-                        md.Show();
-                        Application.DoEvents();
-                        body(md);
-                        F<Form>(md, "m_diagDlg").Dispose();
-                        md.Dispose();
-                    }
+                    md.Show();
+                    Application.DoEvents();
+                    body(md);
+                    F<Form>(md, "m_diagDlg").Dispose();
+                    md.Dispose();
                 }
-                catch (Exception e) { error = ExceptionDispatchInfo.Capture(e); }
             });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.Start();
-            thread.Join();
-            if (error != null) error.Throw();
         }
 
         // The lines the viewer got since the last call.

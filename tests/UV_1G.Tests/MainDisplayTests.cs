@@ -15,27 +15,6 @@ namespace UV_1G.Tests
     // The main window as Program.Main makes it, driven through its menus, buttons and dialogs.
     public class MainDisplayTests
     {
-        // Runs act once a visible form that matches is up (act must close it; if it fails, the form
-        // is closed and Sta throws the failure).
-        private static void WhenShown(Func<Form, bool> match, Action<Form> act)
-        {
-            EventHandler idle = null;
-            idle = (s, e) =>
-            {
-                Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && match(f));
-                if (form == null) return;
-                Application.Idle -= idle;
-                try { act(form); }
-                catch (Exception x) { Failed = Failed ?? ExceptionDispatchInfo.Capture(x); form.Close(); }
-            };
-            Application.Idle += idle;
-        }
-
-        private static void WhenShown<T>(Action<T> act) where T : Form
-        {
-            WhenShown(f => f is T, f => act((T)f));
-        }
-
         // Answers Mono's file dialog as the user does: the name typed into its box, then Save/Open.
         private static void AnswerFile(FileDialog dialog, string path)
         {
