@@ -310,11 +310,11 @@ namespace UV_1G
         }
 
         /// <summary>
-        /// A layout pass changes no data: the configuration is reloaded by SetDataSet, so a resize
-        /// keeps the selection and Select All.
+        /// Reloads the configuration on every layout pass, which can happen many times.
         /// </summary>
         private void ReduceBeltPackCtrlWithListenOnly_Layout(object sender, LayoutEventArgs e)
         {
+            NewConfigLoaded();
         }
 
         public void ConfigureBasedOnVersion(Version version)

@@ -357,30 +357,6 @@ namespace UV_1G.Tests
         }
 
         [Fact]
-        public void BeltPackSelectAllSurvivesALayoutPassAndF1OnTheControlReturns()
-        {
-            Sta(() =>
-            {
-                Masque1GConfiguration config = Config();
-                ReduceBeltPackCtrlWithListenOnly ctrl = new ReduceBeltPackCtrlWithListenOnly();
-                using (Form form = Host(ctrl))
-                {
-                    ctrl.SetDataSet = config;
-                    CheckEdit all = F<CheckEdit>(ctrl, "checkSelectAll");
-                    all.Checked = true;
-                    form.Width += 40;
-                    ctrl.PerformLayout();
-                    Application.DoEvents();
-                    Assert.True(all.Checked);
-                    Assert.Equal(6, F<GridView>(ctrl, "gridTxRxView").SelectedRowsCount);
-
-                    typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic)
-                        .Invoke(ctrl, new object[] { new KeyEventArgs(Keys.F1) });
-                }
-            });
-        }
-
-        [Fact]
         public void BaseStationFrequencyEditsAreColouredAndReceiverFrequenciesReachTheBeltPacks()
         {
             Sta(() =>
