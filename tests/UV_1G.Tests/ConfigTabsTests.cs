@@ -434,5 +434,29 @@ namespace UV_1G.Tests
                 }
             });
         }
+
+        // A soft key set on the base tab writes BP1's; showing the belt tab lays it out, which
+        // reloads its side panel, so a save does not write the panel's older value back.
+        [Fact]
+        public void ABaseTabSoftKeyShowsInTheBeltPanelOnceItsTabIsShownAndIsSaved()
+        {
+            Sta(() =>
+            {
+                Environment.SetEnvironmentVariable("UV1G_SIMULATED_UNITS", null);
+                using (MainDisplay md = new MainDisplay())
+                {
+                    md.Show();
+                    Application.DoEvents();
+                    var routing = F<DevExpress.XtraVerticalGrid.VGridControl>(F<BaseStationCntrl>(md, "baseStationCntrl"), "vGridControl2");
+                    Panel(routing, routing.Rows["rx1SoftLeftRow"]).EditValue = 2;
+                    ReduceBeltPackCtrlWithListenOnly belt = F<ReduceBeltPackCtrlWithListenOnly>(md, "beltPackCntrl");
+                    F<TabControl>(md, "tabControl1").SelectedIndex = 1;
+                    Application.DoEvents();
+                    Assert.Equal(2, F<DevExpress.XtraVerticalGrid.VGridControl>(belt, "vGridSettings").Rows["leftSoftKeyRow"].Properties.Value);
+                    Assert.True(belt.UpdateDataSets());
+                    Assert.Equal(2, F<Masque1GConfiguration>(md, "configuration").BeltPackTable[0].SoftKeyLeft);
+                }
+            });
+        }
     }
 }
