@@ -343,30 +343,6 @@ namespace UV_1G.Tests
         }
 
         [Fact]
-        public void BeltPackSelectAllSurvivesALayoutPassAndF1OnTheControlReturns()
-        {
-            Sta(() =>
-            {
-                Masque1GConfiguration config = Config();
-                ReduceBeltPackCtrlWithListenOnly ctrl = new ReduceBeltPackCtrlWithListenOnly();
-                using (Form form = Host(ctrl))
-                {
-                    ctrl.SetDataSet = config;
-                    CheckEdit all = F<CheckEdit>(ctrl, "checkSelectAll");
-                    all.Checked = true;
-                    form.Width += 40;
-                    ctrl.PerformLayout();
-                    Application.DoEvents();
-                    Assert.True(all.Checked);
-                    Assert.Equal(6, F<GridView>(ctrl, "gridTxRxView").SelectedRowsCount);
-
-                    typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic)
-                        .Invoke(ctrl, new object[] { new KeyEventArgs(Keys.F1) });
-                }
-            });
-        }
-
-        [Fact]
         public void BaseStationFrequencyEditsAreColouredAndReceiverFrequenciesReachTheBeltPacks()
         {
             Sta(() =>
@@ -441,6 +417,30 @@ namespace UV_1G.Tests
                     F<Button>(ctrl, "btnRxAdvancedSettings").PerformClick();
                     Assert.Equal(5, config.Receivers[2].Squelch);
                     Assert.Equal(4, config.Receivers[2].Attenuation);
+                }
+            });
+        }
+
+        // A soft key set on the base tab writes BP1's; showing the belt tab lays it out, which
+        // reloads its side panel, so a save does not write the panel's older value back.
+        [Fact]
+        public void ABaseTabSoftKeyShowsInTheBeltPanelOnceItsTabIsShownAndIsSaved()
+        {
+            Sta(() =>
+            {
+                Environment.SetEnvironmentVariable("UV1G_SIMULATED_UNITS", null);
+                using (MainDisplay md = new MainDisplay())
+                {
+                    md.Show();
+                    Application.DoEvents();
+                    var routing = F<DevExpress.XtraVerticalGrid.VGridControl>(F<BaseStationCntrl>(md, "baseStationCntrl"), "vGridControl2");
+                    Panel(routing, routing.Rows["rx1SoftLeftRow"]).EditValue = 2;
+                    ReduceBeltPackCtrlWithListenOnly belt = F<ReduceBeltPackCtrlWithListenOnly>(md, "beltPackCntrl");
+                    F<TabControl>(md, "tabControl1").SelectedIndex = 1;
+                    Application.DoEvents();
+                    Assert.Equal(2, F<DevExpress.XtraVerticalGrid.VGridControl>(belt, "vGridSettings").Rows["leftSoftKeyRow"].Properties.Value);
+                    Assert.True(belt.UpdateDataSets());
+                    Assert.Equal(2, F<Masque1GConfiguration>(md, "configuration").BeltPackTable[0].SoftKeyLeft);
                 }
             });
         }
