@@ -55,12 +55,21 @@ namespace DevExpress.XtraEditors
             get { return props; }
             internal set
             {
-                if (props != null) { props.Changed -= OnPropertiesChanged; props.Appearance.Changed -= OnPropertiesChanged; }
+                if (props != null) { props.Changed -= OnPropertiesChanged; props.Appearance.Changed -= OnAppearanceChanged; }
                 props = value;
                 props.Changed += OnPropertiesChanged;
-                props.Appearance.Changed += OnPropertiesChanged;
+                props.Appearance.Changed += OnAppearanceChanged;
                 OnPropertiesChanged(this, EventArgs.Empty);
             }
+        }
+
+        /// <summary>Colours only: the text being typed stays as it is.</summary>
+        void OnAppearanceChanged(object s, EventArgs e)
+        {
+            var a = props.Appearance;
+            inner.BackColor = a.BackColor != Color.Empty || inner is CheckBox ? a.BackColor : SystemColors.Window;
+            inner.ForeColor = a.ForeColor;
+            if (a.Font != null) inner.Font = a.Font;
         }
 
         void OnPropertiesChanged(object s, EventArgs e)
@@ -68,10 +77,7 @@ namespace DevExpress.XtraEditors
             syncing = true;
             try
             {
-                var a = props.Appearance;
-                inner.BackColor = a.BackColor != Color.Empty || inner is CheckBox ? a.BackColor : SystemColors.Window;
-                inner.ForeColor = a.ForeColor;
-                if (a.Font != null) inner.Font = a.Font;
+                OnAppearanceChanged(s, e);
                 ApplyProperties();
                 WriteInner(value);
             }
