@@ -124,6 +124,7 @@ namespace DevExpress.XtraGrid
             protected override bool ProcessDialogKey(Keys k)
             {
                 var v = gc.View;
+                if (k == Keys.Enter && v?.ActiveEditor != null) return false; // the editor's KeyDown ends the edit
                 return v != null && (k & ~Keys.Shift) >= Keys.PageUp && (k & ~Keys.Shift) <= Keys.Down
                     && v.OnKey(new KeyEventArgs(k)) || base.ProcessDialogKey(k);
             }
