@@ -63,7 +63,7 @@ namespace DevExpress.XtraGrid
         void Bind() { if (!initializing) View?.Bind(); }
 
         protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); Dgv.Focus(); }
-        protected override void OnLeave(EventArgs e) { base.OnLeave(e); View?.RaiseLostFocus(); }
+        protected override void OnLeave(EventArgs e) { base.OnLeave(e); View?.CloseEditor(); View?.RaiseLostFocus(); }
 
         /// <summary>The surface: draws the view's rows and hands mouse and keys to the view.</summary>
         internal sealed class Grid : DataGridView
@@ -81,6 +81,7 @@ namespace DevExpress.XtraGrid
                 RowHeadersWidth = 22;
                 BackgroundColor = SystemColors.Window;
                 DoubleBuffered = true;
+                StandardTab = true; // Tab goes on to the next control, as the program's views (UseTabKey false) ask
                 CellPainting += (s, e) => gc.View?.PaintCell(e);
                 Paint += (s, e) => gc.View?.PaintBands(e.Graphics);
                 Scroll += (s, e) => gc.View?.CloseEditor();
