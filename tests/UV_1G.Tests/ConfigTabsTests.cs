@@ -458,5 +458,46 @@ namespace UV_1G.Tests
                 }
             });
         }
+
+        // A key as the message loop hands it to the focused control: its key down (dialog keys first), then its character.
+        private static void Key(Form form, Keys key, char ch)
+        {
+            Control c = form;
+            while (c.Controls.Cast<Control>().FirstOrDefault(x => x.ContainsFocus) is Control f) c = f;
+            MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
+            Message m = Message.Create(c.Handle, 0x100, (IntPtr)key, IntPtr.Zero);
+            if (c.PreProcessControlMessage(ref m) != PreProcessControlState.MessageProcessed)
+            {
+                wndProc.Invoke(c, new object[] { m });
+                if (ch != 0) wndProc.Invoke(c, new object[] { Message.Create(c.Handle, 0x102, (IntPtr)ch, IntPtr.Zero) });
+            }
+            Application.DoEvents();
+        }
+
+        // The text of receiver 3's frequency cell selected, then 1, 9, 0, ".", 5 and Enter, one key at a time.
+        [Fact]
+        public void BaseStationFrequencyTypedKeyByKeyIsTheRowsValueAfterEnter()
+        {
+            Sta(() =>
+            {
+                Masque1GConfiguration config = Config();
+                BaseStationCntrl ctrl = new BaseStationCntrl();
+                using (Form form = Host(ctrl))
+                {
+                    ctrl.SetDataSet = config;
+                    GridView rx = F<GridView>(ctrl, "rxBandedGridView");
+                    rx.FocusedRowHandle = 2;
+                    rx.FocusedColumn = rx.Columns.First(c => c.Name == "colFrequencyMHz");
+                    rx.ShowEditor();
+                    ((UpDownBase)rx.ActiveEditor.Controls[0]).Select(0, 7);
+                    foreach (char ch in "190.5") Key(form, ch == '.' ? Keys.OemPeriod : Keys.D0 + (ch - '0'), ch);
+                    Assert.Equal("190.5", rx.ActiveEditor.Text);
+                    Assert.Equal(Color.Red, rx.ActiveEditor.Properties.Appearance.BackColor);
+                    Key(form, Keys.Enter, '\r');
+                    Assert.Null(rx.ActiveEditor);
+                    Assert.Equal(190.5m, config.Receivers[2].FrequencyMHz);
+                }
+            });
+        }
     }
 }
