@@ -2,7 +2,8 @@
 // the program sends gets the reply it expects (reply id = request id + 256), built from the unit's own
 // state: what the program's Set messages stored, and its identity from its settings (type and serial
 // from UV1G_SIMULATED_UNITS; 2 Tx and 6 Rx modules on a base station, 1 Tx and 2 Rx on a belt pack;
-// the application running; the versions below). No radio, no audio.
+// the first firmware versions below, until a download replaces them). A secondary reboot brings it
+// back in its bootloader, which takes the application's Intel HEX records. No radio, no audio.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -12,18 +13,30 @@ namespace WinUSBNet
 {
     public partial class SimulatedUnit
     {
-        private const string MicroControllerVersion = "2.1.0";
-        private const string FpgaVersion = "1.4";
-        private const string DspVersion = "3.0";
         private const byte HardwareVersion = 1;   // "V2.0" hardware, as the download dialog reads it
 
         // Set values by name and key (module, receiver, label index ...), as the unit keeps them.
         private readonly Dictionary<string, byte[]> m_state = new Dictionary<string, byte[]>();
         private int m_framesReceived;
+        private byte[] m_image;         // the image transfer started: type, devices, version
+        private uint m_signature;       // the sum of the bytes of its frames' records
+        private uint m_nextRecord;      // the application record the bootloader takes next
+        private bool m_inBootloader;    // running its bootloader, not its application
 
         private int NumTxs { get { return IsBeltPack ? 1 : 2; } }
         private int NumRxs { get { return IsBeltPack ? 2 : 6; } }
-        private string CompositeVersion { get { return (IsBeltPack ? "BELT" : "BASE") + "250601A"; } }
+
+        private string Text(string key, string initial)
+        {
+            return Encoding.ASCII.GetString(Stored(key, Encoding.ASCII.GetBytes(initial)));
+        }
+
+        // The firmware a device runs, by the download dialog's device numbers (1 uC, 2 FPGA,
+        // 3-4 Tx DSPs, 5-10 Rx DSPs, 11 Aux DSP, 12 intercom DSP).
+        private string Version(int device)
+        {
+            return Text("version" + device, device == 1 ? "2.1.0" : device == 2 ? "1.4" : "3.0");
+        }
 
         private byte[] Stored(string key, params byte[] initial)
         {
@@ -97,12 +110,13 @@ namespace WinUSBNet
                                            : Join(key, m.Take(6).ToArray(), m[6], m[7], m[8]);
                         break;
                     }
-                case 1026: reply = Join(CompositeVersion); break;
-                case 1104: reply = Join(CompositeVersion); break;
-                case 1027: reply = Join(MicroControllerVersion); break;
+                case 1026: reply = Join(Text("composite", (IsBeltPack ? "BELT" : "BASE") + "250601A")); break;
+                case 1104: reply = Join(Text("downloading", "")); break;
+                case 1103: m_state[key == 1 ? "downloading" : "composite"] = Skip(p, 1); break;
+                case 1027: reply = Join(Version(1)); break;
                 case 1028: reply = Join(Encoding.ASCII.GetString(Stored("serial", Encoding.ASCII.GetBytes(Serial)))); break;
-                case 1029: reply = Join(p.Take(2).ToArray(), DspVersion); break;
-                case 1031: reply = Join(FpgaVersion); break;
+                case 1029: reply = Join(p.Take(2).ToArray(), Version(p[0] < 2 ? 3 + 2 * p[0] + p[1] : 9 + p[0])); break;
+                case 1031: reply = Join(Version(2)); break;
                 case 1032:
                     reply = Join(IsBeltPack ? 1 : 0, NumTxs, 0, NumRxs, NumTxs, (1 << NumTxs) - 1, (1 << NumRxs) - 1);
                     break;
@@ -123,15 +137,37 @@ namespace WinUSBNet
                         reply = Join(locks);
                         break;
                     }
-                case 1046: reply = Join(p.Take(2).ToArray(), 1); break;                  // OK to download
-                case 1047: reply = Join(p.Take(6).ToArray()); break;                     // image frame received
-                case 1048: reply = Join(p.Take(6).ToArray(), Skip(p, 6).Take(4).ToArray()); break;
-                case 1050: reply = Join(key == 2 ? 2 : 1); break;
-                case 1052: reply = Join(IsBeltPack ? 1 : 0, 1, 0); break;                 // application running
-                case 1053: reply = Join(1); break;                                       // ready to download
-                case 1054:                                                               // Intel HEX record: OK, or complete at the end record
-                    reply = Join(p.Take(4).ToArray(), p.Length > 7 && p[7] == 1 ? 3 : 1, p.Take(4).ToArray());
+                case 1046:                                                               // OK to download
+                    m_image = p;
+                    m_signature = 0;
+                    reply = Join(p.Take(2).ToArray(), 1);
                     break;
+                case 1047:                                                               // image frame received
+                    foreach (byte b in Skip(p, 11)) m_signature += b;
+                    reply = Join(p.Take(6).ToArray());
+                    break;
+                case 1048:                                                               // complete: the devices run the image's version
+                    for (int i = 0; i < 8; i++)
+                        if ((p[1] & (1 << i)) != 0) m_state["version" + (new[] { 3, 5, 2, 11, 12 }[key] + i)] = Skip(m_image, 2);
+                    reply = Join(p.Take(6).ToArray(), m_signature);
+                    break;
+                case 1050:
+                    reply = Join(key == 2 ? 2 : 1);
+                    Reboot(key == 2);
+                    break;
+                case 1052: reply = Join(IsBeltPack ? 1 : 0, m_inBootloader ? 0 : 1, m_inBootloader ? 2 : 0); break;
+                case 1053:                                                               // ready to download, in the bootloader
+                    m_nextRecord = 0;
+                    reply = Join(m_inBootloader ? 1 : 0);
+                    break;
+                case 1054:  // Intel HEX record: bad checksum, out of order, OK, or complete at the end record (then the application runs)
+                    {
+                        int result = Skip(p, 4).Sum(b => b) % 256 != 0 ? 0 : BitConverter.ToUInt32(p, 0) != m_nextRecord ? 2 : p[7] == 1 ? 3 : 1;
+                        if (result % 2 == 1) m_nextRecord++;
+                        reply = Join(p.Take(4).ToArray(), result, m_nextRecord - 1);
+                        if (result == 3) Reboot(false);
+                        break;
+                    }
                 case 1057: StoreMasked("gains", p[0], Skip(p, 1), new byte[7]); break;
                 case 1058: reply = Stored("gains", new byte[7]); break;
                 case 1059: Stored("coupling", 0)[0] = key; break;

@@ -1,8 +1,9 @@
 // Stand-in for the device this machine lacks: a simulated base station or belt pack behind the
 // WinUSBNet pipes. It speaks the project's link layer (sync 92 E2 22 4A, id, length, payload,
 // checksum; ACK id 255 / NAK id 254 echoing the id) and writes every frame it gets and sends to
-// the log. Settings come from the environment: UV1G_SIMULATED_UNITS names the units plugged in
-// (e.g. "base:SIM0001,belt:SIM0002"), UV1G_SIMULATED_LOG the log file.
+// the log. A reboot takes it off USB for a moment, as a unit re-enumerates. Settings come from the
+// environment: UV1G_SIMULATED_UNITS names the units plugged in (e.g. "base:SIM0001,belt:SIM0002"),
+// UV1G_SIMULATED_LOG the log file.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -21,6 +22,8 @@ namespace WinUSBNet
         private bool m_attached;
         private object m_owner;
         private bool m_delivering;
+        private bool m_away;
+        private const int RebootTime = 3000;
 
         private class PendingRead
         {
@@ -66,11 +69,29 @@ namespace WinUSBNet
             return units;
         }
 
-        /// <summary>The plugged unit whose serial the device path holds, or null.</summary>
+        /// <summary>Whether the unit is on USB: not while it reboots.</summary>
+        public bool Present { get { return !m_away; } }
+
+        /// <summary>The plugged unit, present on USB, whose serial the device path holds, or null.</summary>
         public static SimulatedUnit Find(string devicePath)
         {
             string path = (devicePath ?? "").ToUpperInvariant();
-            return Plugged().FirstOrDefault(u => path.Contains(u.Serial.ToUpperInvariant()));
+            return Plugged().FirstOrDefault(u => u.Present && path.Contains(u.Serial.ToUpperInvariant()));
+        }
+
+        // Once its answer is out, the unit leaves USB (its handle's reads end) and comes back
+        // RebootTime later, running its bootloader or its application.
+        private void Reboot(bool bootloader)
+        {
+            new System.Threading.Thread(() =>
+            {
+                System.Threading.Thread.Sleep(100);
+                m_away = true;
+                Detach(m_owner);
+                System.Threading.Thread.Sleep(RebootTime);
+                m_inBootloader = bootloader;
+                m_away = false;
+            }) { IsBackground = true }.Start();
         }
 
         // Opening a unit takes it from any earlier handle: that handle's reads end and it no

@@ -1,8 +1,8 @@
 // Stand-in for WMI (System.Management), which Mono does not implement (its searcher throws
 // NotImplementedException). It answers the one query the project makes, Win32_PnPEntity, with a
 // plug-and-play entry for each simulated unit that UV1G_SIMULATED_UNITS names
-// (e.g. "base:SIM0001,belt:SIM0002"): USB\VID_0925&PID_1456\<serial> for a base station,
-// USB\VID_0925&PID_1457\<serial> for a belt pack.
+// (e.g. "base:SIM0001,belt:SIM0002") and that is on USB (not while it reboots):
+// USB\VID_0925&PID_1456\<serial> for a base station, USB\VID_0925&PID_1457\<serial> for a belt pack.
 using System.Collections;
 using System.Collections.Generic;
 
@@ -49,13 +49,10 @@ namespace System.Management
             List<ManagementObject> found = new List<ManagementObject>();
             if (m_query.IndexOf("Win32_PnPEntity", StringComparison.OrdinalIgnoreCase) >= 0)
             {
-                string setting = Environment.GetEnvironmentVariable("UV1G_SIMULATED_UNITS") ?? "";
-                foreach (string entry in setting.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
+                foreach (WinUSBNet.SimulatedUnit unit in WinUSBNet.SimulatedUnit.Plugged())
                 {
-                    string[] parts = entry.Trim().Split(':');
-                    if (parts.Length != 2) continue;
-                    string pid = parts[0].Trim().ToLowerInvariant() == "belt" ? "1457" : "1456";
-                    found.Add(new ManagementObject("USB\\VID_0925&PID_" + pid + "\\" + parts[1].Trim()));
+                    if (unit.Present)
+                        found.Add(new ManagementObject("USB\\VID_0925&PID_" + (unit.IsBeltPack ? "1457" : "1456") + "\\" + unit.Serial));
                 }
             }
             return new ManagementObjectCollection(found);
