@@ -412,6 +412,7 @@ namespace UV_1G
                 {
                     m_bootStatus = response.Status;
                     m_currentDeviceConfiguration = m_downFirmwareDlg.Configuration;
+                    m_downFirmwareDlg.InApp = response.FirmwareType == ExecutingFirmwareResponse.ExecutingFirmwareType.Application;
                 }
                 else
                 {
