@@ -426,5 +426,67 @@ namespace UV_1G.Tests
                 Assert.Contains(opened, messages.Text);
             });
         }
+
+        // Upgrade Firmware with a newer uC (2.2.0) and FPGA (1.5): the unit reboots into its bootloader and
+        // takes the uC's Intel HEX records there, comes back running its application for the FPGA image,
+        // reboots once more, and then reports the image's composite and FPGA versions (Help > About).
+        [Fact]
+        public void UpgradeFirmwareTakesTheUcThroughTheBootloaderAndTheUnitComesBackWithTheNewVersions()
+        {
+            var ms = new MemoryStream();
+            var w = new BinaryWriter(ms);
+            Action<string> text12 = t => w.Write(System.Text.Encoding.ASCII.GetBytes(t.PadRight(12, '\0')));
+            text12("BASE1G"); text12("V2.0"); text12("BASE260102A");
+            w.Write((short)2);
+            w.Write((ushort)HardwareProgrammableDevice.uC); text12("2.2.0"); w.Write((ushort)1);
+            w.Write((ushort)HardwareProgrammableDevice.FPGA); text12("1.5"); w.Write((ushort)1);
+            w.Flush();
+            using (var z = new System.IO.Compression.DeflateStream(ms, System.IO.Compression.CompressionMode.Compress, true))
+            {
+                string records = "\r\n:0400000001020304F2\r\n:0400040005060708DE\r\n:00000001FF\r\n";
+                byte[] image = System.Text.Encoding.ASCII.GetBytes("[1]" + records + "[2]" + records);
+                z.Write(image, 0, image.Length);
+            }
+            var crc = new CRC();
+            uint c = crc.InitCRCEngine();
+            foreach (byte b in ms.ToArray()) c = crc.CalCRCEngine(c, b);
+            w.Write(c + 1);
+            string file = Path.Combine(Path.GetTempPath(), "uv1g-uc-" + Guid.NewGuid().ToString("N") + ".bin");
+            File.WriteAllBytes(file, ms.ToArray());
+            Run("base:SIM0018", md =>
+            {
+                string said = null;
+                WhenShown<DownloadImagesDlg>(d =>
+                {
+                    FileDialog files = F<FileDialog>(d, "openFileDialog1");
+                    WhenShown<Form>(f =>
+                    {
+                        F<ComboBox>(files, "fileNameComboBox").Text = file;
+                        F<Button>(files, "openSaveButton").PerformClick();
+                    }, f => f == F<Form>(files, "form"));
+                    F<Button>(d, "btnSelectFile").PerformClick();
+                    F<Button>(d, "btnSelectFile").PerformClick();
+                    Until(() => Frames("RX").Contains("0x041D"));
+                    Until(() => Frames("RX").Contains("0x0418"));
+                    Until(() => F<Label>(d, "label1").Text == "Download is Complete" || s_boxes.Count > 0);
+                    said = F<Label>(d, "label1").Text + ", " + F<Button>(d, "btnCancel").Text;
+                    F<Button>(d, "btnCancel").PerformClick();
+                });
+                F<ToolStripMenuItem>(md, "menuUpgradeFirmware").PerformClick();
+                Assert.Equal("Download is Complete, OK", said);
+                Assert.Equal("0x041A 0x041D 0x041E 0x041E 0x041E 0x0416 0x0418 0x041A", string.Join(" ",
+                    Frames("RX").Where(f => new[] { "0x041A", "0x041D", "0x041E", "0x0416", "0x0418" }.Contains(f))));
+                Until(() => F<VersionDictionary>(md, "m_versionDictionary").ContainsValue("1.5"));
+                string[] listed = null;
+                WhenShown<AboutBox>(a =>
+                {
+                    listed = F<ListView>(a, "listVersions").Items.Cast<ListViewItem>().Select(i => i.Text + " " + i.SubItems[1].Text).ToArray();
+                    a.Close();
+                });
+                F<ToolStripMenuItem>(md, "aboutToolStripMenuItem").PerformClick();
+                Assert.Contains("Composite BASE260102A", listed);
+                Assert.Contains("FPGA 1.5", listed);
+            });
+        }
     }
 }
