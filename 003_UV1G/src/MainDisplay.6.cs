@@ -303,8 +303,18 @@ namespace UV_1G
             }
             if (openFileDialog.ShowDialog() == DialogResult.OK)
             {
+                Masque1GConfiguration read = new Masque1GConfiguration();
+                try
+                {
+                    read.ReadXml(openFileDialog.FileName);
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show("Unable to open " + openFileDialog.FileName + ": " + ex.Message, "File Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    return;
+                }
                 configuration.Clear();
-                configuration.ReadXml(openFileDialog.FileName);
+                configuration.Merge(read);
                 configuration.AcceptChanges();
                 m_filename = openFileDialog.FileName;
                 this.Text = CreateTitleBarText(Path.GetFileName(m_filename));

@@ -311,5 +311,28 @@ namespace UV_1G.Tests
                 s.Save();
             }
         }
+
+        // Open of a file that holds no configuration says so, as Save does, and keeps the open one.
+        [Fact]
+        public void OpenOfAFileThatIsNoConfigurationSaysSoAndKeepsTheOpenConfiguration()
+        {
+            string path = Temp(".c1g");
+            File.WriteAllText(path, "not a configuration");
+            Sta(() =>
+            {
+                MainDisplay md = Open();
+                Masque1GConfiguration c = F<Masque1GConfiguration>(md, "configuration");
+                string title = md.Text;
+                AnswerFile(F<OpenFileDialog>(md, "openFileDialog"), path);
+                string[] box = AnswerBox("OK");
+                Click(md, "menuOpen");
+                Assert.Equal("File Error", box[0]);
+                Assert.Equal(new[] { 2, 6, 6 }, new[] { c.Tx.Count, c.Receivers.Count, c.BeltPackTable.Count });
+                Assert.Equal(title, md.Text);
+                md.Close();
+                Assert.True(md.IsDisposed);
+            });
+            File.Delete(path);
+        }
     }
 }
