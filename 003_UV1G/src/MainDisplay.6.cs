@@ -222,7 +222,7 @@ namespace UV_1G
             configuration.Clear();
             for (int i = 0; i < 2; i++)
             {
-                configuration.Tx.AddTxRow(i + 1, 470.000M + i * 0.5M, 0, true);
+                configuration.Tx.AddTxRow(i + 1, 470.100M + i * 0.5M, 0, true);
             }
             for (int i = 0; i < 6; i++)
             {

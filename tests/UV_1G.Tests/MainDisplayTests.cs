@@ -151,7 +151,7 @@ namespace UV_1G.Tests
                 Click(md, "menuSaveAs");
                 Assert.Contains(Path.GetFileName(path), md.Text);
                 Click(md, "menuNew");
-                Assert.Equal(470.5m, c.Tx[1].FrequencyMHz);
+                Assert.Equal(470.6m, c.Tx[1].FrequencyMHz);
                 Assert.Equal(0, c.BeltPackTable[2].TxPower);
                 AnswerFile(F<OpenFileDialog>(md, "openFileDialog"), path);
                 Click(md, "menuOpen");
@@ -333,6 +333,27 @@ namespace UV_1G.Tests
                 Assert.True(md.IsDisposed);
             });
             File.Delete(path);
+        }
+
+        // A new configuration's Tx frequencies are what their cells' editors show when opened.
+        [Fact]
+        public void NewConfigurationsTxFrequenciesLieWithinTheirEditor()
+        {
+            Sta(() =>
+            {
+                MainDisplay md = Open();
+                Masque1GConfiguration c = F<Masque1GConfiguration>(md, "configuration");
+                GridView tx = F<GridView>(F<BaseStationCntrl>(md, "baseStationCntrl"), "txBandedGridView");
+                for (int h = 0; h < c.Tx.Count; h++)
+                {
+                    tx.FocusedRowHandle = h;
+                    tx.FocusedColumn = tx.Columns.First(col => col.Name == "colFrequencyMHz1");
+                    tx.ShowEditor();
+                    Assert.Equal(c.Tx[h].FrequencyMHz, Convert.ToDecimal(tx.ActiveEditor.EditValue));
+                }
+                c.AcceptChanges();
+                md.Close();
+            });
         }
     }
 }
