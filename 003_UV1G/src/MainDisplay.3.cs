@@ -536,7 +536,9 @@ public partial class MainDisplay : DevExpress.XtraEditors.XtraForm
         if (m_deviceType == DeviceType.Base &&
             m_baseMergeInfo == null)
         {   //  Base Merge...
-            StartBaseStationMerge();
+            if (m_baseUploadMode == UploadSettingsDlg.UploadMode.Auto || (m_baseUploadMode != UploadSettingsDlg.UploadMode.Never &&
+                MessageBox.Show("Upload the base station's settings into the configuration?", this.Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes))
+                StartBaseStationMerge();
         }
         else
         if (m_deviceType == DeviceType.BeltPack &&

@@ -426,5 +426,38 @@ namespace UV_1G.Tests
                 Assert.Contains(opened, messages.Text);
             });
         }
+
+        // Upload with a base station: Never merges nothing, Prompt asks first (the box, closed
+        // unanswered, merges nothing), Automatically merges.
+        [Fact]
+        public void UploadWithABaseStationFollowsItsUploadMode()
+        {
+            Run("base:SIM0001", md =>
+            {
+                ToolStripMenuItem upload = F<ToolStripMenuItem>(md, "uploadToolStripMenuItem");
+                Action<string> mode = radio =>
+                {
+                    WhenShown<UploadSettingsDlg>(d => { F<RadioButton>(d, radio).Checked = true; F<Button>(d, "btnOK").PerformClick(); });
+                    F<ToolStripMenuItem>(md, "uploadSettingsToolStripMenuItem").PerformClick();
+                };
+                // a merge disables Upload until it ends
+                try
+                {
+                    mode("radioNeverUpload");
+                    upload.PerformClick();
+                    Assert.True(upload.Enabled);
+                    mode("radioPromptUpload");
+                    upload.PerformClick();
+                    Assert.True(upload.Enabled);
+                    Assert.Equal(new[] { md.Text + ": Upload the base station's settings into the configuration?" }, s_boxes);
+                    s_boxes.Clear();
+                }
+                finally { mode("radioAlwaysUpload"); }
+                upload.PerformClick();
+                Assert.False(upload.Enabled);
+                Until(() => upload.Enabled);
+                Assert.Equal(Reported(1), F<Masque1GConfiguration>(md, "configuration").Tx[1].FrequencyMHz);
+            });
+        }
     }
 }
