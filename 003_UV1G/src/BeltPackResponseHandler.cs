@@ -57,7 +57,8 @@ namespace UV_1G
         /// <summary>
         /// TxRxIndex numbers transmitters first, then receivers. With 1 Tx and 2 Rx, index 0 is the
         /// Tx, 1 is Rx1 and 2 is Rx2. Only the first Tx and the first two Rx are recorded; other
-        /// indices are ignored. data must be the boxed int row id.
+        /// indices are ignored. data must be the boxed int row id; with -1 (no belt pack being
+        /// programmed) only the status lines are filled, from a row the results never keep.
         /// </summary>
         public override void ProcessRFModuleResponse(int numOfTxs, int numOfRxs, FrequencySettingResponse response, object data)
         {
@@ -66,7 +67,7 @@ namespace UV_1G
             //get the row that has the matching data
             beltPackProgrammingResults.BeltPackTableRow beltPackRow = m_resultsDataSet.BeltPackTable.FindById(id);
             if (beltPackRow == null)
-                beltPackRow = CreateRow(id);
+                beltPackRow = id < 0 ? m_resultsDataSet.BeltPackTable.NewBeltPackTableRow() : CreateRow(id);
 
             int txRxIndex = response.TxRxIndex;
 

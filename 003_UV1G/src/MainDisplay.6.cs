@@ -598,6 +598,7 @@ namespace UV_1G
                 case 1288:
                     ProcessDeviceType((DeviceTypeResponse)response);
                     RequestVersions();
+                    RequestRFModuleSettings(m_numOfTxs + m_numOfRxs);
                     break;
                 case 1290:
                     if (m_handler != null) m_handler.SetMicHeadphoneSettings((HeadsetResponse)response, data);

@@ -135,7 +135,7 @@ namespace UV_1G.Tests
 
         [Theory]
         [InlineData("base:SIM0001", "Base Station", "Base Station System Status")]
-        [InlineData("belt:SIM0002", "Belt Pack", "Belt Pack System Status")]
+        [InlineData("belt:SIM0004", "Belt Pack", "Belt Pack System Status")]  // a pack no other test programs
         public void TheUnitOpensAtStartAndItsStatusShows(string unit, string type, string tab)
         {
             Run(unit, md =>
@@ -279,7 +279,8 @@ namespace UV_1G.Tests
                     F<Button>(d, "btnUpload").PerformClick();
                 });
                 upload.PerformClick();
-                Until(() => Frames("TX").Contains("0x0501") && upload.Enabled);
+                // past the frequencies the unit reported on connect (2 Tx and 6 Rx, or 1 Tx and 2 Rx)
+                Until(() => Frames("TX").Count(f => f == "0x0501") > (unit.StartsWith("base") ? 8 : 3) && upload.Enabled);
                 if (unit.StartsWith("base"))
                 {
                     Assert.Equal(Reported(1), config.Tx[1].FrequencyMHz);
@@ -457,6 +458,25 @@ namespace UV_1G.Tests
                 Assert.False(upload.Enabled);
                 Until(() => upload.Enabled);
                 Assert.Equal(Reported(1), F<Masque1GConfiguration>(md, "configuration").Tx[1].FrequencyMHz);
+            });
+        }
+
+        // On connect the status lines and the status table show the unit's modules as it reports
+        // them; a belt pack's programming results stay empty.
+        [Theory]
+        [InlineData("base:SIM0001")]
+        [InlineData("belt:SIM0002")]
+        public void OnConnectTheStatusShowsTheUnitsModules(string unit)
+        {
+            Run(unit, md =>
+            {
+                Control[] lines = Lines(F<Control>(md, unit.StartsWith("base") ? "baseStationStatusCtrl" : "beltPackStatusCtrl"));
+                Func<string[]> shown = () => lines.Select(l => F<Label>(l, "labelFreqMHz").Text).ToArray();
+                Until(() => Sent("0x0501").Length == lines.Length && shown().SequenceEqual(lines.Select((l, i) => Reported(i).ToString("0.000"))));
+                if (unit.StartsWith("base"))
+                    Assert.Equal(Reported(7), F<SystemStatusDataSet>(md, "systemStatusDataSet").BaseStationTable[0].RxFrequencyMHz6);
+                else
+                    Assert.Equal(0, F<beltPackProgrammingResults>(md, "m_beltPackProgrammingResults").BeltPackTable.Count);
             });
         }
     }
