@@ -147,6 +147,11 @@ namespace UV_1G
                             m_beltPackDlg.ConnectionStatus(false, BeltPackProgramDlg.DeviceType.Unknown);
                         }
 
+                        if (m_baseProgramDlg != null)
+                        {
+                            m_baseProgramDlg.BaseStationConnected = false;
+                        }
+
                         if (m_directTuneModule != null)
                         {
                             // Unsubscribes so that the DirectTune module stops raising load events
@@ -497,6 +502,11 @@ namespace UV_1G
                     bpDeviceType = BeltPackProgramDlg.DeviceType.BeltPack;
                 }
                 m_beltPackDlg.ConnectionStatus(true, bpDeviceType);
+            }
+
+            if (m_baseProgramDlg != null)
+            {
+                m_baseProgramDlg.BaseStationConnected = m_deviceType == DeviceType.Base;
             }
 
             // Every type other than Base is shown as a belt pack here. This differs from the

@@ -479,5 +479,31 @@ namespace UV_1G.Tests
                     Assert.Equal(0, F<beltPackProgrammingResults>(md, "m_beltPackProgrammingResults").BeltPackTable.Count);
             });
         }
+
+        // The unit pulled while Program Base Station is open disables its Program button; plugged
+        // in again, Program is enabled and programs it.
+        [Fact]
+        public void ProgramBaseStationsButtonFollowsTheUnit()
+        {
+            Run("base:SIM0001", md =>
+            {
+                bool whilePulled = true;
+                WhenShown<BaseProgrammingDlg>(d =>
+                {
+                    Button program = F<Button>(d, "btnProgram");
+                    Environment.SetEnvironmentVariable("UV1G_SIMULATED_UNITS", "");
+                    Until(() => F<ToolStripStatusLabel>(md, "statusLabelConnection").Text == "Not Connected");
+                    whilePulled = program.Enabled;
+                    Environment.SetEnvironmentVariable("UV1G_SIMULATED_UNITS", "base:SIM0001");
+                    Until(() => program.Enabled);
+                    F<CheckBox>(d, "checkFreqs").Checked = true;
+                    program.PerformClick();
+                });
+                F<TabControl>(md, "tabControl1").SelectedIndex = 1;
+                F<Button>(md, "btnProgramBase").PerformClick();
+                Assert.False(whilePulled);
+                Until(() => Frames("RX").Contains("0x0400"));
+            });
+        }
     }
 }
