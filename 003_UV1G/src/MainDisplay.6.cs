@@ -222,7 +222,7 @@ namespace UV_1G
             configuration.Clear();
             for (int i = 0; i < 2; i++)
             {
-                configuration.Tx.AddTxRow(i + 1, 470.000M + i * 0.5M, 0, true);
+                configuration.Tx.AddTxRow(i + 1, 470.100M + i * 0.5M, 0, true);
             }
             for (int i = 0; i < 6; i++)
             {
@@ -303,8 +303,18 @@ namespace UV_1G
             }
             if (openFileDialog.ShowDialog() == DialogResult.OK)
             {
+                Masque1GConfiguration read = new Masque1GConfiguration();
+                try
+                {
+                    read.ReadXml(openFileDialog.FileName);
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show("Unable to open " + openFileDialog.FileName + ": " + ex.Message, "File Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    return;
+                }
                 configuration.Clear();
-                configuration.ReadXml(openFileDialog.FileName);
+                configuration.Merge(read);
                 configuration.AcceptChanges();
                 m_filename = openFileDialog.FileName;
                 this.Text = CreateTitleBarText(Path.GetFileName(m_filename));
@@ -588,6 +598,7 @@ namespace UV_1G
                 case 1288:
                     ProcessDeviceType((DeviceTypeResponse)response);
                     RequestVersions();
+                    RequestRFModuleSettings(m_numOfTxs + m_numOfRxs);
                     break;
                 case 1290:
                     if (m_handler != null) m_handler.SetMicHeadphoneSettings((HeadsetResponse)response, data);

@@ -116,7 +116,7 @@ namespace UV_1G.Tests
                 Click(md, "menuSaveAs");
                 Assert.Contains(Path.GetFileName(path), md.Text);
                 Click(md, "menuNew");
-                Assert.Equal(470.5m, c.Tx[1].FrequencyMHz);
+                Assert.Equal(470.6m, c.Tx[1].FrequencyMHz);
                 Assert.Equal(0, c.BeltPackTable[2].TxPower);
                 AnswerFile(F<OpenFileDialog>(md, "openFileDialog"), path);
                 Click(md, "menuOpen");
@@ -275,6 +275,50 @@ namespace UV_1G.Tests
                 s["BaseUploadMode"] = s["BeltUploadMode"] = 0;
                 s.Save();
             }
+        }
+
+        // Open of a file that holds no configuration says so, as Save does, and keeps the open one.
+        [Fact]
+        public void OpenOfAFileThatIsNoConfigurationSaysSoAndKeepsTheOpenConfiguration()
+        {
+            string path = Temp(".c1g");
+            File.WriteAllText(path, "not a configuration");
+            Sta(() =>
+            {
+                MainDisplay md = Open();
+                Masque1GConfiguration c = F<Masque1GConfiguration>(md, "configuration");
+                string title = md.Text;
+                AnswerFile(F<OpenFileDialog>(md, "openFileDialog"), path);
+                string[] box = AnswerBox("OK");
+                Click(md, "menuOpen");
+                Assert.Equal("File Error", box[0]);
+                Assert.Equal(new[] { 2, 6, 6 }, new[] { c.Tx.Count, c.Receivers.Count, c.BeltPackTable.Count });
+                Assert.Equal(title, md.Text);
+                md.Close();
+                Assert.True(md.IsDisposed);
+            });
+            File.Delete(path);
+        }
+
+        // A new configuration's Tx frequencies are what their cells' editors show when opened.
+        [Fact]
+        public void NewConfigurationsTxFrequenciesLieWithinTheirEditor()
+        {
+            Sta(() =>
+            {
+                MainDisplay md = Open();
+                Masque1GConfiguration c = F<Masque1GConfiguration>(md, "configuration");
+                GridView tx = F<GridView>(F<BaseStationCntrl>(md, "baseStationCntrl"), "txBandedGridView");
+                for (int h = 0; h < c.Tx.Count; h++)
+                {
+                    tx.FocusedRowHandle = h;
+                    tx.FocusedColumn = tx.Columns.First(col => col.Name == "colFrequencyMHz1");
+                    tx.ShowEditor();
+                    Assert.Equal(c.Tx[h].FrequencyMHz, Convert.ToDecimal(tx.ActiveEditor.EditValue));
+                }
+                c.AcceptChanges();
+                md.Close();
+            });
         }
     }
 }

@@ -135,7 +135,7 @@ namespace UV_1G.Tests
 
         [Theory]
         [InlineData("base:SIM0001", "Base Station", "Base Station System Status")]
-        [InlineData("belt:SIM0002", "Belt Pack", "Belt Pack System Status")]
+        [InlineData("belt:SIM0004", "Belt Pack", "Belt Pack System Status")]  // a pack no other test programs
         public void TheUnitOpensAtStartAndItsStatusShows(string unit, string type, string tab)
         {
             Run(unit, md =>
@@ -279,7 +279,8 @@ namespace UV_1G.Tests
                     F<Button>(d, "btnUpload").PerformClick();
                 });
                 upload.PerformClick();
-                Until(() => Frames("TX").Contains("0x0501") && upload.Enabled);
+                // past the frequencies the unit reported on connect (2 Tx and 6 Rx, or 1 Tx and 2 Rx)
+                Until(() => Frames("TX").Count(f => f == "0x0501") > (unit.StartsWith("base") ? 8 : 3) && upload.Enabled);
                 if (unit.StartsWith("base"))
                 {
                     Assert.Equal(Reported(1), config.Tx[1].FrequencyMHz);
@@ -495,6 +496,84 @@ namespace UV_1G.Tests
                 F<ToolStripMenuItem>(md, "aboutToolStripMenuItem").PerformClick();
                 Assert.Contains("Composite BASE260102A", listed);
                 Assert.Contains("FPGA 1.5", listed);
+            });
+        }
+
+        // Upload with a base station: Never merges nothing, Prompt asks first (the box, closed
+        // unanswered, merges nothing), Automatically merges.
+        [Fact]
+        public void UploadWithABaseStationFollowsItsUploadMode()
+        {
+            Run("base:SIM0001", md =>
+            {
+                ToolStripMenuItem upload = F<ToolStripMenuItem>(md, "uploadToolStripMenuItem");
+                Action<string> mode = radio =>
+                {
+                    WhenShown<UploadSettingsDlg>(d => { F<RadioButton>(d, radio).Checked = true; F<Button>(d, "btnOK").PerformClick(); });
+                    F<ToolStripMenuItem>(md, "uploadSettingsToolStripMenuItem").PerformClick();
+                };
+                // a merge disables Upload until it ends
+                try
+                {
+                    mode("radioNeverUpload");
+                    upload.PerformClick();
+                    Assert.True(upload.Enabled);
+                    mode("radioPromptUpload");
+                    upload.PerformClick();
+                    Assert.True(upload.Enabled);
+                    Assert.Equal(new[] { md.Text + ": Upload the base station's settings into the configuration?" }, s_boxes);
+                    s_boxes.Clear();
+                }
+                finally { mode("radioAlwaysUpload"); }
+                upload.PerformClick();
+                Assert.False(upload.Enabled);
+                Until(() => upload.Enabled);
+                Assert.Equal(Reported(1), F<Masque1GConfiguration>(md, "configuration").Tx[1].FrequencyMHz);
+            });
+        }
+
+        // On connect the status lines and the status table show the unit's modules as it reports
+        // them; a belt pack's programming results stay empty.
+        [Theory]
+        [InlineData("base:SIM0001")]
+        [InlineData("belt:SIM0002")]
+        public void OnConnectTheStatusShowsTheUnitsModules(string unit)
+        {
+            Run(unit, md =>
+            {
+                Control[] lines = Lines(F<Control>(md, unit.StartsWith("base") ? "baseStationStatusCtrl" : "beltPackStatusCtrl"));
+                Func<string[]> shown = () => lines.Select(l => F<Label>(l, "labelFreqMHz").Text).ToArray();
+                Until(() => Sent("0x0501").Length == lines.Length && shown().SequenceEqual(lines.Select((l, i) => Reported(i).ToString("0.000"))));
+                if (unit.StartsWith("base"))
+                    Assert.Equal(Reported(7), F<SystemStatusDataSet>(md, "systemStatusDataSet").BaseStationTable[0].RxFrequencyMHz6);
+                else
+                    Assert.Equal(0, F<beltPackProgrammingResults>(md, "m_beltPackProgrammingResults").BeltPackTable.Count);
+            });
+        }
+
+        // The unit pulled while Program Base Station is open disables its Program button; plugged
+        // in again, Program is enabled and programs it.
+        [Fact]
+        public void ProgramBaseStationsButtonFollowsTheUnit()
+        {
+            Run("base:SIM0001", md =>
+            {
+                bool whilePulled = true;
+                WhenShown<BaseProgrammingDlg>(d =>
+                {
+                    Button program = F<Button>(d, "btnProgram");
+                    Environment.SetEnvironmentVariable("UV1G_SIMULATED_UNITS", "");
+                    Until(() => F<ToolStripStatusLabel>(md, "statusLabelConnection").Text == "Not Connected");
+                    whilePulled = program.Enabled;
+                    Environment.SetEnvironmentVariable("UV1G_SIMULATED_UNITS", "base:SIM0001");
+                    Until(() => program.Enabled);
+                    F<CheckBox>(d, "checkFreqs").Checked = true;
+                    program.PerformClick();
+                });
+                F<TabControl>(md, "tabControl1").SelectedIndex = 1;
+                F<Button>(md, "btnProgramBase").PerformClick();
+                Assert.False(whilePulled);
+                Until(() => Frames("RX").Contains("0x0400"));
             });
         }
     }
