@@ -4,22 +4,32 @@ namespace UV_1G
 {
     /// <summary>
     /// Edits the configuration's frequency exclusion bands (ExclusionTable: start, stop, exclude),
-    /// which the base station and belt pack tabs check their frequencies against. The grid edits
-    /// the table in place; rows can be added and deleted.
+    /// which the base station and belt pack tabs check their frequencies against. The grid holds
+    /// the bands (Mono's grid, bound to the table, adds a band on entering its add-row line and
+    /// writes the typed one past the list's end) and hands them to the table on closing; rows can
+    /// be added and deleted.
     /// </summary>
     public partial class ExclusionTableDlg : Form
     {
+        private readonly Masque1GConfiguration.ExclusionTableDataTable m_table;
+
         public ExclusionTableDlg(Masque1GConfiguration configuration)
         {
             InitializeComponent();
-            gridExclusions.DataSource = configuration.ExclusionTable;
+            colStart.ValueType = colStop.ValueType = typeof(decimal);
+            m_table = configuration.ExclusionTable;
+            foreach (Masque1GConfiguration.ExclusionTableRow row in m_table)
+                gridExclusions.Rows.Add(row.StartFreqMHz, row.StopFreqMHz, row.Exclude);
         }
 
         private void ExclusionTableDlg_FormClosing(object sender, FormClosingEventArgs e)
         {
             // A row still being edited is committed to the table.
             gridExclusions.EndEdit();
-            BindingContext[gridExclusions.DataSource].EndCurrentEdit();
+            m_table.Clear();
+            foreach (DataGridViewRow row in gridExclusions.Rows)
+                if (!row.IsNewRow)
+                    m_table.Rows.Add(row.Cells[0].Value, row.Cells[1].Value, row.Cells[2].Value);
         }
     }
 }

@@ -443,5 +443,29 @@ namespace UV_1G.Tests
             Assert.Equal("STAGE", config.BeltPackTable[2].Channel2Label);
             Assert.Equal("CH1", config.BeltPackTable[2].Channel1Label);
         }
+
+        [Fact]
+        public void ExclusionBandTypedIntoTheAddRowIsAddedOnTab()
+        {
+            Sta(() =>
+            {
+                var config = new Masque1GConfiguration();
+                config.ExclusionTable.AddExclusionTableRow(180.5m, 181.25m, true);
+                using (var dlg = new ExclusionTableDlg(config))
+                {
+                    Open(dlg);
+                    DataGridView grid = F<DataGridView>(dlg, "gridExclusions");
+                    grid.Focus();
+                    grid.CurrentCell = grid.Rows[grid.NewRowIndex].Cells[0];
+                    grid.BeginEdit(true);
+                    grid.EditingControl.Text = "500";
+                    typeof(DataGridView).GetMethod("ProcessTabKey", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { Keys.Tab });
+                    Application.DoEvents();
+                    Assert.Equal(1, grid.CurrentCell.ColumnIndex);
+                    dlg.Close();
+                }
+                Assert.Equal(new[] { "180.5-181.25", "500-0" }, config.ExclusionTable.Cast<Masque1GConfiguration.ExclusionTableRow>().Select(r => r.StartFreqMHz + "-" + r.StopFreqMHz));
+            });
+        }
     }
 }

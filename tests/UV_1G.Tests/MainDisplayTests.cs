@@ -198,7 +198,6 @@ namespace UV_1G.Tests
                         grid.BeginEdit(true);
                         grid.EditingControl.Text = cell.Item2;
                         grid.NotifyCurrentCellDirty(true);
-                        grid.EndEdit();
                     }
                     d.Close();
                 });
