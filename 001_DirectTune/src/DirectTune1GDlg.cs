@@ -536,12 +536,12 @@ namespace DirectTune
 
         private void numTxFreqMHz_ValueChanged(object sender, EventArgs e)
         {
-            // Only edits made while the box has focus drive an update, so writes to Value from
-            // code elsewhere do not loop back through here.
+            // Only edits made while the box has focus, and not while m_freqUpdating is set, drive
+            // an update, so writes to Value from code elsewhere do not loop back through here.
             Control ctl = (Control)sender;
 
             //Handle the changes to the synthesizer/divider etc
-            if (ctl.Focused == true)
+            if (ctl.Focused == true && m_freqUpdating == false)
             {
                 UpdateIFVCOMHz();
                 // Copies back the value the control now holds, which can differ from what was

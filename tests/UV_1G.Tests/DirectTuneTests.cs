@@ -239,5 +239,33 @@ namespace UV_1G.Tests
                 }
             });
         }
+
+        [Fact]
+        public void BeltPackTxDialogTakesTheFrequencyTypedWhenTabbedAway()
+        {
+            Forms.Sta(() =>
+            {
+                // as MainDisplay opens it from Direct Tuning > Transmitters with Belt Pack chosen: 174-216 MHz
+                using (DirectTune1GDlg dlg = new DirectTune1GDlg(DirectTune.DeviceType.BeltPack, ModuleType.Tx, 1, 1))
+                {
+                    NumericUpDown num = Forms.F<NumericUpDown>(dlg, "numTxFreqMHz");
+                    dlg.Show();
+                    dlg.Activate();
+                    num.Focus();
+                    Application.DoEvents();
+                    Assert.True(num.Focused);
+                    // typed into the box's text, then Tab: the value is taken as the focus leaves
+                    foreach (Control c in num.Controls)
+                        if (c is TextBox) c.Text = "185";
+                    int changes = 0;
+                    num.ValueChanged += (o, e) => changes++;
+                    dlg.SelectNextControl(num, true, true, true, true);
+                    Application.DoEvents();
+                    // once: the dialog's write-back and the box's value don't set each other again
+                    Assert.Equal(1, changes);
+                    Assert.Equal(185m, dlg.FreqMHz);
+                }
+            });
+        }
     }
 }
