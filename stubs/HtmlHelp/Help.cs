@@ -1,9 +1,11 @@
 // Stand-in for Windows HTML Help (System.Windows.Forms.Help over hhctrl), which this machine lacks:
 // Mono's Help opens only a plain file and ignores a topic, the index and search. Compiled into the
 // program in its own namespace, so the code's Help calls come here. It starts the CHM viewer that
-// MONO_HELP_VIEWER names (xchm by default) on the file, at the topic id where one is given. On
-// Windows it hands on to System.Windows.Forms.Help.
+// MONO_HELP_VIEWER names (xchm by default) on the file, at the topic id where one is given: one
+// viewer per file, as HTML Help shows one window, so a call without a topic starts none while the
+// viewer started for that file still runs. On Windows it hands on to System.Windows.Forms.Help.
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.Windows.Forms;
 
@@ -11,6 +13,8 @@ namespace UV_1G
 {
     static class Help
     {
+        private static readonly Dictionary<string, Process> Viewers = new Dictionary<string, Process>();
+
         public static void ShowHelp(Control parent, string url)
         {
             ShowHelp(parent, url, HelpNavigator.TableOfContents, null);
@@ -34,9 +38,13 @@ namespace UV_1G
             {
                 arguments = "-c " + parameter + " " + arguments;
             }
+            else if (Viewers.TryGetValue(file, out Process viewer) && !viewer.HasExited)
+            {
+                return;
+            }
             try
             {
-                Process.Start(Environment.GetEnvironmentVariable("MONO_HELP_VIEWER") ?? "xchm", arguments);
+                Viewers[file] = Process.Start(Environment.GetEnvironmentVariable("MONO_HELP_VIEWER") ?? "xchm", arguments);
             }
             catch (Exception e)
             {

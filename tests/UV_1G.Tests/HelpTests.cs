@@ -57,6 +57,7 @@ namespace UV_1G.Tests
                 Application.DoEvents();
                 Thread.Sleep(20);
             }
+            Thread.Sleep(200);   // a second viewer's line, and the viewer's end, come in before the next call
             string[] lines = File.Exists(Opened) ? File.ReadAllLines(Opened) : new string[0];
             File.Delete(Opened);
             return lines;
@@ -76,7 +77,7 @@ namespace UV_1G.Tests
             {
                 string file = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "BriveTo UV-1G App.chm");
                 F<ToolStripMenuItem>(md, "contentsToolStripMenuItem").PerformClick();
-                Assert.Equal(new[] { file, file }, Viewer(2));
+                Assert.Equal(new[] { file }, Viewer(1));
                 F<ToolStripMenuItem>(md, "indexToolStripMenuItem").PerformClick();
                 Assert.Equal(new[] { file }, Viewer(1));
                 F<ToolStripMenuItem>(md, "searchToolStripMenuItem").PerformClick();
