@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Windows.Forms;
 
 namespace UV_1G
@@ -26,10 +27,14 @@ namespace UV_1G
         {
             // A row still being edited is committed to the table.
             gridExclusions.EndEdit();
+            object[][] bands = gridExclusions.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow)
+                .Select(r => r.Cells.Cast<DataGridViewCell>().Select(c => c.Value).ToArray()).ToArray();
+            // Bands as they were leave the table, and the configuration, unchanged.
+            if (bands.Length == m_table.Count && bands.Zip(m_table.Cast<System.Data.DataRow>(), (b, t) => b.SequenceEqual(t.ItemArray)).All(same => same))
+                return;
             m_table.Clear();
-            foreach (DataGridViewRow row in gridExclusions.Rows)
-                if (!row.IsNewRow)
-                    m_table.Rows.Add(row.Cells[0].Value, row.Cells[1].Value, row.Cells[2].Value);
+            foreach (object[] band in bands)
+                m_table.Rows.Add(band);
         }
     }
 }
