@@ -240,7 +240,7 @@ namespace UV_1G
             System.Data.DataRow baseRow = configuration.BaseStationTable.NewRow();
             foreach (System.Data.DataColumn column in configuration.BaseStationTable.Columns)
             {
-                baseRow[column] = column.DataType == typeof(bool) ? (object)false : 0;
+                baseRow[column] = column.DefaultValue != DBNull.Value ? column.DefaultValue : column.DataType == typeof(bool) ? (object)false : 0;
             }
             configuration.BaseStationTable.Rows.Add(baseRow);
             configuration.GlobalTable.AddGlobalTableRow(0);

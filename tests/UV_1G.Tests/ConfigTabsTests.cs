@@ -221,7 +221,7 @@ namespace UV_1G.Tests
                     panel.CloseEditor();
                     Select(view, 4);
 
-                    Assert.Equal(new[] { 7, 7, 0 }, new[] { 0, 1, 2 }.Select(i => config.BeltPackTable[i].TxMicGain));
+                    Assert.Equal(new[] { 7, 7, 1 }, new[] { 0, 1, 2 }.Select(i => config.BeltPackTable[i].TxMicGain));
                     Assert.Equal(new[] { 0, 4 }, new[] { 0, 1 }.Select(i => config.BeltPackTable[i].MinVolume));
                     Assert.Equal(new[] { 2, 2, 0 }, new[] { 0, 1, 2 }.Select(i => config.BeltPackTable[i].SoftKeyLeft));
                     Assert.Equal(new object[] { 2, 2, 0 }, new[] { 1, 2, 3 }.Select(n => config.BaseStationTable[0]["Rx" + n + "SoftKeyLeft"]));

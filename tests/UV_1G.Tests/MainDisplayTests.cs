@@ -5,7 +5,9 @@ using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
+using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraVerticalGrid.Rows;
 using DirectTune;
 using Xunit;
 using static UV_1G.Tests.Forms;
@@ -299,9 +301,10 @@ namespace UV_1G.Tests
             File.Delete(path);
         }
 
-        // A new configuration's Tx frequencies are what their cells' editors show when opened.
+        // A new configuration's Tx frequencies are what their cells' editors show when opened, and
+        // the side panels' numbers lie within their editors' ranges.
         [Fact]
-        public void NewConfigurationsTxFrequenciesLieWithinTheirEditor()
+        public void NewConfigurationsValuesLieWithinTheirEditors()
         {
             Sta(() =>
             {
@@ -315,6 +318,15 @@ namespace UV_1G.Tests
                     tx.ShowEditor();
                     Assert.Equal(c.Tx[h].FrequencyMHz, Convert.ToDecimal(tx.ActiveEditor.EditValue));
                 }
+                F<TabControl>(md, "tabControl1").SelectedIndex = 1;
+                Application.DoEvents();
+                foreach (Control tab in new Control[] { F<BaseStationCntrl>(md, "baseStationCntrl"), F<ReduceBeltPackCtrlWithListenOnly>(md, "beltPackCntrl") })
+                    foreach (FieldInfo f in tab.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Where(f => f.FieldType.IsSubclassOf(typeof(BaseRow))))
+                    {
+                        BaseRow row = (BaseRow)f.GetValue(tab);
+                        if (row.Properties.RowEdit is RepositoryItemSpinEdit spin && row.Properties.Value is int value)
+                            Assert.InRange((decimal)value, spin.MinValue, spin.MaxValue);
+                    }
                 c.AcceptChanges();
                 md.Close();
             });
