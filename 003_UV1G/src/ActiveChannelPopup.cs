@@ -128,7 +128,8 @@ namespace UV_1G
             this.ControlBox = false;
             this.Controls.Add(this.button1);
             this.Controls.Add(this.comboBox1);
-            this.FormBorderStyle = FormBorderStyle.FixedToolWindow;
+            // No caption (no text, no control box); Mono draws one on a tool window over its 31 px.
+            this.FormBorderStyle = FormBorderStyle.FixedSingle;
             this.Name = "ActiveChannelPopup";
             this.ShowIcon = false;
             this.ShowInTaskbar = false;
