@@ -66,7 +66,7 @@ namespace DevExpress.Utils
 
         internal void DrawText(Graphics g, string text, Rectangle r)
         {
-            var f = TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine | TextFormatFlags.EndEllipsis;
+            var f = TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine | TextFormatFlags.EndEllipsis | TextFormatFlags.NoPrefix;
             if (TextOptions.HAlignment == HorzAlignment.Center) f |= TextFormatFlags.HorizontalCenter;
             else if (TextOptions.HAlignment == HorzAlignment.Far) f |= TextFormatFlags.Right;
             TextRenderer.DrawText(g, text, Font ?? Control.DefaultFont, Rectangle.Inflate(r, -2, 0), fore == Color.Empty ? SystemColors.ControlText : fore, f);

@@ -308,7 +308,7 @@ namespace DevExpress.XtraVerticalGrid
                     using (Brush b = new SolidBrush(Pick(Appearance.Category.BackColor, SystemColors.Control)))
                         g.FillRectangle(b, r);
                     TextRenderer.DrawText(g, row.Properties.Caption, font, new Rectangle(x + Indent + 2, r.Top, r.Width - x - Indent - 2, r.Height),
-                        Pick(Appearance.Category.ForeColor, SystemColors.ControlText), TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
+                        Pick(Appearance.Category.ForeColor, SystemColors.ControlText), TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis | TextFormatFlags.NoPrefix);
                 }
                 else
                 {
@@ -318,7 +318,7 @@ namespace DevExpress.XtraVerticalGrid
                     using (Brush b = new SolidBrush(Pick(head.BackColor, focused ? SystemColors.Highlight : SystemColors.Control)))
                         g.FillRectangle(b, header);
                     TextRenderer.DrawText(g, row.Properties.Caption, font, new Rectangle(x + Indent + 2, r.Top, rowHeaderWidth - x - Indent - 2, r.Height),
-                        Pick(head.ForeColor, focused ? SystemColors.HighlightText : SystemColors.ControlText), TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
+                        Pick(head.ForeColor, focused ? SystemColors.HighlightText : SystemColors.ControlText), TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis | TextFormatFlags.NoPrefix);
                     PaintValue(g, line, infos[n++], font);
                     using (Pen p = new Pen(grid))
                         g.DrawLine(p, rowHeaderWidth - 1, r.Top, rowHeaderWidth - 1, r.Bottom);
