@@ -416,6 +416,9 @@ namespace DevExpress.XtraVerticalGrid
             HandleKey(e);
         }
 
+        // Focus leaving the grid (Tab to the next control, a click elsewhere) posts and closes its editor.
+        protected override void OnLeave(EventArgs e) { base.OnLeave(e); CloseEditor(); }
+
         /// <summary>Arrow keys and Tab move the focus over the rows that accept it; Enter or F2 opens the editor.</summary>
         void HandleKey(KeyEventArgs e)
         {
