@@ -1,12 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.IO.Compression;
 using System.Linq;
 using System.Reflection;
-using System.Runtime.ExceptionServices;
-using System.Text;
-using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 using static UV_1G.Tests.Forms;
@@ -301,29 +297,6 @@ namespace UV_1G.Tests
 
         // A composite image: header, one FPGA entry, the deflated "[2]" image of three Intel HEX
         // records, and the file's CRC (exact for V1.0; anything else is corrupt).
-        private static string CompositeFile(string hardwareType, bool goodCrc)
-        {
-            var ms = new MemoryStream();
-            var w = new BinaryWriter(ms);
-            Action<string> text12 = t => w.Write(Encoding.ASCII.GetBytes(t.PadRight(12, '\0')));
-            text12(hardwareType); text12("V1.0"); text12("BASE240315C");
-            w.Write((short)1);
-            w.Write((ushort)HardwareProgrammableDevice.FPGA); text12("2.0"); w.Write((byte)1); w.Write((byte)0);
-            w.Flush();
-            using (var z = new DeflateStream(ms, CompressionMode.Compress, true))
-            {
-                byte[] image = Encoding.ASCII.GetBytes("[2]\r\n:0400000001020304F2\r\n:0400040005060708DE\r\n:00000001FF\r\n");
-                z.Write(image, 0, image.Length);
-            }
-            var crc = new CRC();
-            uint c = crc.InitCRCEngine();
-            foreach (byte b in ms.ToArray()) c = crc.CalCRCEngine(c, b);
-            w.Write(goodCrc ? c : c + 2);
-            string path = Path.Combine(Path.GetTempPath(), "uv1g-composite-" + Guid.NewGuid().ToString("N") + ".bin");
-            File.WriteAllBytes(path, ms.ToArray());
-            return path;
-        }
-
         private static bool Load(DownloadImagesDlg dlg, string file)
         {
             typeof(DownloadImagesDlg).GetField("m_filename", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(dlg, file);
@@ -349,13 +322,13 @@ namespace UV_1G.Tests
                     var table = F<ProgrammableDevicesDataSet>(dlg, "programmableDevicesDataSet1").ProgramTable;
 
                     bool loaded = true;
-                    Assert.Equal("Error", AnswerBoxes(() => loaded = Load(dlg, CompositeFile("BASE1G", false))).Last());
+                    Assert.Equal("Error", AnswerBoxes(() => loaded = Load(dlg, UnitJobsTests.CompositeFile("BASE1G", "V1.0", "BASE240315C", 2, "2 2.0"))).Last());
                     Assert.False(loaded);
-                    Assert.Equal(new[] { "Error" }, AnswerBoxes(() => loaded = Load(dlg, CompositeFile("BELT1G", true))));
+                    Assert.Equal(new[] { "Error" }, AnswerBoxes(() => loaded = Load(dlg, UnitJobsTests.CompositeFile("BELT1G", "V1.0", "BASE240315C", 0, "2 2.0"))));
                     Assert.False(loaded);
                     Assert.Equal(0, table.Count);
 
-                    Assert.True(Load(dlg, CompositeFile("BASE1G", true)));
+                    Assert.True(Load(dlg, UnitJobsTests.CompositeFile("BASE1G", "V1.0", "BASE240315C", 0, "2 2.0")));
                     Assert.Equal(0u, table.FindByDeviceType((int)HardwareProgrammableDevice.FPGA).Progress);
                     typeof(DownloadImagesDlg).GetMethod("SetButtonValues", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dlg, null);
                     Assert.Equal("Update", F<Button>(dlg, "btnSelectFile").Text);

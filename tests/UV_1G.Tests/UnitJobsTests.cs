@@ -297,25 +297,31 @@ namespace UV_1G.Tests
 
         // A composite image for the unit's type on "V2.0" hardware: header, one FPGA entry, the
         // deflated image of three Intel HEX records, and the file's CRC plus one.
-        private static string CompositeFile(string hardwareType)
+        // A composite firmware image file: header, each image's device id and version ("2 1.5"), the
+        // deflated records of each, then the CRC plus crcDelta (the check value a V2.0 header asks is CRC + 1).
+        internal static string CompositeFile(string hardware, string hardwareVersion, string composite, uint crcDelta, params string[] images)
         {
             var ms = new MemoryStream();
             var w = new BinaryWriter(ms);
             Action<string> text12 = t => w.Write(System.Text.Encoding.ASCII.GetBytes(t.PadRight(12, '\0')));
-            text12(hardwareType); text12("V2.0"); text12(hardwareType.Substring(0, 4) + "260101A");
-            w.Write((short)1);
-            w.Write((ushort)HardwareProgrammableDevice.FPGA); text12("2.0"); w.Write((byte)1); w.Write((byte)0);
+            text12(hardware); text12(hardwareVersion); text12(composite);
+            w.Write((short)images.Length);
+            foreach (string[] image in images.Select(i => i.Split(' ')))
+            {
+                w.Write(ushort.Parse(image[0])); text12(image[1]); w.Write((ushort)1);
+            }
             w.Flush();
             using (var z = new System.IO.Compression.DeflateStream(ms, System.IO.Compression.CompressionMode.Compress, true))
             {
-                byte[] image = System.Text.Encoding.ASCII.GetBytes("[2]\r\n:0400000001020304F2\r\n:0400040005060708DE\r\n:00000001FF\r\n");
-                z.Write(image, 0, image.Length);
+                byte[] body = System.Text.Encoding.ASCII.GetBytes(string.Concat(images.Select(i =>
+                    "[" + i.Split(' ')[0] + "]\r\n:0400000001020304F2\r\n:0400040005060708DE\r\n:00000001FF\r\n")));
+                z.Write(body, 0, body.Length);
             }
             var crc = new CRC();
             uint c = crc.InitCRCEngine();
             foreach (byte b in ms.ToArray()) c = crc.CalCRCEngine(c, b);
-            w.Write(c + 1);
-            string path = Path.Combine(Path.GetTempPath(), "uv1g-unit-" + Guid.NewGuid().ToString("N") + ".bin");
+            w.Write(c + crcDelta);
+            string path = Path.Combine(Path.GetTempPath(), "uv1g-composite-" + Guid.NewGuid().ToString("N") + ".bin");
             File.WriteAllBytes(path, ms.ToArray());
             return path;
         }
@@ -333,7 +339,7 @@ namespace UV_1G.Tests
                     FileDialog files = F<FileDialog>(d, "openFileDialog1");
                     WhenShown<Form>(f =>
                     {
-                        F<ComboBox>(files, "fileNameComboBox").Text = CompositeFile(hardwareType);
+                        F<ComboBox>(files, "fileNameComboBox").Text = CompositeFile(hardwareType, "V2.0", hardwareType.Substring(0, 4) + "260101A", 1, "2 2.0");
                         F<Button>(files, "openSaveButton").PerformClick();
                     }, f => f == F<Form>(files, "form"));
                     F<Button>(d, "btnSelectFile").PerformClick();
@@ -443,26 +449,7 @@ namespace UV_1G.Tests
         [Fact]
         public void UpgradeFirmwareTakesTheUcThroughTheBootloaderAndTheUnitComesBackWithTheNewVersions()
         {
-            var ms = new MemoryStream();
-            var w = new BinaryWriter(ms);
-            Action<string> text12 = t => w.Write(System.Text.Encoding.ASCII.GetBytes(t.PadRight(12, '\0')));
-            text12("BASE1G"); text12("V2.0"); text12("BASE260102A");
-            w.Write((short)2);
-            w.Write((ushort)HardwareProgrammableDevice.uC); text12("2.2.0"); w.Write((ushort)1);
-            w.Write((ushort)HardwareProgrammableDevice.FPGA); text12("1.5"); w.Write((ushort)1);
-            w.Flush();
-            using (var z = new System.IO.Compression.DeflateStream(ms, System.IO.Compression.CompressionMode.Compress, true))
-            {
-                string records = "\r\n:0400000001020304F2\r\n:0400040005060708DE\r\n:00000001FF\r\n";
-                byte[] image = System.Text.Encoding.ASCII.GetBytes("[1]" + records + "[2]" + records);
-                z.Write(image, 0, image.Length);
-            }
-            var crc = new CRC();
-            uint c = crc.InitCRCEngine();
-            foreach (byte b in ms.ToArray()) c = crc.CalCRCEngine(c, b);
-            w.Write(c + 1);
-            string file = Path.Combine(Path.GetTempPath(), "uv1g-uc-" + Guid.NewGuid().ToString("N") + ".bin");
-            File.WriteAllBytes(file, ms.ToArray());
+            string file = CompositeFile("BASE1G", "V2.0", "BASE260102A", 1, "1 2.2.0", "2 1.5");
             Run("base:SIM0018", md =>
             {
                 string said = null;
