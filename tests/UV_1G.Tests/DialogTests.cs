@@ -424,6 +424,14 @@ namespace UV_1G.Tests
             {
                 var config = new Masque1GConfiguration();
                 config.ExclusionTable.AddExclusionTableRow(180.5m, 181.25m, true);
+                config.AcceptChanges();
+                // opened and closed unedited: the configuration has no changes to save
+                using (var dlg = new ExclusionTableDlg(config))
+                {
+                    Open(dlg);
+                    dlg.Close();
+                }
+                Assert.False(config.HasChanges());
                 using (var dlg = new ExclusionTableDlg(config))
                 {
                     Open(dlg);
