@@ -492,7 +492,6 @@ namespace DevExpress.XtraVerticalGrid
             edit.Properties.EditValueChanged += (s, e) => CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(row, ((BaseEdit)s).EditValue));
             edit.VisibleChanged += OnEditorVisibleChanged;
             edit.KeyDown += OnEditorKeyDown;
-            edit.Leave += OnEditorLeave;
             Controls.Add(edit);
             edit.Focus();
         }
@@ -507,11 +506,6 @@ namespace DevExpress.XtraVerticalGrid
         void OnEditorKeyDown(object sender, KeyEventArgs e)
         {
             if (!e.Handled && e.KeyCode != Keys.Up && e.KeyCode != Keys.Down) HandleKey(e);
-        }
-
-        void OnEditorLeave(object sender, EventArgs e)
-        {
-            if (sender == editor && !ContainsFocus) CloseEditor();
         }
 
         /// <summary>Writes a changed editor value to the row: to the record's field for a bound row, else into the row.</summary>
@@ -545,7 +539,6 @@ namespace DevExpress.XtraVerticalGrid
             editor = null;
             edit.VisibleChanged -= OnEditorVisibleChanged;
             edit.KeyDown -= OnEditorKeyDown;
-            edit.Leave -= OnEditorLeave;
             edit.Visible = false;
             if (hadFocus) Focus();
             if (IsHandleCreated) BeginInvoke((MethodInvoker)delegate { Controls.Remove(edit); edit.Dispose(); });
