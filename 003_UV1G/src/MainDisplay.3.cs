@@ -368,6 +368,8 @@ public partial class MainDisplay : DevExpress.XtraEditors.XtraForm
         if (!cancelOperation)
         {
             NewConfiguration();
+            baseStationCntrl.SetDataSet = configuration;
+            beltPackCntrl.SetDataSet = configuration;
             // Reset the Title
             this.Text = CreateTitleBarText("New");
             m_filename = null;
@@ -536,9 +538,11 @@ public partial class MainDisplay : DevExpress.XtraEditors.XtraForm
         if (m_deviceType == DeviceType.Base &&
             m_baseMergeInfo == null)
         {   //  Base Merge...
-            if (m_baseUploadMode == UploadSettingsDlg.UploadMode.Auto || (m_baseUploadMode != UploadSettingsDlg.UploadMode.Never &&
-                MessageBox.Show("Upload the base station's settings into the configuration?", this.Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes))
+            if (m_baseUploadMode == UploadSettingsDlg.UploadMode.Auto ||
+                (m_baseUploadMode == UploadSettingsDlg.UploadMode.Manual && PromptBaseUpload() == DialogResult.Yes))
+            {
                 StartBaseStationMerge();
+            }
         }
         else
         if (m_deviceType == DeviceType.BeltPack &&

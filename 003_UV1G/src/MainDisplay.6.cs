@@ -229,6 +229,7 @@ namespace UV_1G
                 decimal freqMHz = 174.100M + i * 0.5M;
                 configuration.Receivers.AddReceiversRow(i + 1, freqMHz, true, 0, 0);
                 Masque1GConfiguration.BeltPackTableRow pack = configuration.BeltPackTable.NewBeltPackTableRow();
+                pack.Id = i; // the Ids a first start gives, which the base tab's soft keys look up
                 pack.BeltPackId = "BP" + (i + 1);
                 pack.BeltPackNumber = i + 1;
                 pack.BeltPackGroup = "Primary Belt Packs";
@@ -257,6 +258,12 @@ namespace UV_1G
         {
             return MessageBox.Show("The configuration has changed. Save the changes?", this.Text,
                 MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
+        }
+
+        private DialogResult PromptBaseUpload()
+        {
+            return MessageBox.Show("Upload the base station's settings into the configuration?", this.Text,
+                MessageBoxButtons.YesNo, MessageBoxIcon.Question);
         }
 
         /// <summary>

@@ -31,6 +31,7 @@ namespace DevExpress.XtraGrid
         string dataMember;
         BaseView mainView;
         bool initializing;
+        internal bool Seen; // set when first shown; until then the view focuses and selects no row, as a grid loads its rows when shown
 
         public GridControl()
         {
@@ -63,6 +64,11 @@ namespace DevExpress.XtraGrid
         void Bind() { if (!initializing) View?.Bind(); }
 
         protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); Dgv.Focus(); }
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            base.OnVisibleChanged(e);
+            if (Visible && !Seen) { Seen = true; View?.Reload(); }
+        }
         protected override void OnLeave(EventArgs e) { base.OnLeave(e); View?.CloseEditor(); View?.RaiseLostFocus(); }
 
         /// <summary>The surface: draws the view's rows and hands mouse and keys to the view.</summary>
@@ -472,7 +478,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
 
         /// <summary>Reads the rows again, keeps focus and selection on their rows, and tells what changed.</summary>
-        void Reload()
+        internal void Reload()
         {
             int count = rows.Count, focus = FocusedRowHandle;
             var before = GetSelectedRows();
@@ -496,7 +502,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 dirty = false;
                 focusItem = rows.Count == 0 ? null : rows[Math.Min(Math.Max(focus, 0), rows.Count - 1)];
             }
-            else if (focusItem == null && rows.Count > 0)
+            else if (focusItem == null && rows.Count > 0 && GridControl.Seen)
             {
                 focusItem = rows[0];
                 if (selection.Count == 0) selection.Add(focusItem);

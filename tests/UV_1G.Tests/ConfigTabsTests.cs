@@ -421,11 +421,12 @@ namespace UV_1G.Tests
             });
         }
 
-        // A soft key set on the base tab writes BP1's; showing the belt tab lays it out, which
-        // reloads its side panel, so a save does not write the panel's older value back.
+        // A soft key set on the base tab is saved as BP1's, with the belt tab never shown, on the
+        // first start and after File > New; once the belt tab is shown, its side panel shows it.
         [Fact]
-        public void ABaseTabSoftKeyShowsInTheBeltPanelOnceItsTabIsShownAndIsSaved()
+        public void ABaseTabSoftKeyIsSavedForBP1AfterAStartOrNewAndShowsInTheBeltPanel()
         {
+            string path = System.IO.Path.GetTempFileName();
             Sta(() =>
             {
                 Environment.SetEnvironmentVariable("UV1G_SIMULATED_UNITS", null);
@@ -434,15 +435,25 @@ namespace UV_1G.Tests
                     md.Show();
                     Application.DoEvents();
                     var routing = F<DevExpress.XtraVerticalGrid.VGridControl>(F<BaseStationCntrl>(md, "baseStationCntrl"), "vGridControl2");
-                    Panel(routing, routing.Rows["rx1SoftLeftRow"]).EditValue = 2;
-                    ReduceBeltPackCtrlWithListenOnly belt = F<ReduceBeltPackCtrlWithListenOnly>(md, "beltPackCntrl");
+                    Func<int, int> saved = key =>
+                    {
+                        Panel(routing, routing.Rows["rx1SoftLeftRow"]).EditValue = key;
+                        typeof(MainDisplay).GetMethod("SaveFile", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(md, new object[] { path });
+                        Masque1GConfiguration file = new Masque1GConfiguration();
+                        file.ReadXml(path);
+                        return file.BeltPackTable.FindById(0).SoftKeyLeft;
+                    };
+                    Assert.Equal(2, saved(2));
+                    F<ToolStripMenuItem>(md, "menuNew").PerformClick();
+                    Assert.Equal(3, saved(3));
+
                     F<TabControl>(md, "tabControl1").SelectedIndex = 1;
                     Application.DoEvents();
-                    Assert.Equal(2, F<DevExpress.XtraVerticalGrid.VGridControl>(belt, "vGridSettings").Rows["leftSoftKeyRow"].Properties.Value);
-                    Assert.True(belt.UpdateDataSets());
-                    Assert.Equal(2, F<Masque1GConfiguration>(md, "configuration").BeltPackTable[0].SoftKeyLeft);
+                    var belt = F<DevExpress.XtraVerticalGrid.VGridControl>(F<ReduceBeltPackCtrlWithListenOnly>(md, "beltPackCntrl"), "vGridSettings");
+                    Assert.Equal(3, belt.Rows["leftSoftKeyRow"].Properties.Value);
                 }
             });
+            System.IO.File.Delete(path);
         }
 
         // A key as the message loop hands it to the focused control: its key down (dialog keys first), then its character.
