@@ -25,12 +25,13 @@ namespace UV_1G
 
         private void ExclusionTableDlg_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // A row still being edited is committed to the table.
+            // A row still being edited is committed to the grid; the grid's bands are then written to the table.
             gridExclusions.EndEdit();
             object[][] bands = gridExclusions.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow)
                 .Select(r => r.Cells.Cast<DataGridViewCell>().Select(c => c.Value).ToArray()).ToArray();
             // Bands as they were leave the table, and the configuration, unchanged.
-            if (bands.Length == m_table.Count && bands.Zip(m_table.Cast<System.Data.DataRow>(), (b, t) => b.SequenceEqual(t.ItemArray)).All(same => same))
+            if (bands.Length == m_table.Count &&
+                bands.Zip(m_table.Cast<System.Data.DataRow>(), (b, t) => b.SequenceEqual(t.ItemArray)).All(same => same))
                 return;
             m_table.Clear();
             foreach (object[] band in bands)

@@ -1,9 +1,9 @@
 // Stand-in for Windows HTML Help (System.Windows.Forms.Help over hhctrl), which this machine lacks:
 // Mono's Help opens only a plain file and ignores a topic, the index and search. Compiled into the
 // program in its own namespace, so the code's Help calls come here. It starts the CHM viewer that
-// MONO_HELP_VIEWER names (xchm by default) on the file, at the topic id where one is given: one
-// viewer per file, as HTML Help shows one window, so a call without a topic starts none while the
-// viewer started for that file still runs. On Windows it hands on to System.Windows.Forms.Help.
+// MONO_HELP_VIEWER names (xchm by default) on the file, at the topic id where one is given. As HTML
+// Help shows one window, a call without a topic starts none while the viewer started for that file
+// still runs; a call with a topic starts one each time. On Windows it hands on to System.Windows.Forms.Help.
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;

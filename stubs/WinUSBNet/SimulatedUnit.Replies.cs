@@ -2,8 +2,10 @@
 // the program sends gets the reply it expects (reply id = request id + 256), built from the unit's own
 // state: what the program's Set messages stored, and its identity from its settings (type and serial
 // from UV1G_SIMULATED_UNITS; 2 Tx and 6 Rx modules on a base station, 1 Tx and 2 Rx on a belt pack;
-// the first firmware versions below, until a download replaces them). A secondary reboot brings it
-// back in its bootloader, which takes the application's Intel HEX records. No radio, no audio.
+// the first firmware versions below: a completed download replaces the FPGA's and DSPs', and the
+// program stores the composite version, while the uC's stays, as nothing the program sends carries it).
+// A secondary reboot brings it back in its bootloader, which takes the application's Intel HEX records.
+// No radio, no audio.
 using System;
 using System.Collections.Generic;
 using System.Linq;

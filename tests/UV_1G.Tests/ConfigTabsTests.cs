@@ -364,17 +364,20 @@ namespace UV_1G.Tests
                     Assert.True(ctrl.UpdateDataSets());
                     Assert.Equal(610m, config.Tx[1].FrequencyMHz);
 
-                    Edit(rx, 2, "colFrequencyMHz", 190.5m);
-                    Assert.Equal(Color.Red, rx.ActiveEditor.Properties.Appearance.BackColor);
                     // receiver 2 is at 186 (its belt pack still at 181)
-                    rx.ActiveEditor.EditValue = 186.01m;
+                    Edit(rx, 2, "colFrequencyMHz", 186.01m);
                     Assert.Equal(Color.Yellow, rx.ActiveEditor.Properties.Appearance.BackColor);
                     rx.ActiveEditor.EditValue = 181.01m;
                     Assert.NotEqual(Color.Yellow, rx.ActiveEditor.Properties.Appearance.BackColor);
-                    rx.ActiveEditor.EditValue = 187m;
-                    Assert.True(ctrl.UpdateDataSets());
-                    Assert.Equal(187m, config.Receivers[2].FrequencyMHz);
-                    Assert.Equal(187m, config.BeltPackTable[2].FreqMHz);
+                    // the text selected, then 1, 9, 0, ".", 5 typed one key at a time, and Enter
+                    ((UpDownBase)rx.ActiveEditor.Controls[0]).Select(0, 7);
+                    foreach (char ch in "190.5") Key(form, ch == '.' ? Keys.OemPeriod : Keys.D0 + (ch - '0'), ch);
+                    Assert.Equal("190.5", rx.ActiveEditor.Text);
+                    Assert.Equal(Color.Red, rx.ActiveEditor.Properties.Appearance.BackColor);
+                    Key(form, Keys.Enter, '\r');
+                    Assert.Null(rx.ActiveEditor);
+                    Assert.Equal(190.5m, config.Receivers[2].FrequencyMHz);
+                    Assert.Equal(190.5m, config.BeltPackTable[2].FreqMHz);
                 }
             });
         }
@@ -469,32 +472,6 @@ namespace UV_1G.Tests
                 if (ch != 0) wndProc.Invoke(c, new object[] { Message.Create(c.Handle, 0x102, (IntPtr)ch, IntPtr.Zero) });
             }
             Application.DoEvents();
-        }
-
-        // The text of receiver 3's frequency cell selected, then 1, 9, 0, ".", 5 and Enter, one key at a time.
-        [Fact]
-        public void BaseStationFrequencyTypedKeyByKeyIsTheRowsValueAfterEnter()
-        {
-            Sta(() =>
-            {
-                Masque1GConfiguration config = Config();
-                BaseStationCntrl ctrl = new BaseStationCntrl();
-                using (Form form = Host(ctrl))
-                {
-                    ctrl.SetDataSet = config;
-                    GridView rx = F<GridView>(ctrl, "rxBandedGridView");
-                    rx.FocusedRowHandle = 2;
-                    rx.FocusedColumn = rx.Columns.First(c => c.Name == "colFrequencyMHz");
-                    rx.ShowEditor();
-                    ((UpDownBase)rx.ActiveEditor.Controls[0]).Select(0, 7);
-                    foreach (char ch in "190.5") Key(form, ch == '.' ? Keys.OemPeriod : Keys.D0 + (ch - '0'), ch);
-                    Assert.Equal("190.5", rx.ActiveEditor.Text);
-                    Assert.Equal(Color.Red, rx.ActiveEditor.Properties.Appearance.BackColor);
-                    Key(form, Keys.Enter, '\r');
-                    Assert.Null(rx.ActiveEditor);
-                    Assert.Equal(190.5m, config.Receivers[2].FrequencyMHz);
-                }
-            });
         }
     }
 }

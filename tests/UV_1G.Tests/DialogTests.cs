@@ -295,8 +295,7 @@ namespace UV_1G.Tests
             return captions;
         }
 
-        // A composite image: header, one FPGA entry, the deflated "[2]" image of three Intel HEX
-        // records, and the file's CRC (exact for V1.0; anything else is corrupt).
+        // Reads the file's images and checks their HEX records, as the dialog does once a file is chosen.
         private static bool Load(DownloadImagesDlg dlg, string file)
         {
             typeof(DownloadImagesDlg).GetField("m_filename", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(dlg, file);

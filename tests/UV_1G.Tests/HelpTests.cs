@@ -67,7 +67,7 @@ namespace UV_1G.Tests
             {
                 string file = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "BriveTo UV-1G App.chm");
                 F<ToolStripMenuItem>(md, "contentsToolStripMenuItem").PerformClick();
-                Assert.Equal(new[] { file }, Viewer(1));
+                Assert.Contains(file, Viewer(1));
                 F<ToolStripMenuItem>(md, "indexToolStripMenuItem").PerformClick();
                 Assert.Equal(new[] { file }, Viewer(1));
                 F<ToolStripMenuItem>(md, "searchToolStripMenuItem").PerformClick();

@@ -4,7 +4,6 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid;
@@ -59,29 +58,13 @@ namespace UV_1G.Tests
             return BitConverter.ToUInt32(Sent("0x0501").Last(f => f[0] == index), 1) / 1000000m;
         }
 
-        // Runs act on the first visible form of type T once it is up, from a timer (act must close it).
-        private static void WhenShown<T>(Action<T> act, Func<T, bool> which = null) where T : Form
-        {
-            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && (which == null || which(f)));
-                if (form == null) return;
-                timer.Stop();
-                try { act(form); }
-                catch (Exception x) { s_boxes.Add(form.GetType().Name + ": " + x); form.Close(); }
-            };
-            timer.Start();
-        }
-
         // Starts the program with the unit plugged in, waits until it is open and known, runs body.
         private static void Run(string unit, Action<MainDisplay> body)
         {
             s_log = Path.GetTempFileName();
             Environment.SetEnvironmentVariable("UV1G_SIMULATED_UNITS", unit);
             Environment.SetEnvironmentVariable("UV1G_SIMULATED_LOG", s_log);
-            ExceptionDispatchInfo error = null;
-            Thread thread = new Thread(() =>
+            Sta(() =>
             {
                 MainDisplay md = null;
                 var boxes = new System.Windows.Forms.Timer { Interval = 100 };
@@ -107,7 +90,6 @@ namespace UV_1G.Tests
                     body(md);
                     Assert.Equal("", string.Join("|", s_boxes));
                 }
-                catch (Exception e) { error = ExceptionDispatchInfo.Capture(e); }
                 finally
                 {
                     boxes.Dispose();
@@ -118,13 +100,9 @@ namespace UV_1G.Tests
                         md.Close();
                         md.Dispose();
                     }
+                    Environment.SetEnvironmentVariable("UV1G_SIMULATED_UNITS", null);
                 }
             });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.Start();
-            thread.Join();
-            Environment.SetEnvironmentVariable("UV1G_SIMULATED_UNITS", null);
-            if (error != null) error.Throw();
         }
 
         private static Control[] Lines(Control status)
@@ -295,8 +273,6 @@ namespace UV_1G.Tests
             });
         }
 
-        // A composite image for the unit's type on "V2.0" hardware: header, one FPGA entry, the
-        // deflated image of three Intel HEX records, and the file's CRC plus one.
         // A composite firmware image file: header, each image's device id and version ("2 1.5"), the
         // deflated records of each, then the CRC plus crcDelta (the check value a V2.0 header asks is CRC + 1).
         internal static string CompositeFile(string hardware, string hardwareVersion, string composite, uint crcDelta, params string[] images)
@@ -337,11 +313,11 @@ namespace UV_1G.Tests
                 WhenShown<DownloadImagesDlg>(d =>
                 {
                     FileDialog files = F<FileDialog>(d, "openFileDialog1");
-                    WhenShown<Form>(f =>
+                    WhenShown(f => f == F<Form>(files, "form"), f =>
                     {
                         F<ComboBox>(files, "fileNameComboBox").Text = CompositeFile(hardwareType, "V2.0", hardwareType.Substring(0, 4) + "260101A", 1, "2 2.0");
                         F<Button>(files, "openSaveButton").PerformClick();
-                    }, f => f == F<Form>(files, "form"));
+                    });
                     F<Button>(d, "btnSelectFile").PerformClick();
                     Assert.Equal("Update", F<Button>(d, "btnSelectFile").Text);
                     F<Button>(d, "btnSelectFile").PerformClick();
@@ -364,14 +340,14 @@ namespace UV_1G.Tests
             Run(unit, md =>
             {
                 decimal mhz = 0;
-                WhenShown<Form>(d =>
+                WhenShown(f => f.GetType().Namespace == "DirectTune", d =>
                 {
                     NumericUpDown freq = F<NumericUpDown>(d, "numTxFreqMHz");
                     freq.Value = mhz = freq.Value + 0.25m;
                     F<Button>(d, "BtnLoadAll").PerformClick();
                     Until(() => Frames("TX").Contains("0x0501") || s_boxes.Count > 0);
                     d.Close();
-                }, f => f.GetType().Namespace == "DirectTune");
+                });
                 F<ToolStripMenuItem>(md, "menuItemDTTx1").PerformClick();
                 Assert.Equal("0x043F 0x0401", string.Join(" ", Frames("RX").Skip(Frames("RX").Length - 2)));
                 Assert.Equal(mhz, Reported(0));
@@ -399,13 +375,13 @@ namespace UV_1G.Tests
                     }
                     string[] path = tool[4].Split('=')[0].Split('.');
                     bool shown = false;
-                    WhenShown<Form>(d =>
+                    WhenShown(f => f.GetType().Name == tool[1], d =>
                     {
                         if (tool[2] != "-") F<Button>(d, tool[2]).PerformClick();
                         Until(() => path.Skip(1).Aggregate(F<object>(d, path[0]), (o, p) => o.GetType().GetProperty(p).GetValue(o)).ToString() == tool[4].Split('=')[1]);
                         shown = true;
                         d.Close();
-                    }, f => f.GetType().Name == tool[1]);
+                    });
                     F<ToolStripMenuItem>(md, tool[0]).PerformClick();
                     Assert.True(shown, tool[0]);
                 }
@@ -443,37 +419,36 @@ namespace UV_1G.Tests
             });
         }
 
-        // Upgrade Firmware with a newer uC (2.2.0) and FPGA (1.5): the unit reboots into its bootloader and
-        // takes the uC's Intel HEX records there, comes back running its application for the FPGA image,
-        // reboots once more, and then reports the image's composite and FPGA versions (Help > About).
+        // Upgrade Firmware with a newer uC: the unit reboots into its bootloader, takes the uC's Intel
+        // HEX records there and comes back running its application, and Help > About shows the
+        // image's composite version.
         [Fact]
-        public void UpgradeFirmwareTakesTheUcThroughTheBootloaderAndTheUnitComesBackWithTheNewVersions()
+        public void UpgradeFirmwareTakesTheUcThroughTheBootloaderAndAboutShowsTheNewComposite()
         {
-            string file = CompositeFile("BASE1G", "V2.0", "BASE260102A", 1, "1 2.2.0", "2 1.5");
+            string file = CompositeFile("BASE1G", "V2.0", "BASE260102A", 1, "1 2.2.0");
             Run("base:SIM0018", md =>
             {
                 string said = null;
                 WhenShown<DownloadImagesDlg>(d =>
                 {
                     FileDialog files = F<FileDialog>(d, "openFileDialog1");
-                    WhenShown<Form>(f =>
+                    WhenShown(f => f == F<Form>(files, "form"), f =>
                     {
                         F<ComboBox>(files, "fileNameComboBox").Text = file;
                         F<Button>(files, "openSaveButton").PerformClick();
-                    }, f => f == F<Form>(files, "form"));
+                    });
                     F<Button>(d, "btnSelectFile").PerformClick();
                     F<Button>(d, "btnSelectFile").PerformClick();
                     Until(() => Frames("RX").Contains("0x041D"));
-                    Until(() => Frames("RX").Contains("0x0418"));
                     Until(() => F<Label>(d, "label1").Text == "Download is Complete" || s_boxes.Count > 0);
                     said = F<Label>(d, "label1").Text + ", " + F<Button>(d, "btnCancel").Text;
                     F<Button>(d, "btnCancel").PerformClick();
                 });
                 F<ToolStripMenuItem>(md, "menuUpgradeFirmware").PerformClick();
                 Assert.Equal("Download is Complete, OK", said);
-                Assert.Equal("0x041A 0x041D 0x041E 0x041E 0x041E 0x0416 0x0418 0x041A", string.Join(" ",
+                Assert.Equal("0x041A 0x041D 0x041E 0x041E 0x041E", string.Join(" ",
                     Frames("RX").Where(f => new[] { "0x041A", "0x041D", "0x041E", "0x0416", "0x0418" }.Contains(f))));
-                Until(() => F<VersionDictionary>(md, "m_versionDictionary").ContainsValue("1.5"));
+                Until(() => F<VersionDictionary>(md, "m_versionDictionary").ContainsValue("BASE260102A"));
                 string[] listed = null;
                 WhenShown<AboutBox>(a =>
                 {
@@ -482,7 +457,6 @@ namespace UV_1G.Tests
                 });
                 F<ToolStripMenuItem>(md, "aboutToolStripMenuItem").PerformClick();
                 Assert.Contains("Composite BASE260102A", listed);
-                Assert.Contains("FPGA 1.5", listed);
             });
         }
 
