@@ -68,16 +68,6 @@ namespace UV_1G.Tests
             Application.DoEvents();
         }
 
-        // Opens the cell editor of column col on row handle h, types v and posts it.
-        private static void Edit(GridView view, int h, string col, object v)
-        {
-            view.FocusedRowHandle = h;
-            view.FocusedColumn = view.Columns.First(c => c.Name == col);
-            view.ShowEditor();
-            view.ActiveEditor.EditValue = v;
-            Application.DoEvents();
-        }
-
         // Clicks the value cell of a side-panel row (scrolling the panel to it), which focuses the
         // row and opens its editor.
         private static BaseEdit Panel(DevExpress.XtraVerticalGrid.VGridControl grid, DevExpress.XtraVerticalGrid.Rows.BaseRow row)

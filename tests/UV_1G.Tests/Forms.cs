@@ -4,6 +4,7 @@ using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
+using DevExpress.XtraGrid.Views.Grid;
 
 namespace UV_1G.Tests
 {
@@ -57,6 +58,16 @@ namespace UV_1G.Tests
                 if (f != null) return (T)f.GetValue(o);
             }
             throw new MissingFieldException(o.GetType().Name, name);
+        }
+
+        // Opens the cell editor of column col on row handle h, types v and posts it.
+        public static void Edit(GridView view, int h, string col, object v)
+        {
+            view.FocusedRowHandle = h;
+            view.FocusedColumn = view.Columns.First(c => c.Name == col);
+            view.ShowEditor();
+            view.ActiveEditor.EditValue = v;
+            Application.DoEvents();
         }
     }
 }

@@ -108,10 +108,10 @@ namespace UV_1G.Tests
                 Masque1GConfiguration c = F<Masque1GConfiguration>(md, "configuration");
                 GridView tx = F<GridView>(F<BaseStationCntrl>(md, "baseStationCntrl"), "txBandedGridView");
                 GridView belt = F<GridView>(F<ReduceBeltPackCtrlWithListenOnly>(md, "beltPackCntrl"), "gridTxRxView");
-                EditCell(tx, 1, "colFrequencyMHz1", 610m);
+                Edit(tx, 1, "colFrequencyMHz1", 610m);
                 F<TabControl>(md, "tabControl1").SelectedIndex = 1;
                 Application.DoEvents();
-                EditCell(belt, 2, "txPowCol", 1);
+                Edit(belt, 2, "txPowCol", 1);
 
                 // the open editors are taken into the file
                 AnswerFile(F<SaveFileDialog>(md, "saveFileDialog"), path);
@@ -131,15 +131,6 @@ namespace UV_1G.Tests
                 Assert.True(md.IsDisposed);
             });
             File.Delete(path);
-        }
-
-        private static void EditCell(GridView view, int h, string col, object v)
-        {
-            view.FocusedRowHandle = h;
-            view.FocusedColumn = view.Columns.First(c => c.Name == col);
-            view.ShowEditor();
-            view.ActiveEditor.EditValue = v;
-            Application.DoEvents();
         }
 
         [Fact]
