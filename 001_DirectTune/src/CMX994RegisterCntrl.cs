@@ -136,6 +136,8 @@ namespace DirectTune
                 // Clicks in the addressing digits land on the first editable digit.
                 if (index < m_numAddressingBits * 2)
                     index = m_numAddressingBits * 2;
+                else if (index > (m_numTotalBits - 1) * 2)
+                    index = (m_numTotalBits - 1) * 2;
 
                 textBoxRegister.SelectionStart = index;
                 textBoxRegister.SelectionLength = 1;
