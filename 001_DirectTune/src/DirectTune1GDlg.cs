@@ -356,12 +356,12 @@ namespace DirectTune
                 // while the other is running.
                 m_freqUpdating = true;
 
-                if (vcoFreqMHz < m_minFreq)
+                if (checkboxOutBoundFreqs.Checked == false && vcoFreqMHz < m_minFreq)
                 {
                     sL4112Cntrl1.IFVCOMHz = m_minFreq;
                     vcoFreqMHz = m_minFreq;
                 }
-                else if (vcoFreqMHz > m_maxFreq)
+                else if (checkboxOutBoundFreqs.Checked == false && vcoFreqMHz > m_maxFreq)
                 {
                     sL4112Cntrl1.IFVCOMHz = m_maxFreq;
                     vcoFreqMHz = m_maxFreq;
@@ -693,6 +693,12 @@ namespace DirectTune
         private void radioAuto_CheckedChanged(object sender, EventArgs e)
         {
             SetSynthesizerToUse(numTxFreqMHz.Value);
+
+            // The auto divider and phase-detector rate follow the synthesizer now chosen.
+            if (radioAuto.Checked)
+            {
+                checkBoxAutoDivider_CheckedChanged(sender, e);
+            }
         }
 
         private void DirectTune1GDlg_Load(object sender, EventArgs e)

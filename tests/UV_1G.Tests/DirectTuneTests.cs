@@ -59,6 +59,10 @@ namespace UV_1G.Tests
                 info = LoadAll(dlg);
                 Assert.Equal(698000000u, info.Frequency);
                 Assert.Equal(0x6D105u, info.Synthesizers[0].RegisterValues[5]);
+
+                // stored with out-of-band frequencies allowed, 750 MHz stays
+                dlg.InitializeRFModule(24, false, false, true, 1, 750, new uint[] { 0x30040, 0x201, 0x22, 3, 4, 0x1B305, 6, 7, 0x3C08 });
+                Assert.Equal(750000000u, LoadAll(dlg).Frequency);
                 dlg.Close();
             });
         }
