@@ -488,7 +488,7 @@ namespace DirectTune
                 catch
                 {                    
                     //couldn't find a R value in the VCO freq range then use min or max R
-                    if (this.numIFRCounter.Value < this.numIFRCounter.Minimum)
+                    if (CalculateIFRCounter(m_oscFreqMHz, numTxtIFPDFreqKHz.Value * 1.0e-3M) < this.numIFRCounter.Minimum)
                         this.numIFRCounter.Value = this.numIFRCounter.Minimum;
                     else
                         this.numIFRCounter.Value = this.numIFRCounter.Maximum;
@@ -591,7 +591,7 @@ namespace DirectTune
                     catch
                     {
                         //couldn't find a N value in the VCO freq range then use min or max N
-                        if (this.numIFNCounter.Value < this.numIFNCounter.Minimum)
+                        if (CalculateIFNewNCounter(m_oscFreqMHz, (int)numIFRCounter.Value, this.numTxtIFVCO.Value) < this.numIFNCounter.Minimum)
                             this.numIFNCounter.Value = this.numIFNCounter.Minimum;
                         else
                             this.numIFNCounter.Value = this.numIFNCounter.Maximum;
@@ -972,7 +972,7 @@ namespace DirectTune
             try
             {
                 //fix the phase detector update rate
-                this.numIFRCounter.Value = CalculateIFRCounter(m_oscFreqMHz, m_desiredPDKHz * 1.0e3M);                
+                this.numIFRCounter.Value = CalculateIFRCounter(m_oscFreqMHz, m_desiredPDKHz * 1.0e-3M);                
             }
             catch
             {
