@@ -751,13 +751,13 @@ namespace DirectTune
         {
             add
             {
-                // Each accessor wraps the handler's Invoke. Removal still matches because
+                // Each accessor uses the handler itself. Removal matches because
                 // delegates with the same target and method compare equal.
-                m_IFVCOChangedEvent += value.Invoke;
+                m_IFVCOChangedEvent += value;
             }
             remove
             {
-                m_IFVCOChangedEvent -= value.Invoke;
+                m_IFVCOChangedEvent -= value;
             }
         }
 
