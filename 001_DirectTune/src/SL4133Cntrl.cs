@@ -138,7 +138,7 @@ namespace DirectTune
 			set
 			{
 				m_oscFreqMHz = value;
-                this.numTxtIFVCO.Value = CalculateIFVCO(m_oscFreqMHz, (int)numIFNCounter.Value, (int)numIFRCounter.Value);
+                CalculateVCOs();
 			}
 		}
 		[Browsable(true)]
@@ -445,7 +445,7 @@ namespace DirectTune
                     m_oscFreqMHz, this.numTxtRF2PDFreqKHz.Value * .001M);
 			}
 			catch
-			{	if (numRF2RCounter.Value < numRF2RCounter.Minimum)
+			{	if (CalculateRCounter(m_oscFreqMHz, this.numTxtRF2PDFreqKHz.Value * .001M) < numRF2RCounter.Minimum)
 					numRF2RCounter.Value = numRF2RCounter.Minimum;
 				else
 					numRF2RCounter.Value = numRF2RCounter.Maximum;
@@ -495,7 +495,7 @@ namespace DirectTune
                         m_oscFreqMHz, (int)numRF2RCounter.Value, numTxtRF2VCO.Value);
 				}
 				catch
-				{	if (numRF2NCounter.Value < numRF2NCounter.Minimum)
+				{	if (CalculateNewNCounter(m_oscFreqMHz, (int)numRF2RCounter.Value, numTxtRF2VCO.Value) < numRF2NCounter.Minimum)
 						numRF2NCounter.Value = numRF2NCounter.Minimum;
 					else
 						numRF2NCounter.Value = numRF2NCounter.Maximum;
@@ -572,7 +572,7 @@ namespace DirectTune
                     m_oscFreqMHz, numTxtRF1PDFreqKHz.Value * .001M);
 			}
 			catch
-			{	if (numRF1RCounter.Value < numRF1RCounter.Minimum)
+			{	if (CalculateRCounter(m_oscFreqMHz, numTxtRF1PDFreqKHz.Value * .001M) < numRF1RCounter.Minimum)
 					numRF1RCounter.Value = numRF1RCounter.Minimum;
 				else
 					numRF1RCounter.Value = numRF1RCounter.Maximum;
@@ -595,7 +595,7 @@ namespace DirectTune
                         m_oscFreqMHz, (int)numRF1RCounter.Value, numTxtRF1VCO.Value);
 				}
 				catch
-				{	if (numRF1NCounter.Value < numRF1NCounter.Minimum)
+				{	if (CalculateNewNCounter(m_oscFreqMHz, (int)numRF1RCounter.Value, numTxtRF1VCO.Value) < numRF1NCounter.Minimum)
 						numRF1NCounter.Value = numRF1NCounter.Minimum;
 					else
 						numRF1NCounter.Value = numRF1NCounter.Maximum;
@@ -640,7 +640,7 @@ namespace DirectTune
                     m_oscFreqMHz, this.numTxtIFPDFreqKHz.Value * .001M);
 			}
 			catch
-			{	if (numIFRCounter.Value < numIFRCounter.Minimum)
+			{	if (CalculateIFRCounter(m_oscFreqMHz, this.numTxtIFPDFreqKHz.Value * .001M) < numIFRCounter.Minimum)
 					numIFRCounter.Value = numIFRCounter.Minimum;
 				else
 					numIFRCounter.Value = numIFRCounter.Maximum;
@@ -673,7 +673,7 @@ namespace DirectTune
                         m_oscFreqMHz, (int)numIFRCounter.Value, numTxtIFVCO.Value);
 				}
 				catch
-				{	if (numIFNCounter.Value < numIFNCounter.Minimum)
+				{	if (CalculateIFNewNCounter(m_oscFreqMHz, (int)numIFRCounter.Value, numTxtIFVCO.Value) < numIFNCounter.Minimum)
 						numIFNCounter.Value = numIFNCounter.Minimum;
 					else
 						numIFNCounter.Value = numIFNCounter.Maximum;
@@ -988,9 +988,9 @@ namespace DirectTune
 			{	m_refDivisor = (decimal)1.0;
 			}
 			lmx2485RegCntrl.UpdateRegisterBits(0, 10, 1, (uint) ((this.checkRefOscBy2.Checked) ? 1 : 0));
-			numIFRCounter.Value = CalculateIFRCounter(m_oscFreqMHz, numTxtIFPDFreqKHz.Value * .001M);
-            numRF1RCounter.Value = CalculateRCounter(m_oscFreqMHz, numTxtRF1PDFreqKHz.Value * .001M);
-            numRF2RCounter.Value = CalculateRCounter(m_oscFreqMHz, numTxtRF2PDFreqKHz.Value * .001M);
+			numIFRCounter.Value = Math.Min(numIFRCounter.Maximum, Math.Max(numIFRCounter.Minimum, CalculateIFRCounter(m_oscFreqMHz, numTxtIFPDFreqKHz.Value * .001M)));
+            numRF1RCounter.Value = Math.Min(numRF1RCounter.Maximum, Math.Max(numRF1RCounter.Minimum, CalculateRCounter(m_oscFreqMHz, numTxtRF1PDFreqKHz.Value * .001M)));
+            numRF2RCounter.Value = Math.Min(numRF2RCounter.Maximum, Math.Max(numRF2RCounter.Minimum, CalculateRCounter(m_oscFreqMHz, numTxtRF2PDFreqKHz.Value * .001M)));
 		}
 		/// <summary>
 		/// A higher N selects a lower relative gain; combo indexes 0..3 are 1, 1/2, 1/4 and 1/8.
@@ -1235,12 +1235,12 @@ namespace DirectTune
 			{	if (radioRF1.Checked)
 				{
 					numTxtRF1VCO.Value = value;
-					numRF1NCounter.Value = value * numRF1RCounter.Value / m_oscFreqMHz;
+					numRF1NCounter.Value = Math.Min(numRF1NCounter.Maximum, Math.Max(numRF1NCounter.Minimum, CalculateNewNCounter(m_oscFreqMHz, (int)numRF1RCounter.Value, value)));
 				}
 				else
 				{
 					numTxtRF2VCO.Value = value;
-					numRF2NCounter.Value = value * numRF2RCounter.Value / m_oscFreqMHz;
+					numRF2NCounter.Value = Math.Min(numRF2NCounter.Maximum, Math.Max(numRF2NCounter.Minimum, CalculateNewNCounter(m_oscFreqMHz, (int)numRF2RCounter.Value, value)));
 				}
 			}
 		}
