@@ -20,6 +20,8 @@ namespace UV_1G
 
         public void SetSelectionValues(string[] values)
         {
+            m_initializing = true;
+            m_selectRemoved = false;
             comboBox1.Items.Clear();
 
             if (values != null && values.Length > 0)
