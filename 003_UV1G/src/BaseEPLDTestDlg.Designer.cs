@@ -16,6 +16,7 @@ namespace UV_1G
             m_radioButtons = new System.Windows.Forms.RadioButton[8,5];
             InitializeComponent();
             this.comboBox1.SelectedIndex = 0; 
+            this.comboBox2.SelectedIndex = 0;
             m_radioButtons[0,0]=radioTx1None;
             m_radioButtons[0,1]=radioTx11;
             m_radioButtons[0,2]=radioTx12;

@@ -44,6 +44,9 @@ namespace UV_1G.Tests
                     dlg.SendFirmwareMessageEvent += new EPLDTestDlg.SendFirmwareMessageDelegate(m => sent.Add(m.GetMessage));
                     Open(dlg);
                     Assert.Equal("53-04-00-00", Hex(sent.Single()));
+                    // written before the reply: both chip selects are the first choice
+                    Click(dlg, "btnWrite");
+                    Assert.StartsWith("52-04-0A-00-00-00-", Hex(sent.Last()));
 
                     // chip selects 3 and 0x12; Tx1 synth 2, Tx2 synth 4, Rx1..Rx6 1,0,3,2,0,1
                     dlg.ProcessMessage(Frame(1363, 3, 0x12, 2, 4, 1, 0, 3, 2, 0, 1));
