@@ -1088,14 +1088,15 @@ namespace UV_1G
 
         public override String ToString()
         {
+            // Built first, so the mask and the entries below are filled in.
+            byte[] message = GetMessage;
             string retVal = string.Format( "0x{0} - Base Station Routing Values: Mask - {1}", MessageId.ToString( "X4" ), m_mask.ToString( "X2" ) );
 
             // This reads back the built byte list, starting at index 5 just after the header and
-            // the mask, two bytes per entry. It throws if GetMessage has not been read first,
-            // because m_message is still null.
-            for ( int i = 5, mode = 1; i < m_message.Count; i += 2, mode++ )
+            // the mask, two bytes per entry.
+            for ( int i = 5, mode = 1; i < message.Length; i += 2, mode++ )
             {
-                retVal += string.Format( "   Rx {0} - Mode {1} Low Battery {2}", mode, m_message[i], m_message[i + 1] );
+                retVal += string.Format( "   Rx {0} - Mode {1} Low Battery {2}", mode, message[i], message[i + 1] );
             }
 
             return retVal;
