@@ -58,6 +58,7 @@ namespace UV_1G
             if ( bindingSourceLabelTable.Count > 0 )
             {
                 DevExpress.XtraVerticalGrid.Rows.EditorRow row;
+                int entry = 0;
                 for ( int i = 0; i < bindingSourceLabelTable.Count; i++)
                 {
                     beltPackProgrammingResults.BeltPackLabelTableRow label = (beltPackProgrammingResults.BeltPackLabelTableRow)((DataRowView)bindingSourceLabelTable[i]).Row;
@@ -65,14 +66,14 @@ namespace UV_1G
                     {
                         // Grid rows are reused by position; a row is only created when there are
                         // more labels than rows, and rows are never removed.
-                        if (i < m_labelEntries.Count)
+                        if (entry < m_labelEntries.Count)
                         {
-                            row = m_labelEntries[i];
+                            row = m_labelEntries[entry];
                         }
                         else
                         {
                             row = new DevExpress.XtraVerticalGrid.Rows.EditorRow();
-                            row.Name = "Label" + i.ToString();
+                            row.Name = "Label" + entry.ToString();
                             // The caption is a running count from 1 across the dialog's lifetime,
                             // not the label's position in the table.
                             row.Properties.Caption = m_labelIndex.ToString();
@@ -82,9 +83,12 @@ namespace UV_1G
                             categoryLabels.ChildRows.Add(row);
                             row.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
                         }
+                        entry++;
                         // On the first pass every label is written; on later ListChanged passes
-                        // only labels that were added or edited are rewritten.
-                        if ( processExisting || label.RowState == DataRowState.Added || label.RowState == DataRowState.Modified)
+                        // only labels that were added or edited, or whose grid row shows other
+                        // text, are rewritten.
+                        if ( processExisting || label.RowState == DataRowState.Added || label.RowState == DataRowState.Modified
+                            || row.Properties.UnboundExpression != String.Format("'{0}'", label.Label.Replace("'", "''")))
                         {
                             row.Properties.UnboundType = DevExpress.Data.UnboundColumnType.String;
                             // The label text is embedded as a quoted string constant in an unbound
