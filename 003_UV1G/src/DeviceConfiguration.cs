@@ -114,19 +114,19 @@ namespace UV_1G
         }
 
         /// <summary>
-        /// Handlers are wrapped in a new delegate of the same type. Removal still matches, since
-        /// delegate equality compares target and method.
+        /// Handlers are stored as passed. Removal matches, since delegate equality compares
+        /// target and method.
         /// </summary>
         public event DeviceAddedDelegate DeviceAddedEvent
         {
             add
             {
-                m_deviceAddedEvent += new DeviceAddedDelegate(value);
+                m_deviceAddedEvent += value;
             }
 
             remove
             {
-                m_deviceAddedEvent -= new DeviceAddedDelegate(value);
+                m_deviceAddedEvent -= value;
             }
         }
     }
