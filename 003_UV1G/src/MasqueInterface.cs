@@ -187,7 +187,7 @@ namespace UV_1G
     public class RSSIStatus : MasqueRxMessage
     {
         UInt16 m_validityMask;
-        sbyte[] m_rxRSSI = null;
+        sbyte[] m_rxRSSI = new sbyte[0];
         public RSSIStatus(byte[] message, DeviceType deviceType)
             : base(message)
         {
@@ -201,8 +201,8 @@ namespace UV_1G
             else if ((deviceType == DeviceType.BeltPack) && (this.Length > 3))
                 m_rxRSSI = new sbyte[2];
             
-            // m_rxRSSI stays null when the device type or payload length does not match, so this
-            // loop and the indexer depend on one of the two branches above having run.
+            // m_rxRSSI stays empty when the device type or payload length does not match, so this
+            // loop then reads nothing and the indexer rejects every index.
             for (int i = 0; i < m_rxRSSI.Length; i++)
             {
                 // Each byte is reinterpreted as signed, so a raw 0xF0 reads as -16.
