@@ -739,27 +739,26 @@ namespace UV_1G
         }
 
         /// <summary>
-        /// Each setter replaces the whole mask with its own bit rather than adding to it, so only
-        /// the last one set is marked valid.
+        /// Each setter adds its own bit to the mask, so every field set is marked valid.
         /// </summary>
         public BacklightTime BacklightInSecs
         {
-            set { m_backlightTime = value; m_validMask = (Byte)mask.Backlight; }
+            set { m_backlightTime = value; m_validMask |= (Byte)mask.Backlight; }
         }
 
         public Byte LCDBrightness
         {
-            set { m_LCDBrightness = value; m_validMask = (Byte)mask.Brightness; }
+            set { m_LCDBrightness = value; m_validMask |= (Byte)mask.Brightness; }
         }
 
         public Byte LCDContrast
         {
-            set { m_LCDContrast = value; m_validMask = (Byte)mask.Contrast; }
+            set { m_LCDContrast = value; m_validMask |= (Byte)mask.Contrast; }
         }
 
         public Byte LEDBrightness
         {
-            set { m_LEDsBrightness = value; m_validMask = (Byte)mask.LEDBrightness; }
+            set { m_LEDsBrightness = value; m_validMask |= (Byte)mask.LEDBrightness; }
         }
 
         /// <summary>
