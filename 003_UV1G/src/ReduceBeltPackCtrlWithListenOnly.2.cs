@@ -489,7 +489,9 @@ namespace UV_1G
 
         private void btnDeleteBackup_Click(object sender, EventArgs e)
         {
-            // Only the first selected row is deleted; this throws if nothing is selected.
+            // Only the first selected row is deleted; nothing happens if nothing is selected.
+            if (this.gridTxRxView.SelectedRowsCount == 0)
+                return;
             int selBackupRow = this.gridTxRxView.GetSelectedRows()[0];
 
             //if second consecutive delete and no undelete yet, ignore selectedrow data
