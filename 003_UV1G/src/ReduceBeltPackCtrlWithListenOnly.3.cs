@@ -37,15 +37,20 @@ namespace UV_1G
             bool? autoAmbientMicGainRow = null;
             bool? leftKeyLatchRow = null;
             bool? rightKeyLatchRow = null;
+            bool seeded = false;
 
             for (int i = 0; i < rows.Length; ++i)
             {
                 Console.WriteLine("Updating Grid - {0}", rows[i]);
                 Masque1GConfiguration.BeltPackTableRow row = (Masque1GConfiguration.BeltPackTableRow)gridTxRxView.GetDataRow(rows[i]);
-                // The first selected row seeds every field. The later rows can only clear a field,
+                // Handles with no data row behind them, such as group rows, are skipped.
+                if (row == null)
+                    continue;
+                // The first selected data row seeds every field. The later rows can only clear a field,
                 // never set one.
-                if (i == 0)
+                if (!seeded)
                 {
+                    seeded = true;
                     micGain = row.TxMicGain;
                     earphoneSettingsRow = row.EarphoneSetting;
                     minVolRow = row.MinVolume;
