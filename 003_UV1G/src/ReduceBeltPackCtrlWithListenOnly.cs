@@ -554,9 +554,9 @@ namespace UV_1G
             {
                 m_inSelectChange = true;
 
-                 // Reset here, so the checkbox updates further down do reach
+                 // Kept set here, so the checkbox updates further down do not reach
                  // checkSelectAll_CheckedChanged.
-                 this.settingCheckbox = false;
+                 this.settingCheckbox = true;
                 for (int k = 0; k < gridTxRxView.SelectedRowsCount; k++)
                 {
                     int rowHandle, childHandle;
@@ -585,7 +585,7 @@ namespace UV_1G
                         Masque1GConfiguration.BeltPackTableRow beltRow = (Masque1GConfiguration.BeltPackTableRow)this.gridTxRxView.GetDataRow(gridTxRxView.GetSelectedRows()[0]);
 
                         // this is dirty hack to protect against users trying to modify new members of the table
-                        if (beltRow.BeltPackNumber == 0  && beltRow.RowState != DataRowState.Detached)
+                        if (beltRow != null && beltRow.BeltPackNumber == 0  && beltRow.RowState != DataRowState.Detached)
                             btnDeleteBackup.Enabled = true;
                         else
                             btnDeleteBackup.Enabled = false;

@@ -215,6 +215,13 @@ namespace UV_1G.Tests
                     Assert.Equal(new[] { 0, 4 }, new[] { 0, 1 }.Select(i => config.BeltPackTable[i].MinVolume));
                     Assert.Equal(new[] { 2, 2, 0 }, new[] { 0, 1, 2 }.Select(i => config.BeltPackTable[i].SoftKeyLeft));
                     Assert.Equal(new object[] { 2, 2, 0 }, new[] { 1, 2, 3 }.Select(n => config.BaseStationTable[0]["Rx" + n + "SoftKeyLeft"]));
+
+                    // one pack taken out of Select All: the box unticks and the others stay selected
+                    var all = F<DevExpress.XtraEditors.CheckEdit>(ctrl, "checkSelectAll");
+                    all.Checked = true;
+                    view.UnselectRow(2);
+                    Assert.False(all.Checked);
+                    Assert.Equal(view.DataRowCount - 1, view.SelectedRowsCount);
                 }
             });
         }
