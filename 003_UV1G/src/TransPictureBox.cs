@@ -33,8 +33,10 @@ namespace UV_1G
                 pe.Graphics.DrawImage(b, r, 0, 0, b.Width, b.Height, GraphicsUnit.Pixel, imageAttr); 
  
             }
-
-            base.OnPaint(pe);
+            else
+            {
+                base.OnPaint(pe);
+            }
 
         }
         
