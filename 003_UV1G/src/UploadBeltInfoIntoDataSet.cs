@@ -334,7 +334,10 @@ namespace UV_1G
                     // A row index of 6 or more names a column the base table does not have.
                     skKey = String.Format("Rx{0}SoftKeyLeft", (rxIndex+1));
                     data.SoftKeyLeft = (int)response.SoftKeyMode;
-                    baseData[skKey] = (int)response.SoftKeyMode;
+                    if (rxIndex < 6)
+                    {
+                        baseData[skKey] = (int)response.SoftKeyMode;
+                    }
                     valueChanged = true;
                 }
                 if (data.SoftKeyLeftLatch != response.LatchEnabled)
@@ -349,7 +352,10 @@ namespace UV_1G
                 {
                     skKey = String.Format("Rx{0}SoftKeyRight", (rxIndex + 1));
                     data.SoftKeyRight = (int)response.SoftKeyMode;
-                    baseData[skKey] = (int)response.SoftKeyMode;
+                    if (rxIndex < 6)
+                    {
+                        baseData[skKey] = (int)response.SoftKeyMode;
+                    }
                     valueChanged = true;
                 }
                 if (data.SoftKeyRightLatch != response.LatchEnabled)

@@ -417,6 +417,13 @@ namespace UV_1G.Tests
             Assert.Equal(ParametersChangeType.UI, merge.UpdateDataSet(Frame(1318, 2, (byte)'S', (byte)'T', (byte)'A', (byte)'G', (byte)'E')));
             Assert.Equal("STAGE", config.BeltPackTable[2].Channel2Label);
             Assert.Equal("CH1", config.BeltPackTable[2].Channel1Label);
+
+            // a backup pack's left soft key (WTA 2); the base station holds keys for Rx 1-6 only
+            config = Configuration("A", "B", "C", "D", "E", "F", "G");
+            config.BaseStationTable.Rows.Add(config.BaseStationTable.NewRow());
+            merge = new UploadBeltInfoIntoDataSet(6, "BP-9", config, UploadBeltInfoIntoDataSet.ValidDataTypes.UI);
+            Assert.Equal(ParametersChangeType.UI, merge.UpdateDataSet(Frame(1338, 0, 2, 0)));
+            Assert.Equal(2, config.BeltPackTable[6].SoftKeyLeft);
         }
 
         [Fact]
