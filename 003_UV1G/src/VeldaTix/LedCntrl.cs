@@ -24,7 +24,7 @@ namespace VeldaTix
         SolidBrush m_brush;
         Color m_ledColor = Color.Transparent;
         bool m_enabled = true;        
-        Color m_currentColor = Color.Black;
+        Color m_currentColor = Color.Transparent;
         Dictionary<Color, string> m_tooltipLookup;
         
          
@@ -178,8 +178,8 @@ namespace VeldaTix
                 bool doIt = false;
 
                 // Colours are compared by value, so setting the current colour again neither
-                // rebuilds the brush nor repaints. m_currentColor starts as Black, so a first
-                // colour of Black is skipped and the fill stays transparent.
+                // rebuilds the brush nor repaints. m_currentColor starts as Transparent, matching
+                // the initial brush.
                 if (value != this.m_currentColor)
                 {                
                     this.m_currentColor = value;
