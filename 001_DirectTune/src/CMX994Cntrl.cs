@@ -145,8 +145,8 @@ namespace DirectTune
         [Category("Behavior")]
         [Browsable(true)]
         public event RxLoChangedDelegate RxLoChangedEvent {
-            add { m_rxLoChangedEvent += new RxLoChangedDelegate(value); }
-            remove { m_rxLoChangedEvent -= new RxLoChangedDelegate(value); }
+            add { m_rxLoChangedEvent += value; }
+            remove { m_rxLoChangedEvent -= value; }
         }
 
         /// <summary>

@@ -141,14 +141,14 @@ namespace DirectTune
 
         public event BitRegisterChangedDelegate RegisterChangedEvent
         {
-            add { m_registerChangedEvent += new BitRegisterChangedDelegate(value); }
-            remove { m_registerChangedEvent -= new BitRegisterChangedDelegate(value); }
+            add { m_registerChangedEvent += value; }
+            remove { m_registerChangedEvent -= value; }
         }
 
         public event RegisterValueChangedDelegate RegisterValueChangedEvent
         {
-            add { m_registerValueChangedEvent += new RegisterValueChangedDelegate(value); }
-            remove { m_registerValueChangedEvent -= new RegisterValueChangedDelegate(value); }
+            add { m_registerValueChangedEvent += value; }
+            remove { m_registerValueChangedEvent -= value; }
         }
     }
 }

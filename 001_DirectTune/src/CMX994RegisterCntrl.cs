@@ -253,26 +253,26 @@ namespace DirectTune
 
         public event RegisterBitMoveDelegate RegisterBitMoveEvent
         {
-            add { m_registerMoveBit += new RegisterBitMoveDelegate(value); }
-            remove { m_registerMoveBit -= new RegisterBitMoveDelegate(value); }
+            add { m_registerMoveBit += value; }
+            remove { m_registerMoveBit -= value; }
         }
 
         public event CurrentLocationIndexDelegate CurrentLocationEvent
         {
-            add { m_currentLocationIndex += new CurrentLocationIndexDelegate(value); }
-            remove { m_currentLocationIndex -= new CurrentLocationIndexDelegate(value); }
+            add { m_currentLocationIndex += value; }
+            remove { m_currentLocationIndex -= value; }
         }
 
         public event BitValueChangedDelegate BitValueChangedEvent
         {
-            add { m_bitValueChanged += new BitValueChangedDelegate(value); }
-            remove { m_bitValueChanged -= new BitValueChangedDelegate(value); }
+            add { m_bitValueChanged += value; }
+            remove { m_bitValueChanged -= value; }
         }
 
         public event ValueChangedDelegate ValueChangedEvent
         {
-            add { m_valueChanged += new ValueChangedDelegate(value); }
-            remove { m_valueChanged -= new ValueChangedDelegate(value); }
+            add { m_valueChanged += value; }
+            remove { m_valueChanged -= value; }
         }
         private void RegisterCntrl_Enter(object sender, EventArgs e)
         {

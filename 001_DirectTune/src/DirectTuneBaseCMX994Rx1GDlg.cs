@@ -573,12 +573,12 @@ namespace DirectTune
             // loading. Removing a handler disables loading.
             add
             {
-                m_loadEvent = new LoadModuleEvent(value);
+                m_loadEvent = value;
                 BtnLoadAll.Enabled = true;
             }
             remove
             {
-                m_loadEvent -= new LoadModuleEvent(value);
+                m_loadEvent -= value;
                 BtnLoadAll.Enabled = false;
             }
         }  

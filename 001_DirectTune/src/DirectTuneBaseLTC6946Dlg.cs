@@ -236,13 +236,13 @@ namespace DirectTune
 			{
                 // Only the latest subscriber is kept, and having one enables Load All and Power On
                 // Reset.
-                m_loadEvent = new LoadModuleEvent(value.Invoke);
+                m_loadEvent = value;
 				BtnLoadAll.Enabled = true;
 				btnPowerReset.Enabled = true;
 			}
 			remove
 			{
-                m_loadEvent -= new LoadModuleEvent(value.Invoke);
+                m_loadEvent -= value;
 				BtnLoadAll.Enabled = false;
 				btnPowerReset.Enabled = false;
 			}

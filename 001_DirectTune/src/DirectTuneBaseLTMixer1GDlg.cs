@@ -563,15 +563,13 @@ namespace DirectTune
             {
                 // This keeps only the most recently added handler. Adding enables Load All and
                 // removing disables it.
-                this.m_loadEvent =
-                    new LoadModuleEvent(value);
+                this.m_loadEvent = value;
 
                 this.BtnLoadAll.Enabled = true;
             }
             remove
             {
-                this.m_loadEvent -=
-                    new LoadModuleEvent(value);
+                this.m_loadEvent -= value;
                 this.BtnLoadAll.Enabled = false;
             }
         }

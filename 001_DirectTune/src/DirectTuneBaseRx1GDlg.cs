@@ -649,12 +649,12 @@ namespace DirectTune
         {
             add
             {
-                m_loadEvent = new LoadModuleEvent(value);
+                m_loadEvent = value;
                 BtnLoadAll.Enabled = true;
             }
             remove
             {
-                m_loadEvent -= new LoadModuleEvent(value);
+                m_loadEvent -= value;
                 BtnLoadAll.Enabled = false;
             }
         }

@@ -148,13 +148,12 @@ namespace DirectTune
 		{
 			add
 			{
-				// Each handler is wrapped in a new delegate. Removal still matches because
-				// wrappers around the same handler's Invoke compare equal.
-				m_registerChangedEvent += new BitRegisterChangedDelegate(value.Invoke);
+				// Each handler is kept as given, so removal matches the one that was added.
+				m_registerChangedEvent += value;
 			}
 			remove
 			{
-				m_registerChangedEvent -= new BitRegisterChangedDelegate(value.Invoke);
+				m_registerChangedEvent -= value;
 			}
 		}
 
@@ -162,11 +161,11 @@ namespace DirectTune
 		{
 			add
 			{
-				m_registerValueChangedEvent += new RegisterValueChangedDelegate(value.Invoke);
+				m_registerValueChangedEvent += value;
 			}
 			remove
 			{
-				m_registerValueChangedEvent -= new RegisterValueChangedDelegate(value.Invoke);
+				m_registerValueChangedEvent -= value;
 			}
 		}
 	}

@@ -835,26 +835,26 @@ namespace DirectTune
         //get the event
         public event FreqMHzChangedDelegate IFVCOChangedEvent
         {
-            add { m_IFVCOChangedEvent += new FreqMHzChangedDelegate(value); }
-            remove { m_IFVCOChangedEvent -= new FreqMHzChangedDelegate(value); }
+            add { m_IFVCOChangedEvent += value; }
+            remove { m_IFVCOChangedEvent -= value; }
         }
 
         public event FreqMHzChangedDelegate RefOscChangedEvent
         {
-            add { m_refChangeEvent += new FreqMHzChangedDelegate(value); }
-            remove { m_refChangeEvent -= new FreqMHzChangedDelegate(value); }
+            add { m_refChangeEvent += value; }
+            remove { m_refChangeEvent -= value; }
         }
 
         public event AutoAdjustVCODividerDelegate AutoAdjustVCODividerEvent
         {
-            add { m_autoAdjustVCODividerEvent += new AutoAdjustVCODividerDelegate(value); }
-            remove { m_autoAdjustVCODividerEvent -= new AutoAdjustVCODividerDelegate(value); }
+            add { m_autoAdjustVCODividerEvent += value; }
+            remove { m_autoAdjustVCODividerEvent -= value; }
         }
 
         public event IFDividerChangedDelegate IFDividerChangedEvent
         {
-            add { m_IFDividerChangedEvent += new IFDividerChangedDelegate(value); }
-            remove { m_IFDividerChangedEvent -= new IFDividerChangedDelegate(value); }
+            add { m_IFDividerChangedEvent += value; }
+            remove { m_IFDividerChangedEvent -= value; }
         }
 
         /// <summary>

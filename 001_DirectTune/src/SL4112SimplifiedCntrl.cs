@@ -765,11 +765,11 @@ namespace DirectTune
         {
             add
             {
-                m_refChangeEvent += value.Invoke;
+                m_refChangeEvent += value;
             }
             remove
             {
-                m_refChangeEvent -= value.Invoke;
+                m_refChangeEvent -= value;
             }
         }
 
@@ -780,11 +780,11 @@ namespace DirectTune
         {
             add
             {
-                m_autoAdjustVCODividerEvent += value.Invoke;
+                m_autoAdjustVCODividerEvent += value;
             }
             remove
             {
-                m_autoAdjustVCODividerEvent -= value.Invoke;
+                m_autoAdjustVCODividerEvent -= value;
             }
         }
 
@@ -795,11 +795,11 @@ namespace DirectTune
         {
             add
             {
-                m_IFDividerChangedEvent += value.Invoke;
+                m_IFDividerChangedEvent += value;
             }
             remove
             {
-                m_IFDividerChangedEvent -= value.Invoke;
+                m_IFDividerChangedEvent -= value;
             }
         }
 

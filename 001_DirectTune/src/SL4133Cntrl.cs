@@ -1087,15 +1087,14 @@ namespace DirectTune
 		}
 		public event VCOChangedDelegate VCOChangedEvent
 		{
-			// Wrapping value in a new delegate still lets remove match the delegate that was
-			// added.
-			add { m_VCOChangedEvent += new VCOChangedDelegate(value); }
-			remove { m_VCOChangedEvent -= new VCOChangedDelegate(value); }
+			// The handler is kept as given, so remove matches the delegate that was added.
+			add { m_VCOChangedEvent += value; }
+			remove { m_VCOChangedEvent -= value; }
 		}
 		public event VCOChangedDelegate IFVCOChangedEvent
 		{
-			add { m_IFVCOChangedEvent += new VCOChangedDelegate(value); }
-			remove { m_IFVCOChangedEvent -= new VCOChangedDelegate(value); }
+			add { m_IFVCOChangedEvent += value; }
+			remove { m_IFVCOChangedEvent -= value; }
 		}
 		public decimal VCOMHz
 		{	get
@@ -1213,8 +1212,8 @@ namespace DirectTune
 
 		public event RFPLLChangedDelegate RFPLLChangedEvent
 		{
-			add { m_RFPLLChanged += new RFPLLChangedDelegate(value); }
-			remove { m_RFPLLChanged -= new RFPLLChangedDelegate(value); }
+			add { m_RFPLLChanged += value; }
+			remove { m_RFPLLChanged -= value; }
 		}
 		private void SetPowerDownControls(bool autoPowerDown)
 		{	checkRFSynthesizerOn.Enabled = !autoPowerDown;

@@ -38,8 +38,8 @@ namespace UV_1G
 
         public event ActiveChannelSelectDelegate ActiveChannelSelectEvent
         {
-            add { m_activeChannelSelectEvent += new ActiveChannelSelectDelegate(value); }
-            remove { m_activeChannelSelectEvent -= new ActiveChannelSelectDelegate(value); }
+            add { m_activeChannelSelectEvent += value; }
+            remove { m_activeChannelSelectEvent -= value; }
         }
 
         private void comboBox1_SelectedIndexChanged(object sender, EventArgs e)

@@ -1037,17 +1037,17 @@ namespace UV_1G
         }
 
         /// <summary>
-        /// Handlers are wrapped and combined into m_beltEvent, which ProgramPack invokes.
+        /// Handlers are combined into m_beltEvent, which ProgramPack invokes.
         /// </summary>
         public event ProgramBeltDelegate ProgramBeltEvent
         {
             add
             {
-                m_beltEvent += new ProgramBeltDelegate(value);
+                m_beltEvent += value;
             }
             remove
             {
-                m_beltEvent -= new ProgramBeltDelegate(value);
+                m_beltEvent -= value;
             }
         }
 

@@ -831,11 +831,11 @@ namespace UV_1G
         {
             add
             {
-                m_sendFirmwareMessageEvent += new SendFirmwareMessageDelegate(value);
+                m_sendFirmwareMessageEvent += value;
             }
             remove
             {
-                m_sendFirmwareMessageEvent -= new SendFirmwareMessageDelegate(value);
+                m_sendFirmwareMessageEvent -= value;
             }
         }
 
