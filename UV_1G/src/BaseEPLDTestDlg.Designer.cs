@@ -117,11 +117,11 @@ namespace UV_1G
                 }
             }
 
-            RFEPLDProgramRequest poweUpCmd = new RFEPLDProgramRequest((byte)this.comboBox1.SelectedIndex,(byte)this.comboBox2.SelectedIndex, buffer);
+            RFEPLDProgramRequest programRequest = new RFEPLDProgramRequest((byte)this.comboBox1.SelectedIndex,(byte)this.comboBox2.SelectedIndex, buffer);
 
             if (m_sendFirmwareMessageEvent != null)
             {
-                m_sendFirmwareMessageEvent(poweUpCmd);
+                m_sendFirmwareMessageEvent(programRequest);
             }
         }
         private void btnRead_Click(object sender, EventArgs e)

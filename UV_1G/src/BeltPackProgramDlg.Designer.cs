@@ -254,7 +254,7 @@ namespace UV_1G
             this.btnProgram.TabIndex = 4;
             this.btnProgram.Text = "Program";
             this.btnProgram.UseVisualStyleBackColor = true;
-            this.btnProgram.Click += new System.EventHandler(this.button1_Click_1);
+            this.btnProgram.Click += new System.EventHandler(this.btnProgram_Click);
             // 
             // groupBox2
             // 
@@ -476,7 +476,7 @@ namespace UV_1G
             this.btnUp.Size = new System.Drawing.Size(23, 41);
             this.btnUp.TabIndex = 6;
             this.btnUp.UseVisualStyleBackColor = true;
-            this.btnUp.Click += new System.EventHandler(this.button1_Click);
+            this.btnUp.Click += new System.EventHandler(this.btnUp_Click);
             // 
             // imageList2
             // 
@@ -496,7 +496,7 @@ namespace UV_1G
             this.btnDown.Size = new System.Drawing.Size(23, 41);
             this.btnDown.TabIndex = 6;
             this.btnDown.UseVisualStyleBackColor = true;
-            this.btnDown.Click += new System.EventHandler(this.button2_Click);
+            this.btnDown.Click += new System.EventHandler(this.btnDown_Click);
             // 
             // BeltPackProgramDlg
             // 

@@ -172,7 +172,7 @@ namespace UV_1G
 		/// display; focus follows the row to its new handle. Handle 0 or a negative handle has
 		/// nothing above it and is left alone.
 		/// </summary>
-		private void button1_Click(object sender, EventArgs e)
+		private void btnUp_Click(object sender, EventArgs e)
 		{
             GridView view = this.gridView1;
 
@@ -197,7 +197,7 @@ namespace UV_1G
 		/// Mirror of the up button: swaps Order with the row below and keeps focus on the moved
 		/// pack. The last data row has nothing below it.
 		/// </summary>
-		private void button2_Click(object sender, EventArgs e)
+		private void btnDown_Click(object sender, EventArgs e)
 		{
             GridView view = this.gridView1;
 
@@ -420,7 +420,7 @@ namespace UV_1G
 
      
 
-        private void button1_Click_1(object sender, EventArgs e)
+        private void btnProgram_Click(object sender, EventArgs e)
         {
             ProgramPack();
         }

@@ -740,7 +740,7 @@ namespace UV_1G
             this.passcodeToolStripMenuItem.Name = "passcodeToolStripMenuItem";
             this.passcodeToolStripMenuItem.Size = new System.Drawing.Size(289, 30);
             this.passcodeToolStripMenuItem.Text = "Passcode";
-            this.passcodeToolStripMenuItem.Click += new System.EventHandler(this.pToolStripMenuItem_Click);
+            this.passcodeToolStripMenuItem.Click += new System.EventHandler(this.passcodeToolStripMenuItem_Click);
             // 
             // frequencyExclsionTableToolStripMenuItem
             // 

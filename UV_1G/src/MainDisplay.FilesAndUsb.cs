@@ -340,7 +340,7 @@ namespace UV_1G
             SaveFile(null);
         }
 
-        private void pToolStripMenuItem_Click(object sender, EventArgs e)
+        private void passcodeToolStripMenuItem_Click(object sender, EventArgs e)
         {
             using (PasscodeDlg dlg = new PasscodeDlg(configuration))
             {

@@ -455,18 +455,18 @@ namespace UV_1G
         }
 
         /// <summary>
-        /// Shows the first m_numOfTxs transmitter items and the first m_numOfRxs receiver items,
+        /// Shows the first numOfTxs transmitter items and the first numOfRxs receiver items,
         /// and hides the rest. A count at or above the array length shows all items. A count of 0
         /// or less hides them all.
         /// </summary>
-        private void AdjustDirectTuneTxRxMenuItems(int m_numOfTxs, int m_numOfRxs)
+        private void AdjustDirectTuneTxRxMenuItems(int numOfTxs, int numOfRxs)
         {
             int i;
 
             for (i = 0; i < m_directTuneTxs.Length; i++)
             {
                 bool visibleState;
-                if (i < m_numOfTxs)
+                if (i < numOfTxs)
                     visibleState = true;
                 else
                     visibleState = false;
@@ -477,7 +477,7 @@ namespace UV_1G
             for (i = 0; i < m_directTuneRxs.Length; i++)
             {
                 bool visibleState;
-                if (i < m_numOfRxs)
+                if (i < numOfRxs)
                     visibleState = true;
                 else
                     visibleState = false;
