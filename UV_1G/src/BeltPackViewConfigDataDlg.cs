@@ -84,17 +84,18 @@ namespace UV_1G
                             row.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
                         }
                         entry++;
+                        // The label text is embedded as a quoted string constant in an unbound
+                        // expression, so any single quote is doubled; without that, a label
+                        // like O'Neil would break the expression.
+                        string expression = String.Format("'{0}'", label.Label.Replace("'", "''"));
                         // On the first pass every label is written; on later ListChanged passes
                         // only labels that were added or edited, or whose grid row shows other
                         // text, are rewritten.
                         if ( processExisting || label.RowState == DataRowState.Added || label.RowState == DataRowState.Modified
-                            || row.Properties.UnboundExpression != String.Format("'{0}'", label.Label.Replace("'", "''")))
+                            || row.Properties.UnboundExpression != expression)
                         {
                             row.Properties.UnboundType = DevExpress.Data.UnboundColumnType.String;
-                            // The label text is embedded as a quoted string constant in an unbound
-                            // expression, so any single quote is doubled; without that, a label
-                            // like O'Neil would break the expression.
-                            row.Properties.UnboundExpression = String.Format("'{0}'", label.Label.Replace("'", "''"));
+                            row.Properties.UnboundExpression = expression;
                             row.Properties.UnboundType = DevExpress.Data.UnboundColumnType.String;
                             // Accepting the change clears the Added/Modified state, so a later
                             // ListChanged pass will not rewrite this row unless the label changes
