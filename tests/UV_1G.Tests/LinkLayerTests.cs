@@ -44,9 +44,10 @@ namespace UV_1G.Tests
             usb.TxEvent += (s, id) => { lock (events) events.Add(s + " " + id); };
             Assert.True(usb.TransmitMessage(new byte[] { 0x11, 0x04, 0x00, 0x00 }, 0, 4));
             usb.TransmitMessage(new byte[] { 0x01, 0x04, 0x01, 0x00, 0x03 }, 0, 5);
-            WaitFor(() => { lock (events) return events.Count == 2; });
-            Assert.Equal(new[] { "ACK 1041", "ACK 1025" }, events);
-            Assert.Equal(new[] { "0x0411", "0x0401 03" }, Received("LINK01").Where(l => !l.StartsWith("0x00FF")));
+            usb.TransmitMessage(new byte[] { 0xEE, 0xEE, 0x02, 0x04, 0x01, 0x00, 0x07, 0xEE }, 2, 5);  // from a start index
+            WaitFor(() => { lock (events) return events.Count == 3; });
+            Assert.Equal(new[] { "ACK 1041", "ACK 1025", "ACK 1026" }, events);
+            Assert.Equal(new[] { "0x0411", "0x0401 03", "0x0402 07" }, Received("LINK01").Where(l => !l.StartsWith("0x00FF")));
             usb.Close();
         }
 

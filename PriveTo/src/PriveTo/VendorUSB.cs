@@ -446,18 +446,18 @@ namespace PriveTo
             ret[3] = 0x4A;
             for (i = 0, j = 4; i < numBytes; ++i, ++j)
             { 
-                ret[j] = buffer[i];
+                ret[j] = buffer[startIndex + i];
             }
             // A 4-byte payload is treated as id plus zero length, so its checksum is taken over
             // the id, matching ProcessMessage for empty frames.
             if (numBytes == 4)
             {
-                UInt16 messageId = (UInt16)(buffer[0] + (buffer[1] << 8));
+                UInt16 messageId = (UInt16)(buffer[startIndex] + (buffer[startIndex + 1] << 8));
                 checksum = Parse.CalculateChecksum(messageId);
             }
             else 
             { 
-                checksum = Parse.CalculateChecksum(buffer, 4, numBytes - 4);
+                checksum = Parse.CalculateChecksum(buffer, startIndex + 4, numBytes - 4);
             }
             // Checksum goes out low byte first, as Parse reads it.
             ret[j++] = (Byte)(checksum);
