@@ -166,6 +166,26 @@ namespace UV_1G.Tests
         }
 
         [Fact]
+        public void LTC6946RegisterClickedPastItsLastDigitTakesTheTypedBitThere()
+        {
+            Forms.Sta(() =>
+            {
+                DirectTuneBaseLTC6946Dlg dlg = new DirectTuneBaseLTC6946Dlg((DirectTune.DeviceType)0, (ModuleType)0, 1, 1);
+                dlg.InitializeRFModule(24, 470, LTC6946Stored);
+                dlg.Show();
+                TextBox box = Forms.F<TextBox>(Forms.F<CMX994RegisterCntrl>(Forms.F<LTC6946RegCntrl>(Forms.F<LTC6946Cntrl>(dlg, "ltC6946Cntrl1"), "m_regCntrl"), "registerCntrl1"), "textBoxRegister");
+                // digits are 13 px apart: x 207 is right of the last one's midpoint
+                typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(box, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 207, 5, 0) });
+                typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(box, new object[] { new KeyEventArgs(Keys.D1) });
+                Assert.Equal(31, box.Text.Length);
+                Assert.Equal(0x221u, LoadAll(dlg).Synthesizers[0].RegisterValues[0]);
+                dlg.Close();
+            });
+        }
+
+        [Fact]
         public void LTC6946BeltRxTunesTheChipToTwiceTheRxFrequency()
         {
             Forms.Sta(() =>

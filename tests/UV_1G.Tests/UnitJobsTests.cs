@@ -340,8 +340,10 @@ namespace UV_1G.Tests
             Run(unit, md =>
             {
                 decimal mhz = 0;
+                string title = null;
                 WhenShown(f => f.GetType().Namespace == "DirectTune", d =>
                 {
+                    title = d.Text;
                     NumericUpDown freq = F<NumericUpDown>(d, "numTxFreqMHz");
                     freq.Value = mhz = freq.Value + 0.25m;
                     F<Button>(d, "BtnLoadAll").PerformClick();
@@ -349,6 +351,7 @@ namespace UV_1G.Tests
                     d.Close();
                 });
                 F<ToolStripMenuItem>(md, "menuItemDTTx1").PerformClick();
+                Assert.Equal((unit.StartsWith("base") ? "Base Station" : "Belt Pack") + " Tx #1", title);
                 Assert.Equal("0x043F 0x0401", string.Join(" ", Frames("RX").Skip(Frames("RX").Length - 2)));
                 Assert.Equal(mhz, Reported(0));
                 Control status = F<Control>(md, unit.StartsWith("base") ? "baseStationStatusCtrl" : "beltPackStatusCtrl");
