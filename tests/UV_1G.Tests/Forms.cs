@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
@@ -47,6 +48,19 @@ namespace UV_1G.Tests
         public static void WhenShown<T>(Action<T> act) where T : Form
         {
             WhenShown(f => f is T, f => act((T)f));
+        }
+
+        // Answers Mono's file dialog as the user does: the name typed into its box, then Save/Open.
+        // It opens on an empty folder that exists: Mono's dialog hangs when it closes while still
+        // drawing thumbnails of the pictures in its folder, and stays open when its folder is missing.
+        public static void AnswerFile(FileDialog dialog, string path)
+        {
+            dialog.InitialDirectory = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "uv1g-dialog")).FullName;
+            WhenShown(f => f == F<Form>(dialog, "form"), f =>
+            {
+                F<ComboBox>(dialog, "fileNameComboBox").Text = path;
+                F<Button>(dialog, "openSaveButton").PerformClick();
+            });
         }
 
         // A control's or form's own field, e.g. a designer field.

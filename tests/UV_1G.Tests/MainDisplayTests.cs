@@ -17,16 +17,6 @@ namespace UV_1G.Tests
     // The main window as Program.Main makes it, driven through its menus, buttons and dialogs.
     public class MainDisplayTests
     {
-        // Answers Mono's file dialog as the user does: the name typed into its box, then Save/Open.
-        private static void AnswerFile(FileDialog dialog, string path)
-        {
-            WhenShown(f => f == F<Form>(dialog, "form"), f =>
-            {
-                F<ComboBox>(dialog, "fileNameComboBox").Text = path;
-                F<Button>(dialog, "openSaveButton").PerformClick();
-            });
-        }
-
         // Clicks the button whose text is given on the next message box, and keeps its caption.
         private static string[] AnswerBox(string button)
         {

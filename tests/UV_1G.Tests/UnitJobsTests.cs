@@ -312,12 +312,7 @@ namespace UV_1G.Tests
                 string state = null;
                 WhenShown<DownloadImagesDlg>(d =>
                 {
-                    FileDialog files = F<FileDialog>(d, "openFileDialog1");
-                    WhenShown(f => f == F<Form>(files, "form"), f =>
-                    {
-                        F<ComboBox>(files, "fileNameComboBox").Text = CompositeFile(hardwareType, "V2.0", hardwareType.Substring(0, 4) + "260101A", 1, "2 2.0");
-                        F<Button>(files, "openSaveButton").PerformClick();
-                    });
+                    AnswerFile(F<FileDialog>(d, "openFileDialog1"), CompositeFile(hardwareType, "V2.0", hardwareType.Substring(0, 4) + "260101A", 1, "2 2.0"));
                     F<Button>(d, "btnSelectFile").PerformClick();
                     Assert.Equal("Update", F<Button>(d, "btnSelectFile").Text);
                     F<Button>(d, "btnSelectFile").PerformClick();
@@ -434,12 +429,7 @@ namespace UV_1G.Tests
                 string said = null;
                 WhenShown<DownloadImagesDlg>(d =>
                 {
-                    FileDialog files = F<FileDialog>(d, "openFileDialog1");
-                    WhenShown(f => f == F<Form>(files, "form"), f =>
-                    {
-                        F<ComboBox>(files, "fileNameComboBox").Text = file;
-                        F<Button>(files, "openSaveButton").PerformClick();
-                    });
+                    AnswerFile(F<FileDialog>(d, "openFileDialog1"), file);
                     F<Button>(d, "btnSelectFile").PerformClick();
                     F<Button>(d, "btnSelectFile").PerformClick();
                     Until(() => Frames("RX").Contains("0x041D"));
